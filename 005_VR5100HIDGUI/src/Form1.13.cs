@@ -1,0 +1,959 @@
+using System;
+using System.Windows.Forms;
+using UsbLibrary;
+
+namespace VR5100_HID_GUI
+{
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// Sends one command frame to the board over USB HID, blocks until the reply arrives, then
+        /// routes the decoded reply to the view chosen by DataDestination. DataDestination 0 sends
+        /// text to the main list box. 1 sends it to the script log and then resets to 0. 3 stores a
+        /// single reading in TEST_RESULT_DOUBLE. 4 updates state silently and resets to 0. 5 drives
+        /// the meters.
+        /// </summary>
+        public void Send_Target(byte Command, byte Address = 0, byte Subcommand = 0, byte Register = 0, byte Data1 = 0, byte Data2 = 0)
+        {
+
+
+            try
+            {
+                // Byte 0 of OutputBuffer is never written here, so the command always starts at
+                // index 1 and whatever byte 0 already holds is sent as is.
+                OutputBuffer[1] = Command;
+                // Commands below 48 (0x30) send Address unchanged. From 48 up, Address is shifted
+                // left one bit, so 0x08 goes out as 0x10. The byte cast drops the top bit, so 0x80
+                // goes out as 0x00.
+                if (Command < 48) OutputBuffer[2] = Address;
+                else OutputBuffer[2] = (Byte)(Address << 1);
+                OutputBuffer[3] = Subcommand;
+                OutputBuffer[4] = Register;
+                OutputBuffer[5] = Data1;
+                OutputBuffer[6] = Data2;
+                // The two trailing bytes are cleared on every call, so nothing from an earlier
+                // command stays in the frame.
+                OutputBuffer[7] = 0;
+                OutputBuffer[8] = 0;
+
+                // The whole shared OutputBuffer is handed to the port, so every field above must
+                // be filled before this call.
+                usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
+
+                while (DataReady != true) ;
+                // InputBuffer[0] echoes the reply type, and every case below selects on it. Reply
+                // types not listed fall through with no effect except the reset of DataReady.
+                Byte CMD2 = InputBuffer[0];
+                string mystring = " mystring";
+
+                // Most 16-bit values below are read big-endian as high byte * 0x100 + low byte.
+                // For example, bytes 0x12 and 0x34 give 0x1234 = 4660.
+                switch (CMD2)
+                {
+                    case 0x01:
+                        mystring = "Target Configuration = ";
+                        // The configuration byte is stored, and the animation is given the same
+                        // value, before anything is logged. Both are therefore updated whatever
+                        // DataDestination holds.
+                        Target_Config = InputBuffer[1];
+                        VR5100_SW_FUNC_ANIM.Target_Configuration = Target_Config;
+                        switch (InputBuffer[1])
+                        {
+
+                            // Text is produced only for the script log. For any other
+                            // DataDestination, the configuration is stored but nothing is shown
+                            // and DataDestination is left unchanged.
+                            case 0x01:
+                                if (DataDestination == 1)
+                                {
+                                    MyMarshaltoScriptLog(mystring + "VR5100 EVK");
+                                    DataDestination = 0;
+                                }
+                                break;
+                            case 0x02:
+                                if (DataDestination == 1)
+                                {
+                                    MyMarshaltoScriptLog(mystring + "VR5100 SOCKET");
+                                    DataDestination = 0;
+                                }
+                                break;
+                            case 0x03:
+                                if (DataDestination == 1)
+                                {
+                                    MyMarshaltoScriptLog(mystring + "VR5100 COMBO");
+                                    DataDestination = 0;
+                                }
+                                break;
+                            default:
+                                if (DataDestination == 1)
+                                {
+                                    MyMarshaltoScriptLog(mystring + "UNKNOWN - 0x" + InputBuffer[1].ToString("X2"));
+                                    DataDestination = 0;
+                                }
+                                break;
+                        }
+                        break;
+
+                    case 0x7A:
+                        // In every handled destination Target_Data_Location takes the reply byte.
+                        // Destination 4 stores it without printing anything.
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                Target_Data_Location = InputBuffer[1];
+                                MyMarshalToForm("AddItemToListBox", "PMIC DATA SELECT = [0x" + InputBuffer[1].ToString("X2") + "]");
+                                break;
+                            case 0x01:
+                                Target_Data_Location = InputBuffer[1];
+                                MyMarshaltoScriptLog("PMIC DATA SELECT = [0x" + InputBuffer[1].ToString("X2") + "]");
+                                DataDestination = 0;
+                                break;
+                            case 0x04:
+                                Target_Data_Location = InputBuffer[1];
+                                DataDestination = 0;
+                                break;
+
+                        }
+                        break;
+
+                    case 0x10:
+                        // The channel number comes in byte 1 and the reading in bytes 2 and 3.
+                        // Channel numbers above 4 are decoded but not shown.
+                        UInt16 ADC_RESULT = (UInt16)((InputBuffer[2] * 0x100) + (InputBuffer[3]));
+                        switch (InputBuffer[1])
+                        {
+
+                            case 0x00:
+                                switch (DataDestination)
+                                {
+                                    case 0x00:
+                                        MyMarshalToForm("AddItemToListBox", "CHAN0 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
+                                        break;
+                                    case 0x01:
+                                        MyMarshaltoScriptLog("CHAN0 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
+                                        DataDestination = 0;
+                                        break;
+                                }
+                                break;
+                            case 0x01:
+                                switch (DataDestination)
+                                {
+                                    case 0x00:
+                                        MyMarshalToForm("AddItemToListBox", "CHAN1 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
+                                        break;
+                                    case 0x01:
+                                        MyMarshaltoScriptLog("CHAN1 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
+                                        DataDestination = 0;
+                                        break;
+                                }
+                                break;
+                            case 0x02:
+                                switch (DataDestination)
+                                {
+                                    case 0x00:
+                                        MyMarshalToForm("AddItemToListBox", "CHAN2 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
+                                        break;
+                                    case 0x01:
+                                        MyMarshaltoScriptLog("CHAN2 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
+                                        DataDestination = 0;
+                                        break;
+                                }
+                                break;
+                            case 0x03:
+                                switch (DataDestination)
+                                {
+                                    case 0x00:
+                                        MyMarshalToForm("AddItemToListBox", "CHAN3 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
+                                        break;
+                                    case 0x01:
+                                        MyMarshaltoScriptLog("CHAN3 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
+                                        DataDestination = 0;
+                                        break;
+                                    // Only channel 3 has a silent destination 2, which just resets
+                                    // DataDestination to 0.
+                                    case 0x02:
+                                        DataDestination = 0;
+                                        break;
+                                }
+                                break;
+                            case 0x04:
+                                switch (DataDestination)
+                                {
+                                    case 0x00:
+                                        MyMarshalToForm("AddItemToListBox", "CHAN4 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
+                                        break;
+                                    case 0x01:
+                                        MyMarshaltoScriptLog("CHAN4 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
+                                        DataDestination = 0;
+                                        break;
+                                }
+                                break;
+
+                        }
+                        break;
+
+                    case 0x08:
+
+                        // The block reply layout puts SW1 at bytes 1 and 2, and SW2 at bytes 5 and
+                        // 6. Bytes 3 and 4 are not read, and the remaining rails follow in pairs
+                        // up to byte 26.
+                        UInt16 SW1 = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        UInt16 SW2 = (UInt16)((InputBuffer[5] * 0x100) + (InputBuffer[6]));
+                        UInt16 SW3 = (UInt16)((InputBuffer[7] * 0x100) + (InputBuffer[8]));
+                        UInt16 SWBST = (UInt16)((InputBuffer[9] * 0x100) + (InputBuffer[10]));
+                        UInt16 LDO1 = (UInt16)((InputBuffer[11] * 0x100) + (InputBuffer[12]));
+                        UInt16 LDO2 = (UInt16)((InputBuffer[13] * 0x100) + (InputBuffer[14]));
+                        UInt16 VSD = (UInt16)((InputBuffer[15] * 0x100) + (InputBuffer[16]));
+                        UInt16 V33 = (UInt16)((InputBuffer[17] * 0x100) + (InputBuffer[18]));
+                        UInt16 LDO3 = (UInt16)((InputBuffer[19] * 0x100) + (InputBuffer[20]));
+                        UInt16 LDO4 = (UInt16)((InputBuffer[21] * 0x100) + (InputBuffer[22]));
+                        UInt16 REFOUT = (UInt16)((InputBuffer[23] * 0x100) + (InputBuffer[24]));
+                        UInt16 VSNVS = (UInt16)((InputBuffer[25] * 0x100) + (InputBuffer[26]));
+
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+
+                                MyMarshalToForm("AddItemToListBox", "SW1 = " + Word2dblVolts(SW1).ToString("0.000") + " Volts");
+                                MyMarshalToForm("AddItemToListBox", "SW2 = " + Word2dblVolts(SW2).ToString("0.000") + " Volts");
+                                MyMarshalToForm("AddItemToListBox", "SW3 = " + Word2dblVolts(SW3).ToString("0.000") + " Volts");
+                                // SWBST uses its own conversion, Word2dblSWBSTVolts. All other
+                                // rails use Word2dblVolts.
+                                MyMarshalToForm("AddItemToListBox", "SWBST = " + Word2dblSWBSTVolts(SWBST).ToString("0.000") + " Volts");
+                                MyMarshalToForm("AddItemToListBox", "LDO1 = " + Word2dblVolts(LDO1).ToString("0.000") + " Volts");
+                                MyMarshalToForm("AddItemToListBox", "LDO2 = " + Word2dblVolts(LDO2).ToString("0.000") + " Volts");
+
+                                MyMarshalToForm("AddItemToListBox", "VSD = " + Word2dblVolts(VSD).ToString("0.000") + " Volts");
+                                MyMarshalToForm("AddItemToListBox", "V33 = " + Word2dblVolts(V33).ToString("0.000") + " Volts");
+                                MyMarshalToForm("AddItemToListBox", "LDO3 = " + Word2dblVolts(LDO3).ToString("0.000") + " Volts");
+                                MyMarshalToForm("AddItemToListBox", "LDO4 = " + Word2dblVolts(LDO4).ToString("0.000") + " Volts");
+                                MyMarshalToForm("AddItemToListBox", "REFOUT = " + Word2dblVolts(REFOUT).ToString("0.000") + " Volts");
+                                MyMarshalToForm("AddItemToListBox", "VSNVS = " + Word2dblVolts(VSNVS).ToString("0.000") + " Volts");
+                                break;
+
+                            case 0x01:
+                                MyMarshaltoScriptLog("SW1 = " + Word2dblVolts(SW1).ToString("0.000") + " Volts");
+                                MyMarshaltoScriptLog("SW2 = " + Word2dblVolts(SW2).ToString("0.000") + " Volts");
+                                MyMarshaltoScriptLog("SW3 = " + Word2dblVolts(SW3).ToString("0.000") + " Volts");
+                                MyMarshaltoScriptLog("SWBST = " + Word2dblSWBSTVolts(SWBST).ToString("0.000") + " Volts");
+                                MyMarshaltoScriptLog("LDO1 = " + Word2dblVolts(LDO1).ToString("0.000") + " Volts");
+                                MyMarshaltoScriptLog("LDO2 = " + Word2dblVolts(LDO2).ToString("0.000") + " Volts");
+
+                                MyMarshaltoScriptLog("VSD = " + Word2dblVolts(VSD).ToString("0.000") + " Volts");
+                                MyMarshaltoScriptLog("V33 = " + Word2dblVolts(V33).ToString("0.000") + " Volts");
+                                MyMarshaltoScriptLog("LDO3 = " + Word2dblVolts(LDO3).ToString("0.000") + " Volts");
+                                MyMarshaltoScriptLog("LDO4 = " + Word2dblVolts(LDO4).ToString("0.000") + " Volts");
+                                MyMarshaltoScriptLog("REFOUT = " + Word2dblVolts(REFOUT).ToString("0.000") + " Volts");
+                                MyMarshaltoScriptLog("VSNVS = " + Word2dblVolts(VSNVS).ToString("0.000") + " Volts");
+                                DataDestination = 0;
+                                break;
+                            case 0x05:
+
+                                // The first argument picks the meter by the register number of the
+                                // rail it belongs to, such as 32 for SW1 or 102 for SWBST. These
+                                // numbers must match the register ids used by the register views
+                                // below. For destination 5, DataDestination is not reset, so later
+                                // replies keep going to the meters.
+                                MyMarshalTo_SW_Meters(32, Word2dblVolts(SW1));
+                                MyMarshalTo_SW_Meters(53, Word2dblVolts(SW2));
+                                MyMarshalTo_SW_Meters(60, Word2dblVolts(SW3));
+                                MyMarshalTo_SW_Meters(102, Word2dblSWBSTVolts(SWBST));
+                                MyMarshalTo_LIN_Meters(108, Word2dblVolts(LDO1));
+                                MyMarshalTo_LIN_Meters(109, Word2dblVolts(LDO2));
+
+                                MyMarshalTo_LIN_Meters(110, Word2dblVolts(VSD));
+                                MyMarshalTo_LIN_Meters(111, Word2dblVolts(V33));
+                                MyMarshalTo_LIN_Meters(112, Word2dblVolts(LDO3));
+                                MyMarshalTo_LIN_Meters(113, Word2dblVolts(LDO4));
+                                MyMarshalTo_LIN_Meters(106, Word2dblVolts(REFOUT));
+                                MyMarshalTo_LIN_Meters(107, Word2dblVolts(VSNVS));
+                                break;
+                        }
+                        break;
+
+                    case 0x04:
+                        UInt16 TRIMhex = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                // The trim word is printed in decimal, not converted to volts.
+                                MyMarshalToForm("AddItemToListBox", "TRIM = " + TRIMhex.ToString());
+                                break;
+                            case 0x01:
+                                MyMarshaltoScriptLog("TRIM = " + TRIMhex.ToString());
+                                DataDestination = 0;
+                                break;
+                        }
+                        break;
+
+                    case 0x05:
+                        UInt16 Ref25hex = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        // TRIM is 49650 minus the raw REF25 word, cast to Int16. A reading of
+                        // 49600 gives 50, and 49700 gives -50. The cast wraps without checking, so
+                        // a raw word of 0 gives 49650 - 65536 = -15886.
+                        TRIM = (Int16)(49650 - Ref25hex);
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                MyMarshalToForm("AddItemToListBox", "REF25 = " + Word2dblVolts(Ref25hex).ToString("0.000") + " Volts");
+                                break;
+                            case 0x01:
+                                // The script log gets the raw word, its voltage and the derived
+                                // TRIM. The list box gets only the voltage.
+                                MyMarshaltoScriptLog("REF25 = " + Ref25hex.ToString());
+                                MyMarshaltoScriptLog("REF25 = " + Word2dblVolts(Ref25hex).ToString("0.000") + " Volts");
+                                MyMarshaltoScriptLog("TRIM = " + TRIM.ToString());
+                                DataDestination = 0;
+                                break;
+                            case 0x04:
+                                DataDestination = 0;
+                                break;
+                        }
+                        break;
+
+                    case 0x11:
+                        UInt16 SW1pl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                MyMarshalToForm("AddItemToListBox", "SW1 = " + Word2dblVolts(SW1pl).ToString("0.000") + " Volts");
+                                break;
+                            case 0x01:
+                                MyMarshaltoScriptLog("SW1 = " + Word2dblVolts(SW1pl).ToString("0.000") + " Volts");
+                                DataDestination = 0;
+                                break;
+                            case 0x03:
+                                // Destination 3 leaves DataDestination unchanged, so one setting
+                                // of 3 covers a run of single-rail reads in a test.
+                                TEST_RESULT_DOUBLE = Word2dblVolts(SW1pl);
+                                break;
+                        }
+                        break;
+
+                    case 0x13:
+                        UInt16 SW2pl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                MyMarshalToForm("AddItemToListBox", "SW2 = " + Word2dblVolts(SW2pl).ToString("0.000") + " Volts");
+                                break;
+                            case 0x01:
+                                MyMarshaltoScriptLog("SW2 = " + Word2dblVolts(SW2pl).ToString("0.000") + " Volts");
+                                DataDestination = 0;
+                                break;
+                            case 0x03:
+                                TEST_RESULT_DOUBLE = Word2dblVolts(SW2pl);
+                                break;
+                        }
+                        break;
+
+                    case 0x14:
+                        UInt16 SW3pl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                MyMarshalToForm("AddItemToListBox", "SW3 = " + Word2dblVolts(SW3pl).ToString("0.000") + " Volts");
+                                break;
+                            case 0x01:
+                                MyMarshaltoScriptLog("SW3 = " + Word2dblVolts(SW3pl).ToString("0.000") + " Volts");
+                                DataDestination = 0;
+                                break;
+                            case 0x03:
+                                TEST_RESULT_DOUBLE = Word2dblVolts(SW3pl);
+                                break;
+                        }
+                        break;
+
+                    case 0x1D:
+                        UInt16 SWBSTpl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                MyMarshalToForm("AddItemToListBox", "SWBST = " + Word2dblSWBSTVolts(SWBSTpl).ToString("0.000") + " Volts");
+                                break;
+                            case 0x01:
+                                MyMarshaltoScriptLog("SWBST = " + Word2dblSWBSTVolts(SWBSTpl).ToString("0.000") + " Volts");
+                                DataDestination = 0;
+                                break;
+                            case 0x03:
+                                TEST_RESULT_DOUBLE = Word2dblSWBSTVolts(SWBSTpl);
+                                break;
+                        }
+                        break;
+
+                    case 0x15:
+                        UInt16 LDO1pl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                MyMarshalToForm("AddItemToListBox", "LDO1 = " + Word2dblVolts(LDO1pl).ToString("0.000") + " Volts");
+                                break;
+                            case 0x01:
+                                MyMarshaltoScriptLog("LDO1 = " + Word2dblVolts(LDO1pl).ToString("0.000") + " Volts");
+                                DataDestination = 0;
+                                break;
+                            case 0x03:
+                                TEST_RESULT_DOUBLE = Word2dblVolts(LDO1pl);
+                                break;
+                        }
+                        break;
+
+                    case 0x16:
+                        UInt16 LDO2pl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                MyMarshalToForm("AddItemToListBox", "LDO2 = " + Word2dblVolts(LDO2pl).ToString("0.000") + " Volts");
+                                break;
+                            case 0x01:
+                                MyMarshaltoScriptLog("LDO2 = " + Word2dblVolts(LDO2pl).ToString("0.000") + " Volts");
+                                DataDestination = 0;
+                                break;
+                            case 0x03:
+                                TEST_RESULT_DOUBLE = Word2dblVolts(LDO2pl);
+                                break;
+                        }
+                        break;
+                    case 0x17:
+                        UInt16 LDO3pl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                MyMarshalToForm("AddItemToListBox", "LDO3 = " + Word2dblVolts(LDO3pl).ToString("0.000") + " Volts");
+                                break;
+                            case 0x01:
+                                MyMarshaltoScriptLog("LDO3 = " + Word2dblVolts(LDO3pl).ToString("0.000") + " Volts");
+                                DataDestination = 0;
+                                break;
+                            case 0x03:
+                                TEST_RESULT_DOUBLE = Word2dblVolts(LDO3pl);
+                                break;
+                        }
+                        break;
+                    case 0x18:
+                        UInt16 LDO4pl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                MyMarshalToForm("AddItemToListBox", "LDO4 = " + Word2dblVolts(LDO4pl).ToString("0.000") + " Volts");
+                                break;
+                            case 0x01:
+                                MyMarshaltoScriptLog("LDO4 = " + Word2dblVolts(LDO4pl).ToString("0.000") + " Volts");
+                                DataDestination = 0;
+                                break;
+                            case 0x03:
+                                TEST_RESULT_DOUBLE = Word2dblVolts(LDO4pl);
+                                break;
+                        }
+                        break;
+
+                    case 0x19:
+                        UInt16 VSDpl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                MyMarshalToForm("AddItemToListBox", "VSD = " + Word2dblVolts(VSDpl).ToString("0.000") + " Volts");
+                                break;
+                            case 0x01:
+                                MyMarshaltoScriptLog("VSD = " + Word2dblVolts(VSDpl).ToString("0.000") + " Volts");
+                                DataDestination = 0;
+                                break;
+                            case 0x03:
+                                TEST_RESULT_DOUBLE = Word2dblVolts(VSDpl);
+                                break;
+                        }
+                        break;
+                    case 0x1A:
+                        UInt16 V33pl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                MyMarshalToForm("AddItemToListBox", "V33 = " + Word2dblVolts(V33pl).ToString("0.000") + " Volts");
+                                break;
+                            case 0x01:
+                                MyMarshaltoScriptLog("V33 = " + Word2dblVolts(V33pl).ToString("0.000") + " Volts");
+                                DataDestination = 0;
+                                break;
+                            case 0x03:
+                                TEST_RESULT_DOUBLE = Word2dblVolts(V33pl);
+                                break;
+                        }
+                        break;
+                    case 0x1B:
+                        UInt16 VSNVSpl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                MyMarshalToForm("AddItemToListBox", "VSNVS = " + Word2dblVolts(VSNVSpl).ToString("0.000") + " Volts");
+                                break;
+                            case 0x01:
+                                MyMarshaltoScriptLog("VSNVS = " + Word2dblVolts(VSNVSpl).ToString("0.000") + " Volts");
+                                DataDestination = 0;
+                                break;
+                            case 0x03:
+                                TEST_RESULT_DOUBLE = Word2dblVolts(VSNVSpl);
+                                break;
+                        }
+                        break;
+                    case 0x1C:
+                        UInt16 REFOUTpl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                MyMarshalToForm("AddItemToListBox", "REFOUT = " + Word2dblVolts(REFOUTpl).ToString("0.000") + " Volts");
+                                break;
+                            case 0x01:
+                                MyMarshaltoScriptLog("REFOUT = " + Word2dblVolts(REFOUTpl).ToString("0.000") + " Volts");
+                                DataDestination = 0;
+                                break;
+                            case 0x03:
+                                TEST_RESULT_DOUBLE = Word2dblVolts(REFOUTpl);
+                                break;
+                        }
+                        break;
+                    case 0x1E:
+                        UInt16 VCOREpl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                MyMarshalToForm("AddItemToListBox", "VCORE_DIG = " + Word2dblVolts(VCOREpl).ToString("0.000") + " Volts");
+                                break;
+                            case 0x01:
+                                MyMarshaltoScriptLog("VCORE_DIG = " + Word2dblVolts(VCOREpl).ToString("0.000") + " Volts");
+                                DataDestination = 0;
+                                break;
+                            case 0x03:
+                                TEST_RESULT_DOUBLE = Word2dblVolts(VCOREpl);
+                                break;
+                        }
+                        break;
+                    case 0x1F:
+                        UInt16 MUXpl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        switch (DataDestination)
+                        {
+                            // MUX_IN has no destination 3, so a test read of this reply does not
+                            // update TEST_RESULT_DOUBLE.
+                            case 0x00:
+                                MyMarshalToForm("AddItemToListBox", "MUX_IN = " + Word2dblVolts(MUXpl).ToString("0.000") + " Volts");
+                                break;
+                            case 0x01:
+                                MyMarshaltoScriptLog("MUX_IN = " + Word2dblVolts(MUXpl).ToString("0.000") + " Volts");
+                                DataDestination = 0;
+                                break;
+
+                        }
+                        break;
+
+                    case 0x2F:
+                        UInt16 Vpgmhex = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        // This is always written to the script log, whatever DataDestination
+                        // holds, and DataDestination is not reset.
+                        MyMarshaltoScriptLog("VPGM SET = 0x" + Vpgmhex.ToString("X4"));
+                        break;
+
+                    case 0x26:
+                        UInt16 VbusSensehex = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                // VBUS and VPGM readings use their own conversions and are shown
+                                // with one decimal place, not three.
+                                MyMarshalToForm("AddItemToListBox", "VBUS SENSE = " + VBUS2dblVolts(VbusSensehex).ToString("0.0") + " Volts");
+                                break;
+                            case 0x01:
+                                MyMarshaltoScriptLog("VBUS SENSE = " + VBUS2dblVolts(VbusSensehex).ToString("0.0") + " Volts");
+                                DataDestination = 0;
+                                break;
+                            case 0x03:
+                                TEST_RESULT_DOUBLE = VBUS2dblVolts(VbusSensehex);
+                                break;
+                        }
+                        break;
+
+                    case 0x2A:
+                        UInt16 VpgmSensehex = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                MyMarshalToForm("AddItemToListBox", "VPGM SENSE = " + VPGM2dblVolts(VpgmSensehex).ToString("0.0") + " Volts");
+                                break;
+                            case 0x01:
+                                MyMarshaltoScriptLog("VPGM SENSE = " + VPGM2dblVolts(VpgmSensehex).ToString("0.0") + " Volts");
+                                DataDestination = 0;
+                                break;
+                            case 0x03:
+                                TEST_RESULT_DOUBLE = VPGM2dblVolts(VpgmSensehex);
+                                break;
+                        }
+                        break;
+
+                    case 0x2E:
+                        UInt16 Vpgmsethex = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
+                        MyMarshaltoScriptLog("VPGM SET = 0x" + Vpgmsethex.ToString("X4"));
+                        break;
+
+                    case 0x84:
+
+                        // The 21 switcher register values begin at InputBuffer[2], and SW_REGS[j]
+                        // gives the register id for each one. SW_REGS needs at least 21 entries.
+                        for (int j = 0; j < 21; j++)
+                        {
+                            MyMarshalToVR5100_SW_Regs(SW_REGS[j], InputBuffer[j + 2]);
+                            MyMarshalToVR5100_SW1_Binary_Regs(SW_REGS[j], InputBuffer[j + 2]);
+                            MyMarshalToVR5100_SW_Animation(SW_REGS[j], InputBuffer[j + 2]);
+                        }
+                        // Bytes 2 to 6, 12 to 16 and 17 to 21 are also shown in the per-rail
+                        // binary views, under the register ids those views expect.
+                        MyMarshalToVR5100_SW1_Binary_Regs(32, InputBuffer[2]);
+                        MyMarshalToVR5100_SW1_Binary_Regs(33, InputBuffer[3]);
+                        MyMarshalToVR5100_SW1_Binary_Regs(34, InputBuffer[4]);
+                        MyMarshalToVR5100_SW1_Binary_Regs(35, InputBuffer[5]);
+                        MyMarshalToVR5100_SW1_Binary_Regs(36, InputBuffer[6]);
+
+                        MyMarshalToVR5100_SW2_Binary_Regs(53, InputBuffer[12]);
+                        MyMarshalToVR5100_SW2_Binary_Regs(54, InputBuffer[13]);
+                        MyMarshalToVR5100_SW2_Binary_Regs(55, InputBuffer[14]);
+                        MyMarshalToVR5100_SW2_Binary_Regs(56, InputBuffer[15]);
+                        MyMarshalToVR5100_SW2_Binary_Regs(57, InputBuffer[16]);
+
+                        MyMarshalToVR5100_SW3_Binary_Regs(60, InputBuffer[17]);
+                        MyMarshalToVR5100_SW3_Binary_Regs(61, InputBuffer[18]);
+                        MyMarshalToVR5100_SW3_Binary_Regs(62, InputBuffer[19]);
+                        MyMarshalToVR5100_SW3_Binary_Regs(63, InputBuffer[20]);
+                        MyMarshalToVR5100_SW3_Binary_Regs(64, InputBuffer[21]);
+
+                        MyMarshalToVR5100_SWBST_Binary_Regs(102, InputBuffer[22]);
+
+                        // Bytes 23, 25 and 26 come after the block read by the loop. Byte 24 is
+                        // not used.
+                        MyMarshalToVR5100_SW_Regs(129, InputBuffer[23]);
+                        MyMarshalToVR5100_SW1_Binary_Regs(129, InputBuffer[23]);
+
+                        MyMarshalToVR5100_SW_Regs(132, InputBuffer[25]);
+                        MyMarshalToVR5100_SW2_Binary_Regs(132, InputBuffer[25]);
+
+                        MyMarshalToVR5100_SW_Regs(133, InputBuffer[26]);
+                        MyMarshalToVR5100_SW3_Binary_Regs(133, InputBuffer[26]);
+
+
+                        break;
+                    case 0x35:
+
+                        // Single-rail replies carry five register bytes from index 2, followed by
+                        // one extra register byte at index 7.
+                        for (int j = 0; j < 5; j++)
+                        {
+                            MyMarshalToVR5100_SW1_Binary_Regs(SW1_REGS[j], InputBuffer[j + 2]);
+                            MyMarshalToVR5100_SW_Animation(SW1_REGS[j], InputBuffer[j + 2]);
+                        }
+                        MyMarshalToVR5100_SW1_Binary_Regs(129, InputBuffer[7]);
+                        break;
+
+                    case 0x37:
+
+                        for (int j = 0; j < 5; j++)
+                        {
+                            MyMarshalToVR5100_SW2_Binary_Regs(SW2_REGS[j], InputBuffer[j + 2]);
+                            MyMarshalToVR5100_SW_Animation(SW2_REGS[j], InputBuffer[j + 2]);
+                        }
+                        MyMarshalToVR5100_SW2_Binary_Regs(132, InputBuffer[7]);
+                        break;
+
+                    case 0x38:
+
+                        for (int j = 0; j < 5; j++)
+                        {
+                            MyMarshalToVR5100_SW3_Binary_Regs(SW3_REGS[j], InputBuffer[j + 2]);
+                            MyMarshalToVR5100_SW_Animation(SW3_REGS[j], InputBuffer[j + 2]);
+                        }
+                        MyMarshalToVR5100_SW3_Binary_Regs(133, InputBuffer[7]);
+                        break;
+
+
+                    case 0x86:
+                        // The eight linear-regulator bytes run from index 2 to 9. The first two go
+                        // to the LIN2 binary view and the next six to the LIN1 binary view.
+                        for (int j = 0; j < 8; j++)
+                        {
+                            MyMarshalToVR5100_LIN_Regs(LIN_REGS[j], InputBuffer[j + 2]);
+                            MyMarshalToVR5100_LIN_Animation(LIN_REGS[j], InputBuffer[j + 2]);
+                        }
+                        MyMarshalToVR5100_LIN2_Binary_Regs(106, InputBuffer[2]);
+                        MyMarshalToVR5100_LIN2_Binary_Regs(107, InputBuffer[3]);
+
+                        MyMarshalToVR5100_LIN1_Binary_Regs(108, InputBuffer[4]);
+                        MyMarshalToVR5100_LIN1_Binary_Regs(109, InputBuffer[5]);
+                        MyMarshalToVR5100_LIN1_Binary_Regs(110, InputBuffer[6]);
+                        MyMarshalToVR5100_LIN1_Binary_Regs(111, InputBuffer[7]);
+                        MyMarshalToVR5100_LIN1_Binary_Regs(112, InputBuffer[8]);
+                        MyMarshalToVR5100_LIN1_Binary_Regs(113, InputBuffer[9]);
+                        break;
+
+                    case 0x88:
+                        // Nine bytes from index 2 fill the misc table. Bytes 7 to 10 also go to
+                        // the RAM binary view as registers 28 to 31.
+                        for (int j = 0; j < 9; j++)
+                        {
+                            MyMarshalToVR5100_MISC_Regs(MISC_REGS[j], InputBuffer[j + 2]);
+                        }
+                        MyMarshalToVR5100_MISC_Binary_Regs(0, InputBuffer[2]);
+                        MyMarshalToVR5100_MISC_Binary_Regs(3, InputBuffer[3]);
+                        MyMarshalToVR5100_MISC_Binary_Regs(4, InputBuffer[4]);
+                        MyMarshalToVR5100_MISC_Binary_Regs(26, InputBuffer[5]);
+                        MyMarshalToVR5100_MISC_Binary_Regs(27, InputBuffer[6]);
+                        MyMarshalToVR5100_RAM_Binary_Regs(28, InputBuffer[7]);
+                        MyMarshalToVR5100_RAM_Binary_Regs(29, InputBuffer[8]);
+                        MyMarshalToVR5100_RAM_Binary_Regs(30, InputBuffer[9]);
+                        MyMarshalToVR5100_RAM_Binary_Regs(31, InputBuffer[10]);
+                        break;
+
+                    case 0x8A:
+                        // INT_REGS needs at least 12 entries, and each INTn table at least 3, for
+                        // these loops.
+                        for (int j = 0; j < 12; j++)
+                        {
+                            MyMarshalToVR5100_INT_Regs(INT_REGS[j], InputBuffer[j + 2]);
+                        }
+                        break;
+                    case 0x30:
+                        for (int j = 0; j < 3; j++)
+                        {
+                            MyMarshalToVR5100_INT0_Regs(INT0_REGS[j], InputBuffer[j + 2]);
+                        }
+                        break;
+                    case 0x31:
+                        for (int j = 0; j < 3; j++)
+                        {
+                            MyMarshalToVR5100_INT1_Regs(INT1_REGS[j], InputBuffer[j + 2]);
+                        }
+                        break;
+                    case 0x32:
+                        for (int j = 0; j < 3; j++)
+                        {
+                            MyMarshalToVR5100_INT3_Regs(INT3_REGS[j], InputBuffer[j + 2]);
+                        }
+                        break;
+                    case 0x33:
+                        for (int j = 0; j < 3; j++)
+                        {
+                            MyMarshalToVR5100_INT4_Regs(INT4_REGS[j], InputBuffer[j + 2]);
+                        }
+                        break;
+
+                    case 0x8C:
+                        // The 30 OTP bytes run from index 2 to 31, and OTP_REGS needs at least 30
+                        // entries. Bytes 9 and 10 are shown only in the OTP table, not in any
+                        // binary view.
+                        for (int j = 0; j < 30; j++)
+                        {
+                            MyMarshalToVR5100_OTP_Regs(OTP_REGS[j], InputBuffer[j + 2]);
+                        }
+                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(224, InputBuffer[2]);
+                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(228, InputBuffer[3]);
+                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(232, InputBuffer[4]);
+                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(255, InputBuffer[5]);
+
+                        MyMarshalToVR5100_SW1_OTP_Binary_Regs(160, InputBuffer[6]);
+                        MyMarshalToVR5100_SW1_OTP_Binary_Regs(161, InputBuffer[7]);
+                        MyMarshalToVR5100_SW1_OTP_Binary_Regs(162, InputBuffer[8]);
+
+                        MyMarshalToVR5100_SW2_OTP_Binary_Regs(172, InputBuffer[11]);
+                        MyMarshalToVR5100_SW2_OTP_Binary_Regs(173, InputBuffer[12]);
+                        MyMarshalToVR5100_SW2_OTP_Binary_Regs(174, InputBuffer[13]);
+
+                        MyMarshalToVR5100_SW3_OTP_Binary_Regs(176, InputBuffer[14]);
+                        MyMarshalToVR5100_SW3_OTP_Binary_Regs(177, InputBuffer[15]);
+                        MyMarshalToVR5100_SW3_OTP_Binary_Regs(178, InputBuffer[16]);
+
+                        MyMarshalToVR5100_SWBST_OTP_Binary_Regs(188, InputBuffer[17]);
+                        MyMarshalToVR5100_SWBST_OTP_Binary_Regs(189, InputBuffer[18]);
+
+                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(192, InputBuffer[19]);
+                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(200, InputBuffer[20]);
+
+                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(201, InputBuffer[21]);
+                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(204, InputBuffer[22]);
+
+                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(205, InputBuffer[23]);
+                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(208, InputBuffer[24]);
+
+                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(209, InputBuffer[25]);
+                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(212, InputBuffer[26]);
+
+                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(213, InputBuffer[27]);
+                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(216, InputBuffer[28]);
+
+                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(217, InputBuffer[29]);
+                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(220, InputBuffer[30]);
+                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(221, InputBuffer[31]);
+                        break;
+
+                    case 0x70:
+                        // Only the exact value 0x01 counts as blank. Every other value is reported
+                        // as programmed.
+                        if (InputBuffer[2] == 0x01) DeviceBlank = true;
+                        else DeviceBlank = false;
+
+                        switch (DataDestination)
+                        {
+                            case 0x00:
+                                if (DeviceBlank == true) MyMarshalToForm("AddItemToListBox", "DEVICE BLANK");
+                                else MyMarshalToForm("AddItemToListBox", "DEVICE PROGRAMMED");
+                                break;
+                            case 0x01:
+                                if (DeviceBlank == true) MyMarshaltoScriptLog("DEVICE BLANK");
+                                else MyMarshaltoScriptLog("DEVICE PROGRAMMED");
+                                DataDestination = 0;
+                                break;
+                        }
+                        break;
+
+                    case 0x71:
+                        // Only 0x30 is recognised as a device. For any other value, DeviceType is
+                        // left as it was and the view shows that there is no device.
+                        if (InputBuffer[2] == 0x30)
+                        {
+                            DeviceType = 0x30;
+                            MyMarshalToForm("UpdateDeviceType", "VR5100");
+                        }
+                        else MyMarshalToForm("UpdateDeviceType", "NO DEVICE");
+                        break;
+
+                    case 0x92:
+                        // For the script log DataDestination is left unchanged here. Every other
+                        // destination updates the receive box and the list box.
+                        if (DataDestination == 1) MyMarshaltoScriptLog("I2C Read:  ← REG[0x" + InputBuffer[2].ToString("X2") + "] = DATA[0x" + InputBuffer[3].ToString("X2") + "]");
+                        else
+                        {
+                            MyMarshalToForm("UpdateI2CRX", "0x" + InputBuffer[3].ToString("X2"));
+                            MyMarshalToForm("AddItemToListBox", "I2C Read:  ← REG[0x" + InputBuffer[2].ToString("X2") + "] = DATA[0x" + InputBuffer[3].ToString("X2") + "]");
+                        }
+                        // The register id and value are passed to every register view. Each view
+                        // is given every reply, including register ids that belong to other views.
+                        MyMarshalToVR5100_OTP_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SW_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SW_Animation(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_LIN_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_INT_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_MISC_Regs(InputBuffer[2], InputBuffer[3]);
+
+                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SW1_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SW2_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SW3_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SWBST_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+
+                        MyMarshalToVR5100_MISC_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_RAM_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SW1_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SW2_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SW3_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SWBST_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_LIN1_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_LIN2_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+
+                        break;
+
+                    case 0x93:
+                        MyMarshalToForm("AddItemToListBox", "I2C Write: → REG[0x" + InputBuffer[2].ToString("X2") + "] = DATA[0x" + InputBuffer[3].ToString("X2") + "]");
+                        // Page_Pointer limits which views echo a write. Page 0 selects the live
+                        // registers, page 1 the OTP views, and page 2 the switcher views only. Any
+                        // other page only logs the write.
+                        switch (Page_Pointer)
+                        {
+                            case 0:
+                                MyMarshalToVR5100_SW_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_SW_Animation(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_LIN_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_INT_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_MISC_Regs(InputBuffer[2], InputBuffer[3]);
+
+                                MyMarshalToVR5100_MISC_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_RAM_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_SW1_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_SW2_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_SW3_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_SWBST_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_LIN1_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_LIN2_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                break;
+                            case 1:
+                                MyMarshalToVR5100_OTP_Regs(InputBuffer[2], InputBuffer[3]);
+
+                                MyMarshalToVR5100_SYS_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_SW1_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_SW2_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_SW3_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_SWBST_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_LIN1_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_LIN2_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                break;
+                            case 2:
+                                MyMarshalToVR5100_SW_Regs(InputBuffer[2], InputBuffer[3]);
+
+                                MyMarshalToVR5100_SW1_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_SW2_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_SW3_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                break;
+
+                        }
+                        break;
+
+                    // This behaves like the 0x92 read, but the output always goes to the list box
+                    // and the animation is not updated.
+                    case 0x98:
+                        MyMarshalToForm("UpdateI2CRX", "0x" + InputBuffer[3].ToString("X2"));
+                        MyMarshalToForm("AddItemToListBox", "I2C Read:  ← REG[0x" + InputBuffer[2].ToString("X2") + "] = DATA[0x" + InputBuffer[3].ToString("X2") + "]");
+                        MyMarshalToVR5100_OTP_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SW_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_LIN_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_INT_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_MISC_Regs(InputBuffer[2], InputBuffer[3]);
+
+                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SW1_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SW2_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SW3_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SWBST_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+
+                        MyMarshalToVR5100_MISC_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_RAM_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SW1_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SW2_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SW3_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_SWBST_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_LIN1_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_LIN2_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+
+                        break;
+
+                    case 0x60:
+                        // The two bytes are printed as four hex digits, high byte first.
+                        MyMarshaltoScriptLog("VDAC = 0x" + InputBuffer[2].ToString("X2") + InputBuffer[3].ToString("X2"));
+                        break;
+
+                    case 0x81:
+                        break;
+
+                }
+                // This is cleared only after the reply has been fully handled, so the buffer is
+                // not overwritten by the wait of the next call. If an exception is thrown before
+                // this line, DataReady is not cleared here.
+                DataReady = false;
+            }
+
+            catch (Exception ex)
+            {
+
+                // Any failure during the send or the decoding is shown to the user. The method
+                // then returns normally.
+                MessageBox.Show(ex.Message);
+            }
+
+        }
+    }
+}
