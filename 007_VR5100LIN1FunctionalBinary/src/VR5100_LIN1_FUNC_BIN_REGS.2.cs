@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using PMIC_Common_Classes;
 
 namespace VR5100_LIN1_Functional_Binary
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using VR5100_LIN1_OTP_Binary;
 using System.Drawing;
 
 namespace VR5100_LIN3_OTP_Binary

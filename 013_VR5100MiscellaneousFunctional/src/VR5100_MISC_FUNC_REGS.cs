@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
+using VR5100_MISC_Functional_Binary;
 
 namespace VR5100_Miscellaneous_Functional
 {

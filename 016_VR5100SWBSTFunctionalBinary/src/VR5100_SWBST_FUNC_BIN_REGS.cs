@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using VR5100_Switchers_Animation;
 
 namespace VR5100_SWBST_Functional_Binary
 {
