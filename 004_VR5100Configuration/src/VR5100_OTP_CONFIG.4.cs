@@ -802,15 +802,14 @@ namespace VR5100_Configuration
         //*****************************************************************************
         private void chbx_LDO1_Show_Click(object sender, EventArgs e)
         {
-            // Linear rails use no trace flag. The swatch shows the rail color when shown and
-            // matches the panel background when hidden.
+            // The trace flag is read by Draw_Sequences; its setter also recolours the swatch.
             if (chbx_LDO1_Show.Checked == true)
             {
-                pbox_LDO1.BackColor = LDO1_Color;
+                Trace_5_Enable = true;
             }
             else
             {
-                pbox_LDO1.BackColor = BackColor;
+                Trace_5_Enable = false;
             }
             // Redraw after the swatch changes so the chart matches the checkbox.
             Draw_Sequences();
@@ -914,11 +913,11 @@ namespace VR5100_Configuration
         {
             if (chbx_LDO2_Show.Checked == true)
             {
-                pbox_LDO2.BackColor = LDO2_Color;
+                Trace_6_Enable = true;
             }
             else
             {
-                pbox_LDO2.BackColor = BackColor;
+                Trace_6_Enable = false;
             }
             Draw_Sequences();
         }
@@ -1016,11 +1015,11 @@ namespace VR5100_Configuration
         {
             if (chbx_LDO3_Show.Checked == true)
             {
-                pbox_LDO3.BackColor = LDO3_Color;
+                Trace_7_Enable = true;
             }
             else
             {
-                pbox_LDO3.BackColor = BackColor;
+                Trace_7_Enable = false;
             }
             Draw_Sequences();
         }
@@ -1119,11 +1118,11 @@ namespace VR5100_Configuration
         {
             if (chbx_LDO4_Show.Checked == true)
             {
-                pbox_LDO4.BackColor = LDO4_Color;
+                Trace_8_Enable = true;
             }
             else
             {
-                pbox_LDO4.BackColor = BackColor;
+                Trace_8_Enable = false;
             }
             Draw_Sequences();
         }
@@ -1220,11 +1219,11 @@ namespace VR5100_Configuration
         {
             if (chbx_VSD_Show.Checked == true)
             {
-                pbox_VSD.BackColor = VSD_Color;
+                Trace_9_Enable = true;
             }
             else
             {
-                pbox_VSD.BackColor = BackColor;
+                Trace_9_Enable = false;
             }
             Draw_Sequences();
         }
@@ -1330,13 +1329,12 @@ namespace VR5100_Configuration
         {
             if (chbx_V33_Show.Checked == true)
             {
-                // Like the LDO rails, V33 visibility is carried only by the swatch color before
-                // the redraw.
-                pbox_V33.BackColor = V33_Color;
+                // Like the LDO rails, V33 visibility is carried by its trace flag.
+                Trace_10_Enable = true;
             }
             else
             {
-                pbox_V33.BackColor = BackColor;
+                Trace_10_Enable = false;
             }
             Draw_Sequences();
         }

@@ -68,10 +68,10 @@ namespace VR5100_Configuration
                 if ((_LIN_UPDATE_REG & 0x1000) > 0) cbx_VSNVS_Vout.ForeColor = Color.Red;
                 else cbx_VSNVS_Vout.ForeColor = Color.Black;
 
-                // The sequence plot is redrawn only once no change is pending. While any bit is
-                // set, the plot keeps showing the last state that had no pending changes, and the
-                // update button stays visible.
-                if (_LIN_UPDATE_REG == 0)
+                // The sequence plot is redrawn only once no change is pending. While any bit of
+                // this, the switcher or the system mask is set, the plot keeps showing the last
+                // state that had no pending changes, and the update button stays visible.
+                if ((_LIN_UPDATE_REG | _SW_UPDATE_REG | _SYS_UPDATE_REG) == 0)
                 {
                     btn_Update.Visible = false;
                     Draw_Sequences();
@@ -305,14 +305,14 @@ namespace VR5100_Configuration
         {
             get
             {
-                return (SYS.TBB_Mode);
+                return (SYS.OTP_TBB_Mode);
             }
             set
             {
-                SYS.TBB_Mode = value;
+                SYS.OTP_TBB_Mode = value;
                 // The value is read back from SYS rather than taken from the argument, so the
                 // enabled state follows whatever SYS reports.
-                if (SYS.TBB_Mode == true) this.Enabled = true;
+                if (SYS.OTP_TBB_Mode == true) this.Enabled = true;
                 else this.Enabled = false;
             }
         }
