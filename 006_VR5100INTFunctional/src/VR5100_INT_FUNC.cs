@@ -1005,11 +1005,11 @@ namespace VR5100_INT_Functional
         }
         public Boolean Sense_LDO3_OverCurrent
         {
-            get { return INT4.Mask_LDO3_OverCurrent; }
+            get { return INT4.Sense_LDO3_OverCurrent; }
             set
             {
-                INT4.Mask_LDO3_OverCurrent = value;
-                if (INT4.Mask_LDO3_OverCurrent) { ledINT4senseD4.BackColor = Color.Red; }
+                INT4.Sense_LDO3_OverCurrent = value;
+                if (INT4.Sense_LDO3_OverCurrent) { ledINT4senseD4.BackColor = Color.Red; }
                 else { ledINT4senseD4.BackColor = Color.Maroon; }
             }
         }

@@ -248,12 +248,12 @@ namespace VR5100_LIN1_Functional_Binary
                 else
                     lblLIN2_Text1.Text = "OMODE = DISABLED";
 
-                if (LDO2.LDO2_Low_Power)
+                if (LDO2.LDO2_LPM_Enable)
                     lblLIN2_Text2.Text = "LPWR = ENABLED";
                 else
                     lblLIN2_Text2.Text = "LPWR = DISABLED";
 
-                if (LDO2.LDO2_Standby)
+                if (LDO2.LDO2_Standby_Enable)
                     lblLIN2_Text3.Text = "STBY = ENABLED";
                 else
                     lblLIN2_Text3.Text = "STBY = DISABLED";
@@ -300,31 +300,31 @@ namespace VR5100_LIN1_Functional_Binary
                 if (LDO2.LDO2_Enable)
                     return "ENABLED";
 
-                return "DISBLED";
+                return "DISABLED";
             }
         }
         /// <summary>
-        /// This is read-only and follows LDO2_Standby as held by LDO2 at the time of reading.
+        /// This is read-only and follows LDO2_Standby_Enable as held by LDO2 at the time of reading.
         /// </summary>
         public string LIN2_strStandby
         {
             get
             {
-                if (LDO2.LDO2_Standby)
+                if (LDO2.LDO2_Standby_Enable)
                     return "ENABLED";
-                return "DISBLED";
+                return "DISABLED";
             }
         }
         /// <summary>
-        /// This is read-only and follows LDO2_Low_Power as held by LDO2 at the time of reading.
+        /// This is read-only and follows LDO2_LPM_Enable as held by LDO2 at the time of reading.
         /// </summary>
         public string LIN2_strLowPower
         {
             get
             {
-                if (LDO2.LDO2_Low_Power)
+                if (LDO2.LDO2_LPM_Enable)
                     return "ENABLED";
-                return "DISBLED";
+                return "DISABLED";
             }
         }
         /// <summary>
@@ -336,7 +336,7 @@ namespace VR5100_LIN1_Functional_Binary
             {
                 if (LDO2.LDO2_OMODE)
                     return "ENABLED";
-                return "DISBLED";
+                return "DISABLED";
             }
         }
         /// <summary>
@@ -680,12 +680,12 @@ namespace VR5100_LIN1_Functional_Binary
                 else
                     lblLIN3_Text1.Text = "OMODE = DISABLED";
 
-                if (LDO3.LDO3_Low_Power)
+                if (LDO3.LDO3_LPM_Enable)
                     lblLIN3_Text2.Text = "LPWR = ENABLED";
                 else
                     lblLIN3_Text2.Text = "LPWR = DISABLED";
 
-                if (LDO3.LDO3_Standby)
+                if (LDO3.LDO3_Standby_Enable)
                     lblLIN3_Text3.Text = "STBY = ENABLED";
                 else
                     lblLIN3_Text3.Text = "STBY = DISABLED";
@@ -725,25 +725,25 @@ namespace VR5100_LIN1_Functional_Binary
                 if (LDO3.LDO3_Enable)
                     return "ENABLED";
 
-                return "DISBLED";
+                return "DISABLED";
             }
         }
         public string LIN3_strStandby
         {
             get
             {
-                if (LDO3.LDO3_Standby)
+                if (LDO3.LDO3_Standby_Enable)
                     return "ENABLED";
-                return "DISBLED";
+                return "DISABLED";
             }
         }
         public string LIN3_strLowPower
         {
             get
             {
-                if (LDO3.LDO3_Low_Power)
+                if (LDO3.LDO3_LPM_Enable)
                     return "ENABLED";
-                return "DISBLED";
+                return "DISABLED";
             }
         }
         public string LIN3_strOmode
@@ -752,7 +752,7 @@ namespace VR5100_LIN1_Functional_Binary
             {
                 if (LDO3.LDO3_OMODE)
                     return "ENABLED";
-                return "DISBLED";
+                return "DISABLED";
             }
         }
         public Color LIN3_GroupValue_Color
@@ -1074,12 +1074,12 @@ namespace VR5100_LIN1_Functional_Binary
                 else
                     lblLIN4_Text1.Text = "OMODE = DISABLED";
 
-                if (LDO4.LDO4_Low_Power)
+                if (LDO4.LDO4_LPM_Enable)
                     lblLIN4_Text2.Text = "LPWR = ENABLED";
                 else
                     lblLIN4_Text2.Text = "LPWR = DISABLED";
 
-                if (LDO4.LDO4_Standby)
+                if (LDO4.LDO4_Standby_Enable)
                     lblLIN4_Text3.Text = "STBY = ENABLED";
                 else
                     lblLIN4_Text3.Text = "STBY = DISABLED";
@@ -1119,25 +1119,25 @@ namespace VR5100_LIN1_Functional_Binary
                 if (LDO4.LDO4_Enable)
                     return "ENABLED";
 
-                return "DISBLED";
+                return "DISABLED";
             }
         }
         public string LIN4_strStandby
         {
             get
             {
-                if (LDO4.LDO4_Standby)
+                if (LDO4.LDO4_Standby_Enable)
                     return "ENABLED";
-                return "DISBLED";
+                return "DISABLED";
             }
         }
         public string LIN4_strLowPower
         {
             get
             {
-                if (LDO4.LDO4_Low_Power)
+                if (LDO4.LDO4_LPM_Enable)
                     return "ENABLED";
-                return "DISBLED";
+                return "DISABLED";
             }
         }
         public string LIN4_strOmode
@@ -1146,7 +1146,7 @@ namespace VR5100_LIN1_Functional_Binary
             {
                 if (LDO4.LDO4_OMODE)
                     return "ENABLED";
-                return "DISBLED";
+                return "DISABLED";
             }
         }
         public Color LIN4_GroupValue_Color

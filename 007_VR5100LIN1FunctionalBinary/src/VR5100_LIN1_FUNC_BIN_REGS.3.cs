@@ -41,9 +41,9 @@ namespace VR5100_LIN1_Functional_Binary
                 //UPDATE INDIVIDUAL LINE VALUE LABELS---------------------------------
                 if (VSD.VSD_OMODE) { lblLIN5_Text1.Text = "OMODE = ENABLED"; }
                 else { lblLIN5_Text1.Text = "OMODE = DISABLED"; }
-                if (VSD.VSD_Low_Power) { lblLIN5_Text2.Text = "LPWR = ENABLED"; }
+                if (VSD.VSD_LPM_Enable) { lblLIN5_Text2.Text = "LPWR = ENABLED"; }
                 else { lblLIN5_Text2.Text = "LPWR = DISABLED"; }
-                if (VSD.VSD_Standby) { lblLIN5_Text3.Text = "STBY = ENABLED"; }
+                if (VSD.VSD_Standby_Enable) { lblLIN5_Text3.Text = "STBY = ENABLED"; }
                 else { lblLIN5_Text3.Text = "STBY = DISABLED"; }
                 if (VSD.VSD_Enable) { lblLIN5_Text4.Text = "VOUT = ON"; }
                 else { lblLIN5_Text4.Text = "VOUT = OFF"; }
@@ -83,23 +83,23 @@ namespace VR5100_LIN1_Functional_Binary
                 // These return bare state words without the "NAME = " prefix, for the change
                 // dialogs. They are read from VSD on every call.
                 if (VSD.VSD_Enable) { return "ENABLED"; }
-                else { return "DISBLED"; }
+                else { return "DISABLED"; }
             }
         }
         public string LIN5_strStandby
         {
             get
             {
-                if (VSD.VSD_Standby) { return "ENABLED"; }
-                else { return "DISBLED"; }
+                if (VSD.VSD_Standby_Enable) { return "ENABLED"; }
+                else { return "DISABLED"; }
             }
         }
         public string LIN5_strLowPower
         {
             get
             {
-                if (VSD.VSD_Low_Power) { return "ENABLED"; }
-                else { return "DISBLED"; }
+                if (VSD.VSD_LPM_Enable) { return "ENABLED"; }
+                else { return "DISABLED"; }
             }
         }
         public string LIN5_strOmode
@@ -107,7 +107,7 @@ namespace VR5100_LIN1_Functional_Binary
             get
             {
                 if (VSD.VSD_OMODE) { return "ENABLED"; }
-                else { return "DISBLED"; }
+                else { return "DISABLED"; }
             }
         }        
         //UI PROPERTIES--------------------------------------------------------------------------------
@@ -380,9 +380,9 @@ namespace VR5100_LIN1_Functional_Binary
                 //UPDATE INDIVIDUAL LINE VALUE LABELS---------------------------------
                 if (V33.V33_OMODE) { lblLIN6_Text1.Text = "OMODE = ENABLED"; }
                 else { lblLIN6_Text1.Text = "OMODE = DISABLED"; }
-                if (V33.V33_Low_Power) { lblLIN6_Text2.Text = "LPWR = ENABLED"; }
+                if (V33.V33_LPM_Enable) { lblLIN6_Text2.Text = "LPWR = ENABLED"; }
                 else { lblLIN6_Text2.Text = "LPWR = DISABLED"; }
-                if (V33.V33_Standby) { lblLIN6_Text3.Text = "STBY = ENABLED"; }
+                if (V33.V33_Standby_Enable) { lblLIN6_Text3.Text = "STBY = ENABLED"; }
                 else { lblLIN6_Text3.Text = "STBY = DISABLED"; }
                 if (V33.V33_Enable) { lblLIN6_Text4.Text = "VOUT = ON"; }
                 else { lblLIN6_Text4.Text = "VOUT = OFF"; }
@@ -418,23 +418,23 @@ namespace VR5100_LIN1_Functional_Binary
             {
                 // These return bare state words from V33 on each call, for the change dialogs.
                 if (V33.V33_Enable) { return "ENABLED"; }
-                else { return "DISBLED"; }
+                else { return "DISABLED"; }
             }
         }
         public string LIN6_strStandby
         {
             get
             {
-                if (V33.V33_Standby) { return "ENABLED"; }
-                else { return "DISBLED"; }
+                if (V33.V33_Standby_Enable) { return "ENABLED"; }
+                else { return "DISABLED"; }
             }
         }
         public string LIN6_strLowPower
         {
             get
             {
-                if (V33.V33_Low_Power) { return "ENABLED"; }
-                else { return "DISBLED"; }
+                if (V33.V33_LPM_Enable) { return "ENABLED"; }
+                else { return "DISABLED"; }
             }
         }
         public string LIN6_strOmode
@@ -442,7 +442,7 @@ namespace VR5100_LIN1_Functional_Binary
             get
             {
                 if (V33.V33_OMODE) { return "ENABLED"; }
-                else { return "DISBLED"; }
+                else { return "DISABLED"; }
             }
         }
         //UI PROPERTIES--------------------------------------------------------------------------------

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using VR5100_Linears_Animation;
 
 namespace VR5100_LIN1_Functional_Binary
 {
@@ -587,12 +588,12 @@ namespace VR5100_LIN1_Functional_Binary
                 // Text1 to Text4 each show one decoded control flag, and Text5 shows the voltage
                 // string built from the lower bits. These writes replace whatever was put in those
                 // labels through LIN1_Text_1 or LIN1_Text_2 before this setter ran.
-                if (LDO1.LDO1_Low_Power == true)
+                if (LDO1.LDO1_LPM_Enable == true)
                 { lblLIN1_Text2.Text = "LPWR = ENABLED"; }
                 else
                 { lblLIN1_Text2.Text = "LPWR = DISABLED"; }
 
-                if (LDO1.LDO1_Standby == true)
+                if (LDO1.LDO1_Standby_Enable == true)
                 { lblLIN1_Text3.Text = "STBY = ENABLED"; }
                 else
                 { lblLIN1_Text3.Text = "STBY = DISABLED"; }
@@ -644,7 +645,7 @@ namespace VR5100_LIN1_Functional_Binary
                 if (LDO1.LDO1_Enable == true)
                 { return "ENABLED"; }
                 else
-                { return "DISBLED"; }
+                { return "DISABLED"; }
             }
         }
 
@@ -652,10 +653,10 @@ namespace VR5100_LIN1_Functional_Binary
         {
             get
             {
-                if (LDO1.LDO1_Standby == true)
+                if (LDO1.LDO1_Standby_Enable == true)
                 { return "ENABLED"; }
                 else
-                { return "DISBLED"; }
+                { return "DISABLED"; }
             }
         }
 
@@ -663,10 +664,10 @@ namespace VR5100_LIN1_Functional_Binary
         {
             get
             {
-                if (LDO1.LDO1_Low_Power == true)
+                if (LDO1.LDO1_LPM_Enable == true)
                 { return "ENABLED"; }
                 else
-                { return "DISBLED"; }
+                { return "DISABLED"; }
             }
         }
 
@@ -677,7 +678,7 @@ namespace VR5100_LIN1_Functional_Binary
                 if (LDO1.LDO1_OMODE == true)
                 { return "ENABLED"; }
                 else
-                { return "DISBLED"; }
+                { return "DISABLED"; }
             }
         }
 

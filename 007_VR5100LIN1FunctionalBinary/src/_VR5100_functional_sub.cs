@@ -102,7 +102,7 @@ namespace VR5100_LIN1_Functional_Binary
             }
         }
 
-        public bool LDO1_Standby
+        public bool LDO1_Standby_Enable
         {
             get { return _LDO1_STANDBY; }
             set
@@ -113,7 +113,7 @@ namespace VR5100_LIN1_Functional_Binary
             }
         }
 
-        public bool LDO1_Low_Power
+        public bool LDO1_LPM_Enable
         {
             get { return _LDO1_LOW_POWER; }
             set
@@ -127,13 +127,26 @@ namespace VR5100_LIN1_Functional_Binary
         /// <summary>
         /// Reflects only the enable bit; standby and low power do not change the text.
         /// </summary>
-        public string LDO1_strState
+        public string LDO1_strEnable
         {
             get
             {
                 if (_LDO1_ENABLE) return "ON";
                 else return "OFF";
             }
+            set { LDO1_Enable = (value == "ON"); }
+        }
+
+        public string LDO1_strStandby_Enable
+        {
+            get { return _LDO1_STANDBY ? "ON" : "OFF"; }
+            set { LDO1_Standby_Enable = (value == "ON"); }
+        }
+
+        public string LDO1_strLPM_Enable
+        {
+            get { return _LDO1_LOW_POWER ? "ON" : "OFF"; }
+            set { LDO1_LPM_Enable = (value == "ON"); }
         }
 
         public bool LDO1_OMODE
@@ -147,17 +160,14 @@ namespace VR5100_LIN1_Functional_Binary
             }
         }
 
-        /// <summary>
-        /// Empty string when the mode bit is clear, so a display shows nothing rather than a
-        /// negative label.
-        /// </summary>
         public string LDO1_strOMODE
         {
             get
             {
-                if (_LDO1_OMODE) return "OMODE";
-                else return "";
+                if (_LDO1_OMODE) return "ON";
+                else return "OFF";
             }
+            set { LDO1_OMODE = (value == "ON"); }
         }
 
         /// <summary>
@@ -577,7 +587,7 @@ namespace VR5100_LIN1_Functional_Binary
             }
         }
 
-        public bool LDO2_Standby
+        public bool LDO2_Standby_Enable
         {
             get { return _LDO2_STANDBY; }
             set
@@ -588,7 +598,7 @@ namespace VR5100_LIN1_Functional_Binary
             }
         }
 
-        public bool LDO2_Low_Power
+        public bool LDO2_LPM_Enable
         {
             get { return _LDO2_LOW_POWER; }
             set
@@ -599,13 +609,26 @@ namespace VR5100_LIN1_Functional_Binary
             }
         }
 
-        public string LDO2_strState
+        public string LDO2_strEnable
         {
             get
             {
                 if (_LDO2_ENABLE) return "ON";
                 else return "OFF";
             }
+            set { LDO2_Enable = (value == "ON"); }
+        }
+
+        public string LDO2_strStandby_Enable
+        {
+            get { return _LDO2_STANDBY ? "ON" : "OFF"; }
+            set { LDO2_Standby_Enable = (value == "ON"); }
+        }
+
+        public string LDO2_strLPM_Enable
+        {
+            get { return _LDO2_LOW_POWER ? "ON" : "OFF"; }
+            set { LDO2_LPM_Enable = (value == "ON"); }
         }
 
         public bool LDO2_OMODE
@@ -623,9 +646,10 @@ namespace VR5100_LIN1_Functional_Binary
         {
             get
             {
-                if (_LDO2_OMODE) return "OMODE";
-                else return "";
+                if (_LDO2_OMODE) return "ON";
+                else return "OFF";
             }
+            set { LDO2_OMODE = (value == "ON"); }
         }
 
         /// <summary>
@@ -1044,7 +1068,7 @@ namespace VR5100_LIN1_Functional_Binary
             }
         }
 
-        public bool LDO3_Standby
+        public bool LDO3_Standby_Enable
         {
             get { return _LDO3_STANDBY; }
             set
@@ -1055,7 +1079,7 @@ namespace VR5100_LIN1_Functional_Binary
             }
         }
 
-        public bool LDO3_Low_Power
+        public bool LDO3_LPM_Enable
         {
             get { return _LDO3_LOW_POWER; }
             set
@@ -1066,13 +1090,26 @@ namespace VR5100_LIN1_Functional_Binary
             }
         }
 
-        public string LDO3_strState
+        public string LDO3_strEnable
         {
             get
             {
                 if (_LDO3_ENABLE) return "ON";
                 else return "OFF";
             }
+            set { LDO3_Enable = (value == "ON"); }
+        }
+
+        public string LDO3_strStandby_Enable
+        {
+            get { return _LDO3_STANDBY ? "ON" : "OFF"; }
+            set { LDO3_Standby_Enable = (value == "ON"); }
+        }
+
+        public string LDO3_strLPM_Enable
+        {
+            get { return _LDO3_LOW_POWER ? "ON" : "OFF"; }
+            set { LDO3_LPM_Enable = (value == "ON"); }
         }
 
         public bool LDO3_OMODE
@@ -1090,9 +1127,10 @@ namespace VR5100_LIN1_Functional_Binary
         {
             get
             {
-                if (_LDO3_OMODE) return "OMODE";
-                else return "";
+                if (_LDO3_OMODE) return "ON";
+                else return "OFF";
             }
+            set { LDO3_OMODE = (value == "ON"); }
         }
 
         public string LDO3Byte2strVout(byte volts)
@@ -1495,7 +1533,7 @@ namespace VR5100_LIN1_Functional_Binary
             }
         }
 
-        public bool LDO4_Standby
+        public bool LDO4_Standby_Enable
         {
             get { return _LDO4_STANDBY; }
             set
@@ -1506,7 +1544,7 @@ namespace VR5100_LIN1_Functional_Binary
             }
         }
 
-        public bool LDO4_Low_Power
+        public bool LDO4_LPM_Enable
         {
             get { return _LDO4_LOW_POWER; }
             set
@@ -1517,13 +1555,26 @@ namespace VR5100_LIN1_Functional_Binary
             }
         }
 
-        public string LDO4_strState
+        public string LDO4_strEnable
         {
             get
             {
                 if (_LDO4_ENABLE) return "ON";
                 else return "OFF";
             }
+            set { LDO4_Enable = (value == "ON"); }
+        }
+
+        public string LDO4_strStandby_Enable
+        {
+            get { return _LDO4_STANDBY ? "ON" : "OFF"; }
+            set { LDO4_Standby_Enable = (value == "ON"); }
+        }
+
+        public string LDO4_strLPM_Enable
+        {
+            get { return _LDO4_LOW_POWER ? "ON" : "OFF"; }
+            set { LDO4_LPM_Enable = (value == "ON"); }
         }
 
         public bool LDO4_OMODE
@@ -1541,9 +1592,10 @@ namespace VR5100_LIN1_Functional_Binary
         {
             get
             {
-                if (_LDO4_OMODE) return "OMODE";
-                else return "";
+                if (_LDO4_OMODE) return "ON";
+                else return "OFF";
             }
+            set { LDO4_OMODE = (value == "ON"); }
         }
 
         public string LDO4_Byte2strVout(byte volts)

@@ -1040,7 +1040,7 @@ namespace VR5100_LIN_Functional
             this.pnl_VSNVS.Name = "pnl_VSNVS";
             this.pnl_VSNVS.Size = new System.Drawing.Size(236, 74);
             this.pnl_VSNVS.TabIndex = 42;
-            this.pnl_VSNVS.Visible = false;
+            this.pnl_VSNVS.Visible = true;
             // 
             // VR5100_LIN_FUNC_REGS
             // 

@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using VR5100_LIN1_Functional_Binary;
+using VR5100_Linears_Animation;
 
 namespace VR5100_LIN_Functional
 {
@@ -2100,6 +2102,9 @@ namespace VR5100_LIN_Functional
                 case 106:
                     this.REFOUT_Control_Register = Data;
                     break;
+                case 107:
+                    this.VSNVS_Control_Register = Data;
+                    break;
                 case 108:
                     this.LDO1_Control_Register = Data;
                     break;
@@ -2133,6 +2138,9 @@ namespace VR5100_LIN_Functional
                 case 106:
                     retVal = this.REFOUT_Control_Register;
                     break;
+                case 107:
+                    retVal = this.VSNVS_Control_Register;
+                    break;
                 case 108:
                     retVal = this.LDO1_Control_Register;
                     break;
@@ -2158,8 +2166,7 @@ namespace VR5100_LIN_Functional
 
         #region Meter Methods
         /// <summary>
-        /// Routes a measured voltage by the same addresses as the registers. Here 107 is included
-        /// and goes to VSNVS.
+        /// Routes a measured voltage by the same addresses as the registers.
         /// </summary>
         public void Meter_Write(byte Meter, double Data)
         {
@@ -2734,11 +2741,18 @@ namespace VR5100_LIN_Functional
 
         private void hsb_VSNVS_Vout_Scroll(object sender, ScrollEventArgs e)
         {
+            VSNVS_strVout = VSNVS_VRange[hsb_VSNVS_Vout.Value];
+            lbl_VSNVS_Vout.Text = VSNVS_strVout + " V";
+            VSNVS_Update_Register |= UPDATE_VOUT;
         }
 
         public event EventHandler VSNVS_Update_Clicked;
         private void btn_VSNVS_Update_Click(object sender, EventArgs e)
         {
+            if (VSNVS_Update_Clicked != null)
+            {
+                VSNVS_Update_Clicked(sender, e);
+            }
         }
         #endregion
         #endregion

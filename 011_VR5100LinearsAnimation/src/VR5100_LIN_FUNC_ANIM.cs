@@ -5,6 +5,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.ComponentModel;
 using System.Drawing.Imaging;
+using VR5100_LIN1_Functional_Binary;
 
 namespace VR5100_Linears_Animation
 {
