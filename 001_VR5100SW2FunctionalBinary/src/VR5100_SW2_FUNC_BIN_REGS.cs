@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
+using VR5100_Switchers_Animation;
 
 namespace VR5100_SW2_Functional_Binary
 {

@@ -1581,9 +1581,7 @@ namespace VR5100_SW3_Functional_Binary
             set
             {
                 _CONFIG_VALUE_COLOR = value;
-                // This setter stores _CONFIG_VALUE_COLOR but paints pnlMODE_RegValue, so setting
-                // it also changes the color that Mode_GroupValue_Color set.
-                pnlMODE_RegValue.BackColor = value;
+                pnlCONFIG_RegValue.BackColor = value;
             }
         }
 
@@ -1690,8 +1688,7 @@ namespace VR5100_SW3_Functional_Binary
             set
             {
                 _CONFIG_TEXT_3 = value;
-                // This writes to lblPWRSEG_Text3, not to a lblCONFIG label.
-                lblPWRSEG_Text3.Text = _CONFIG_TEXT_3;
+                lblCONFIG_Text3.Text = _CONFIG_TEXT_3;
             }
         }
 
@@ -1704,9 +1701,7 @@ namespace VR5100_SW3_Functional_Binary
             set
             {
                 _CONFIG_TEXT_4 = value;
-                // This writes to lblPWRSEG_Text4, while Configuration_Register_Value writes ILIMIT
-                // to lblCONFIG_Text4.
-                lblPWRSEG_Text4.Text = _CONFIG_TEXT_4;
+                lblCONFIG_Text4.Text = _CONFIG_TEXT_4;
             }
         }
 
@@ -1719,8 +1714,7 @@ namespace VR5100_SW3_Functional_Binary
             set
             {
                 _CONFIG_TEXT_5 = value;
-                // This writes to lblPWRSEG_Text5.
-                lblPWRSEG_Text5.Text = _CONFIG_TEXT_5;
+                lblCONFIG_Text5.Text = _CONFIG_TEXT_5;
 
             }
         }

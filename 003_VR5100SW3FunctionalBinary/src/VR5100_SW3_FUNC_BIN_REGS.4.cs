@@ -339,13 +339,13 @@ namespace VR5100_SW3_Functional_Binary
             if (chbxVOUT_D0.Checked == true)
             {
                 // OR sets only bit 0. For example, 0x5A becomes 0x5B.
-                Vout_Register_Value = Vout_Register_Value | 0x01;
+                Vout_Register_Value |= 0x01;
             }
             else
             {
                 // AND with 0xFE clears bit 0 and keeps bits 1 to 7. Any bits above bit 7 are also
                 // cleared, so the stored value stays within one byte.
-                Vout_Register_Value = Vout_Register_Value & 0xFE;
+                Vout_Register_Value &= 0xFE;
             }
 
             // The value is stored before the event is raised, so listeners that read SW3 see the
@@ -358,11 +358,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVOUT_D1.Checked == true)
             {
-                Vout_Register_Value = Vout_Register_Value | 0x02;
+                Vout_Register_Value |= 0x02;
             }
             else
             {
-                Vout_Register_Value = Vout_Register_Value & 0xFD;
+                Vout_Register_Value &= 0xFD;
             }
 
             SW3.SW3_Vout_Register = Vout_Register_Value;
@@ -373,11 +373,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVOUT_D2.Checked == true)
             {
-                Vout_Register_Value = Vout_Register_Value | 0x04;
+                Vout_Register_Value |= 0x04;
             }
             else
             {
-                Vout_Register_Value = Vout_Register_Value & 0xFB;
+                Vout_Register_Value &= 0xFB;
             }
 
             SW3.SW3_Vout_Register = Vout_Register_Value;
@@ -388,11 +388,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVOUT_D3.Checked == true)
             {
-                Vout_Register_Value = Vout_Register_Value | 0x08;
+                Vout_Register_Value |= 0x08;
             }
             else
             {
-                Vout_Register_Value = Vout_Register_Value & 0xF7;
+                Vout_Register_Value &= 0xF7;
             }
 
             SW3.SW3_Vout_Register = Vout_Register_Value;
@@ -403,11 +403,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVOUT_D4.Checked == true)
             {
-                Vout_Register_Value = Vout_Register_Value | 0x10;
+                Vout_Register_Value |= 0x10;
             }
             else
             {
-                Vout_Register_Value = Vout_Register_Value & 0xEF;
+                Vout_Register_Value &= 0xEF;
             }
 
             SW3.SW3_Vout_Register = Vout_Register_Value;
@@ -418,11 +418,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVOUT_D5.Checked == true)
             {
-                Vout_Register_Value = Vout_Register_Value | 0x20;
+                Vout_Register_Value |= 0x20;
             }
             else
             {
-                Vout_Register_Value = Vout_Register_Value & 0xDF;
+                Vout_Register_Value &= 0xDF;
             }
 
             SW3.SW3_Vout_Register = Vout_Register_Value;
@@ -433,11 +433,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVOUT_D6.Checked == true)
             {
-                Vout_Register_Value = Vout_Register_Value | 0x40;
+                Vout_Register_Value |= 0x40;
             }
             else
             {
-                Vout_Register_Value = Vout_Register_Value & 0xBF;
+                Vout_Register_Value &= 0xBF;
             }
 
             SW3.SW3_Vout_Register = Vout_Register_Value;
@@ -447,12 +447,12 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVOUT_D7.Checked == true)
             {
-                Vout_Register_Value = Vout_Register_Value | 0x80;
+                Vout_Register_Value |= 0x80;
             }
             else
             {
                 // Clearing D7 on 0xC3 gives 0x43.
-                Vout_Register_Value = Vout_Register_Value & 0x7F;
+                Vout_Register_Value &= 0x7F;
             }
 
             SW3.SW3_Vout_Register = Vout_Register_Value;
@@ -466,11 +466,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVSTBY_D0.Checked == true)
             {
-                Vstby_Register_Value = Vstby_Register_Value | 0x01;
+                Vstby_Register_Value |= 0x01;
             }
             else
             {
-                Vstby_Register_Value = Vstby_Register_Value & 0xFE;
+                Vstby_Register_Value &= 0xFE;
             }
 
             // The value is stored before notifying, so handlers read the updated setting.
@@ -482,11 +482,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVSTBY_D1.Checked == true)
             {
-                Vstby_Register_Value = Vstby_Register_Value | 0x02;
+                Vstby_Register_Value |= 0x02;
             }
             else
             {
-                Vstby_Register_Value = Vstby_Register_Value & 0xFD;
+                Vstby_Register_Value &= 0xFD;
             }
 
             SW3.SW3_Vstby_Register = Vstby_Register_Value;
@@ -497,11 +497,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVSTBY_D2.Checked == true)
             {
-                Vstby_Register_Value = Vstby_Register_Value | 0x04;
+                Vstby_Register_Value |= 0x04;
             }
             else
             {
-                Vstby_Register_Value = Vstby_Register_Value & 0xFB;
+                Vstby_Register_Value &= 0xFB;
             }
 
             SW3.SW3_Vstby_Register = Vstby_Register_Value;
@@ -512,11 +512,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVSTBY_D3.Checked == true)
             {
-                Vstby_Register_Value = Vstby_Register_Value | 0x08;
+                Vstby_Register_Value |= 0x08;
             }
             else
             {
-                Vstby_Register_Value = Vstby_Register_Value & 0xF7;
+                Vstby_Register_Value &= 0xF7;
             }
 
             SW3.SW3_Vstby_Register = Vstby_Register_Value;
@@ -527,11 +527,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVSTBY_D4.Checked == true)
             {
-                Vstby_Register_Value = Vstby_Register_Value | 0x10;
+                Vstby_Register_Value |= 0x10;
             }
             else
             {
-                Vstby_Register_Value = Vstby_Register_Value & 0xEF;
+                Vstby_Register_Value &= 0xEF;
             }
 
             SW3.SW3_Vstby_Register = Vstby_Register_Value;
@@ -542,11 +542,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVSTBY_D5.Checked == true)
             {
-                Vstby_Register_Value = Vstby_Register_Value | 0x20;
+                Vstby_Register_Value |= 0x20;
             }
             else
             {
-                Vstby_Register_Value = Vstby_Register_Value & 0xDF;
+                Vstby_Register_Value &= 0xDF;
             }
 
             SW3.SW3_Vstby_Register = Vstby_Register_Value;
@@ -557,11 +557,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVSTBY_D6.Checked == true)
             {
-                Vstby_Register_Value = Vstby_Register_Value | 0x40;
+                Vstby_Register_Value |= 0x40;
             }
             else
             {
-                Vstby_Register_Value = Vstby_Register_Value & 0xBF;
+                Vstby_Register_Value &= 0xBF;
             }
 
             SW3.SW3_Vstby_Register = Vstby_Register_Value;
@@ -571,11 +571,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVSTBY_D7.Checked == true)
             {
-                Vstby_Register_Value = Vstby_Register_Value | 0x80;
+                Vstby_Register_Value |= 0x80;
             }
             else
             {
-                Vstby_Register_Value = Vstby_Register_Value & 0x7F;
+                Vstby_Register_Value &= 0x7F;
             }
 
             SW3.SW3_Vstby_Register = Vstby_Register_Value;
@@ -590,11 +590,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVOFF_D0.Checked == true)
             {
-                Voff_Register_Value = Voff_Register_Value | 0x01;
+                Voff_Register_Value |= 0x01;
             }
             else
             {
-                Voff_Register_Value = Voff_Register_Value & 0xFE;
+                Voff_Register_Value &= 0xFE;
             }
 
             // The value is stored before notifying, so handlers read the updated setting.
@@ -606,11 +606,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVOFF_D1.Checked == true)
             {
-                Voff_Register_Value = Voff_Register_Value | 0x02;
+                Voff_Register_Value |= 0x02;
             }
             else
             {
-                Voff_Register_Value = Voff_Register_Value & 0xFD;
+                Voff_Register_Value &= 0xFD;
             }
 
             SW3.SW3_Voff_Register = Voff_Register_Value;
@@ -621,11 +621,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVOFF_D2.Checked == true)
             {
-                Voff_Register_Value = Voff_Register_Value | 0x04;
+                Voff_Register_Value |= 0x04;
             }
             else
             {
-                Voff_Register_Value = Voff_Register_Value & 0xFB;
+                Voff_Register_Value &= 0xFB;
             }
 
             SW3.SW3_Voff_Register = Voff_Register_Value;
@@ -636,11 +636,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVOFF_D3.Checked == true)
             {
-                Voff_Register_Value = Voff_Register_Value | 0x08;
+                Voff_Register_Value |= 0x08;
             }
             else
             {
-                Voff_Register_Value = Voff_Register_Value & 0xF7;
+                Voff_Register_Value &= 0xF7;
             }
 
             SW3.SW3_Voff_Register = Voff_Register_Value;
@@ -651,11 +651,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVOFF_D4.Checked == true)
             {
-                Voff_Register_Value = Voff_Register_Value | 0x10;
+                Voff_Register_Value |= 0x10;
             }
             else
             {
-                Voff_Register_Value = Voff_Register_Value & 0xEF;
+                Voff_Register_Value &= 0xEF;
             }
 
             SW3.SW3_Voff_Register = Voff_Register_Value;
@@ -666,11 +666,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVOFF_D5.Checked == true)
             {
-                Voff_Register_Value = Voff_Register_Value | 0x20;
+                Voff_Register_Value |= 0x20;
             }
             else
             {
-                Voff_Register_Value = Voff_Register_Value & 0xDF;
+                Voff_Register_Value &= 0xDF;
             }
 
             SW3.SW3_Voff_Register = Voff_Register_Value;
@@ -681,11 +681,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVOFF_D6.Checked == true)
             {
-                Voff_Register_Value = Voff_Register_Value | 0x40;
+                Voff_Register_Value |= 0x40;
             }
             else
             {
-                Voff_Register_Value = Voff_Register_Value & 0xBF;
+                Voff_Register_Value &= 0xBF;
             }
 
             SW3.SW3_Voff_Register = Voff_Register_Value;
@@ -695,11 +695,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxVOFF_D7.Checked == true)
             {
-                Voff_Register_Value = Voff_Register_Value | 0x80;
+                Voff_Register_Value |= 0x80;
             }
             else
             {
-                Voff_Register_Value = Voff_Register_Value & 0x7F;
+                Voff_Register_Value &= 0x7F;
             }
 
             SW3.SW3_Voff_Register = Voff_Register_Value;
@@ -716,11 +716,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxMODE_D0.Checked == true)
             {
-                Mode_Register_Value = Mode_Register_Value | 0x01;
+                Mode_Register_Value |= 0x01;
             }
             else
             {
-                Mode_Register_Value = Mode_Register_Value & 0xFE;
+                Mode_Register_Value &= 0xFE;
             }
 
             SW3.SW3_Mode_Register = Mode_Register_Value;
@@ -731,11 +731,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxMODE_D1.Checked == true)
             {
-                Mode_Register_Value = Mode_Register_Value | 0x02;
+                Mode_Register_Value |= 0x02;
             }
             else
             {
-                Mode_Register_Value = Mode_Register_Value & 0xFD;
+                Mode_Register_Value &= 0xFD;
             }
 
             SW3.SW3_Mode_Register = Mode_Register_Value;
@@ -746,11 +746,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxMODE_D2.Checked == true)
             {
-                Mode_Register_Value = Mode_Register_Value | 0x04;
+                Mode_Register_Value |= 0x04;
             }
             else
             {
-                Mode_Register_Value = Mode_Register_Value & 0xFB;
+                Mode_Register_Value &= 0xFB;
             }
 
             SW3.SW3_Mode_Register = Mode_Register_Value;
@@ -761,11 +761,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxMODE_D3.Checked == true)
             {
-                Mode_Register_Value = Mode_Register_Value | 0x08;
+                Mode_Register_Value |= 0x08;
             }
             else
             {
-                Mode_Register_Value = Mode_Register_Value & 0xF7;
+                Mode_Register_Value &= 0xF7;
             }
 
             SW3.SW3_Mode_Register = Mode_Register_Value;
@@ -776,11 +776,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxMODE_D4.Checked == true)
             {
-                Mode_Register_Value = Mode_Register_Value | 0x10;
+                Mode_Register_Value |= 0x10;
             }
             else
             {
-                Mode_Register_Value = Mode_Register_Value & 0xEF;
+                Mode_Register_Value &= 0xEF;
             }
 
             SW3.SW3_Mode_Register = Mode_Register_Value;
@@ -791,11 +791,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxMODE_D5.Checked == true)
             {
-                Mode_Register_Value = Mode_Register_Value | 0x20;
+                Mode_Register_Value |= 0x20;
             }
             else
             {
-                Mode_Register_Value = Mode_Register_Value & 0xDF;
+                Mode_Register_Value &= 0xDF;
             }
 
             // This bit raises OMODE_Changed rather than MODE_Changed, so listeners subscribed only
@@ -808,11 +808,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxMODE_D6.Checked == true)
             {
-                Mode_Register_Value = Mode_Register_Value | 0x40;
+                Mode_Register_Value |= 0x40;
             }
             else
             {
-                Mode_Register_Value = Mode_Register_Value & 0xBF;
+                Mode_Register_Value &= 0xBF;
             }
 
             SW3.SW3_Mode_Register = Mode_Register_Value;
@@ -822,11 +822,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxMODE_D7.Checked == true)
             {
-                Mode_Register_Value = Mode_Register_Value | 0x80;
+                Mode_Register_Value |= 0x80;
             }
             else
             {
-                Mode_Register_Value = Mode_Register_Value & 0x7F;
+                Mode_Register_Value &= 0x7F;
             }
 
             SW3.SW3_Mode_Register = Mode_Register_Value;
@@ -852,11 +852,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxCONFIG_D0.Checked == true)
             {
-                Configuration_Register_Value = Configuration_Register_Value | 0x01;
+                Configuration_Register_Value |= 0x01;
             }
             else
             {
-                Configuration_Register_Value = Configuration_Register_Value & 0xFE;
+                Configuration_Register_Value &= 0xFE;
             }
 
             SW3.SW3_Configuration_Register = Configuration_Register_Value;
@@ -868,11 +868,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxCONFIG_D1.Checked == true)
             {
-                Configuration_Register_Value = Configuration_Register_Value | 0x02;
+                Configuration_Register_Value |= 0x02;
             }
             else
             {
-                Configuration_Register_Value = Configuration_Register_Value & 0xFD;
+                Configuration_Register_Value &= 0xFD;
             }
 
             SW3.SW3_Configuration_Register = Configuration_Register_Value;
@@ -883,11 +883,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxCONFIG_D2.Checked == true)
             {
-                Configuration_Register_Value = Configuration_Register_Value | 0x04;
+                Configuration_Register_Value |= 0x04;
             }
             else
             {
-                Configuration_Register_Value = Configuration_Register_Value & 0xFB;
+                Configuration_Register_Value &= 0xFB;
             }
 
             SW3.SW3_Configuration_Register = Configuration_Register_Value;
@@ -899,11 +899,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxCONFIG_D3.Checked == true)
             {
-                Configuration_Register_Value = Configuration_Register_Value | 0x08;
+                Configuration_Register_Value |= 0x08;
             }
             else
             {
-                Configuration_Register_Value = Configuration_Register_Value & 0xF7;
+                Configuration_Register_Value &= 0xF7;
             }
 
             SW3.SW3_Configuration_Register = Configuration_Register_Value;
@@ -914,11 +914,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxCONFIG_D4.Checked == true)
             {
-                Configuration_Register_Value = Configuration_Register_Value | 0x10;
+                Configuration_Register_Value |= 0x10;
             }
             else
             {
-                Configuration_Register_Value = Configuration_Register_Value & 0xEF;
+                Configuration_Register_Value &= 0xEF;
             }
 
             SW3.SW3_Configuration_Register = Configuration_Register_Value;
@@ -930,11 +930,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxCONFIG_D5.Checked == true)
             {
-                Configuration_Register_Value = Configuration_Register_Value | 0x20;
+                Configuration_Register_Value |= 0x20;
             }
             else
             {
-                Configuration_Register_Value = Configuration_Register_Value & 0xDF;
+                Configuration_Register_Value &= 0xDF;
             }
 
             SW3.SW3_Configuration_Register = Configuration_Register_Value;
@@ -945,11 +945,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxCONFIG_D6.Checked == true)
             {
-                Configuration_Register_Value = Configuration_Register_Value | 0x40;
+                Configuration_Register_Value |= 0x40;
             }
             else
             {
-                Configuration_Register_Value = Configuration_Register_Value & 0xBF;
+                Configuration_Register_Value &= 0xBF;
             }
 
             SW3.SW3_Configuration_Register = Configuration_Register_Value;
@@ -960,11 +960,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxCONFIG_D7.Checked == true)
             {
-                Configuration_Register_Value = Configuration_Register_Value | 0x80;
+                Configuration_Register_Value |= 0x80;
             }
             else
             {
-                Configuration_Register_Value = Configuration_Register_Value & 0x7F;
+                Configuration_Register_Value &= 0x7F;
             }
 
             SW3.SW3_Configuration_Register = Configuration_Register_Value;
@@ -981,11 +981,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxPWRSEG_D0.Checked == true)
             {
-                Power_Segments_Register_Value = Power_Segments_Register_Value | 0x01;
+                Power_Segments_Register_Value |= 0x01;
             }
             else
             {
-                Power_Segments_Register_Value = Power_Segments_Register_Value & 0xFE;
+                Power_Segments_Register_Value &= 0xFE;
             }
 
             // The property name is singular (Power_Segment), unlike the field here. The value is
@@ -998,11 +998,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxPWRSEG_D1.Checked == true)
             {
-                Power_Segments_Register_Value = Power_Segments_Register_Value | 0x02;
+                Power_Segments_Register_Value |= 0x02;
             }
             else
             {
-                Power_Segments_Register_Value = Power_Segments_Register_Value & 0xFD;
+                Power_Segments_Register_Value &= 0xFD;
             }
 
             SW3.SW3_Power_Segment_Register = Power_Segments_Register_Value;
@@ -1013,11 +1013,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxPWRSEG_D2.Checked == true)
             {
-                Power_Segments_Register_Value = Power_Segments_Register_Value | 0x04;
+                Power_Segments_Register_Value |= 0x04;
             }
             else
             {
-                Power_Segments_Register_Value = Power_Segments_Register_Value & 0xFB;
+                Power_Segments_Register_Value &= 0xFB;
             }
 
             SW3.SW3_Power_Segment_Register = Power_Segments_Register_Value;
@@ -1028,11 +1028,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxPWRSEG_D3.Checked == true)
             {
-                Power_Segments_Register_Value = Power_Segments_Register_Value | 0x08;
+                Power_Segments_Register_Value |= 0x08;
             }
             else
             {
-                Power_Segments_Register_Value = Power_Segments_Register_Value & 0xF7;
+                Power_Segments_Register_Value &= 0xF7;
             }
 
             SW3.SW3_Power_Segment_Register = Power_Segments_Register_Value;
@@ -1043,11 +1043,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxPWRSEG_D4.Checked == true)
             {
-                Power_Segments_Register_Value = Power_Segments_Register_Value | 0x10;
+                Power_Segments_Register_Value |= 0x10;
             }
             else
             {
-                Power_Segments_Register_Value = Power_Segments_Register_Value & 0xEF;
+                Power_Segments_Register_Value &= 0xEF;
             }
 
             SW3.SW3_Power_Segment_Register = Power_Segments_Register_Value;
@@ -1058,11 +1058,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxPWRSEG_D5.Checked == true)
             {
-                Power_Segments_Register_Value = Power_Segments_Register_Value | 0x20;
+                Power_Segments_Register_Value |= 0x20;
             }
             else
             {
-                Power_Segments_Register_Value = Power_Segments_Register_Value & 0xDF;
+                Power_Segments_Register_Value &= 0xDF;
             }
 
             SW3.SW3_Power_Segment_Register = Power_Segments_Register_Value;
@@ -1073,11 +1073,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxPWRSEG_D6.Checked == true)
             {
-                Power_Segments_Register_Value = Power_Segments_Register_Value | 0x40;
+                Power_Segments_Register_Value |= 0x40;
             }
             else
             {
-                Power_Segments_Register_Value = Power_Segments_Register_Value & 0xBF;
+                Power_Segments_Register_Value &= 0xBF;
             }
 
             SW3.SW3_Power_Segment_Register = Power_Segments_Register_Value;
@@ -1087,11 +1087,11 @@ namespace VR5100_SW3_Functional_Binary
         {
             if (chbxPWRSEG_D7.Checked == true)
             {
-                Power_Segments_Register_Value = Power_Segments_Register_Value | 0x80;
+                Power_Segments_Register_Value |= 0x80;
             }
             else
             {
-                Power_Segments_Register_Value = Power_Segments_Register_Value & 0x7F;
+                Power_Segments_Register_Value &= 0x7F;
             }
 
             SW3.SW3_Power_Segment_Register = Power_Segments_Register_Value;

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using VR5100_Switchers_Animation;
 
 namespace VR5100_SW3_Functional_Binary
 {

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using VR5100_Switchers_Animation;
 
 namespace VR5100_SW1_Functional_Binary
 {
@@ -28,6 +29,8 @@ namespace VR5100_SW1_Functional_Binary
         /// Stored and returned by Panel_Enable. None of the code shown reads it for anything else.
         /// </summary>
         private bool _PANEL_ENABLE;
+        private ushort _MODE_MPHASE;
+        private string _MODE_STR_MPHASE;
 
         private byte _VOUT_REG_ADDRESS, _VOUT_REG_VALUE, _VOUT_REG_MASK;
         private string _VOUT_MASK_CHAR, _VOUT_PAGE, _VOUT_TITLE, _VOUT_TEXT_1, _VOUT_TEXT_2, _VOUT_TEXT_3, _VOUT_TEXT_4, _VOUT_TEXT_5;
@@ -214,9 +217,7 @@ namespace VR5100_SW1_Functional_Binary
             Voff_D0_Bit_Label = "DB0";
             Mode_Page = "0"; Mode_Title = "SW1 MODE"; Mode_Base_Color = System.Drawing.Color.Gainsboro; Mode_Address_Color = System.Drawing.Color.LightSkyBlue;
             Mode_GroupValue_Color = System.Drawing.Color.LemonChiffon; Mode_Mask_Color = System.Drawing.Color.PaleGreen; Mode_Label_Text_Color = System.Drawing.Color.ForestGreen;
-            // 0xD0 marks bits 7, 6 and 4 as masked. The value setter keeps a different set of bits
-            // (0xCF), so the shaded bits and the stored bits are not the same set for this
-            // register.
+            // 0xD0 marks bits 7, 6 and 4 as masked. The value setter keeps the other bits (0x2F).
             Mode_Register_Address = SW1_MODE_REGADDR; Mode_Register_Value = 0x00; Mode_Register_Mask = 0xD0; Mode_Mask_Character = "X"; Mode_D7_Bit_Label = "DB7";
             Mode_D6_Bit_Label = "DB6"; Mode_D5_Bit_Label = "OM"; Mode_D4_Bit_Label = "DB4"; Mode_D3_Bit_Label = "DB3"; Mode_D2_Bit_Label = "DB2"; Mode_D1_Bit_Label = "DB1";
             Mode_D0_Bit_Label = "DB0";
@@ -231,7 +232,7 @@ namespace VR5100_SW1_Functional_Binary
             Configuration_Page = "0"; Configuration_Title = "SW1 CONFIGURATION"; Configuration_Base_Color = System.Drawing.Color.Gainsboro;
             Configuration_Address_Color = System.Drawing.Color.LightSkyBlue;
             Configuration_GroupValue_Color = System.Drawing.Color.LemonChiffon; Configuration_Mask_Color = System.Drawing.Color.PaleGreen; Configuration_Label_Text_Color = System.Drawing.Color.ForestGreen;
-            // The mask 0x82 marks bits 7 and 1. The value setter keeps bits 7, 1 and 0 (0x83).
+            // The mask 0x82 marks bits 7 and 1. The value setter keeps the other bits (0x7D).
             Configuration_Register_Address = SW1_CONFIG_REGADDR; Configuration_Register_Value = 0x00; Configuration_Register_Mask = 0x82; Configuration_Mask_Character = "X";
             Configuration_D7_Bit_Label = "DB7"; Configuration_D6_Bit_Label = "DVS"; Configuration_D5_Bit_Label = "PH1"; Configuration_D4_Bit_Label = "PH0"; Configuration_D3_Bit_Label = "FS1"; Configuration_D2_Bit_Label = "FS0"; Configuration_D1_Bit_Label = "DB1"; Configuration_D0_Bit_Label = "ILIM";
         }
@@ -399,7 +400,7 @@ namespace VR5100_SW1_Functional_Binary
         public Color Mode_Base_Color { get { return _MODE_BACK_COLOR; } set { _MODE_BACK_COLOR = value; pnlMODE.BackColor = value; } }
         public Color Mode_Address_Color { get { return _MODE_ADDRESS_COLOR; } set { _MODE_ADDRESS_COLOR = value; pnlMODE_Address.BackColor = value; } }
         /// <summary>
-        /// Keeps bits 7, 6 and 3 to 0 (0xCF) and clears bits 5 and 4. Example: 0xFF becomes 0xCF.
+        /// Keeps bit 5 (OM) and bits 3 to 0 (0x2F). Example: 0xFF becomes 0x2F.
         /// </summary>
         public byte Mode_Register_Value
         {
@@ -407,8 +408,8 @@ namespace VR5100_SW1_Functional_Binary
             set
             {
                 // The stored field and SW1 receive the same masked byte.
-                _MODE_REG_VALUE = (byte)(value & 0xCF);
-                SW1.SW1_Mode_Register = (byte)(value & 0xCF);
+                _MODE_REG_VALUE = (byte)(value & 0x2F);
+                SW1.SW1_Mode_Register = (byte)(value & 0x2F);
                 if ((_MODE_REG_VALUE & 0x01) > 0) chbxMODE_D0.Checked = true; else chbxMODE_D0.Checked = false;
                 if ((_MODE_REG_VALUE & 0x02) > 0) chbxMODE_D1.Checked = true; else chbxMODE_D1.Checked = false;
                 if ((_MODE_REG_VALUE & 0x04) > 0) chbxMODE_D2.Checked = true; else chbxMODE_D2.Checked = false;
@@ -418,16 +419,16 @@ namespace VR5100_SW1_Functional_Binary
                 if ((_MODE_REG_VALUE & 0x40) > 0) chbxMODE_D6.Checked = true; else chbxMODE_D6.Checked = false;
                 if ((_MODE_REG_VALUE & 0x80) > 0) chbxMODE_D7.Checked = true; else chbxMODE_D7.Checked = false;
                 lblMODE_RegValue.Text = "0x" + _MODE_REG_VALUE.ToString("X2");
-                // The index returned by SW1_Byte2Mode selects an entry from the four-item Mode
-                // array. Any result outside 0 to 3 throws IndexOutOfRangeException here.
-                lblMODE_Text1.Text = "Channel Mode = " + Mode[SW1.SW1_Byte2Mode(_MODE_REG_VALUE)];
+                // SW1 decodes bits 3 to 0 into the "normal|standby" mode pair.
+                lblMODE_Text1.Text = "Channel Mode = " + SW1.SW1_strMode;
             }
         }
         /// <summary>
-        /// These forward to SW1 and do not refresh the panel.
+        /// These are only stored: the mode register has no field for them and the panel does not
+        /// show them.
         /// </summary>
-        public ushort Mode_MPhase { get { return SW1.SW1_MPhase; } set { SW1.SW1_MPhase = value; } }
-        public string Mode_strMPhase { get { return SW1.SW1_strMPhase; } set { SW1.SW1_strMPhase = value; } }
+        public ushort Mode_MPhase { get { return _MODE_MPHASE; } set { _MODE_MPHASE = value; } }
+        public string Mode_strMPhase { get { return _MODE_STR_MPHASE; } set { _MODE_STR_MPHASE = value; } }
         public Color Mode_GroupValue_Color { get { return _MODE_VALUE_COLOR; } set { _MODE_VALUE_COLOR = value; pnlMODE_RegValue.BackColor = value; } }
         public byte Mode_Register_Mask { get { return _MODE_REG_MASK; } set { _MODE_REG_MASK = value; Draw_Mode_Mask(); } }
         public Color Mode_Mask_Color { get { return _MODE_MASK_COLOR; } set { _MODE_MASK_COLOR = value; Draw_Mode_Mask(); } }
@@ -446,7 +447,7 @@ namespace VR5100_SW1_Functional_Binary
         public Color Configuration_Base_Color { get { return _CONFIG_BACK_COLOR; } set { _CONFIG_BACK_COLOR = value; pnlCONFIG.BackColor = value; } }
         public Color Configuration_Address_Color { get { return _CONFIG_ADDRESS_COLOR; } set { _CONFIG_ADDRESS_COLOR = value; pnlCONFIG_Address.BackColor = value; } }
         /// <summary>
-        /// Keeps only bits 7, 1 and 0 (0x83). Example: 0xFF becomes 0x83, so only D7, D1 and D0 are
+        /// Keeps bits 6 to 2 and 0 (0x7D). Example: 0xFF becomes 0x7D, so D7 and D1 are never
         /// ticked.
         /// </summary>
         public byte Configuration_Register_Value
@@ -454,8 +455,8 @@ namespace VR5100_SW1_Functional_Binary
             get { return _CONFIG_REG_VALUE; }
             set
             {
-                _CONFIG_REG_VALUE = (byte)(value & 0x83);
-                SW1.SW1_Config_Register = (byte)(value & 0x83);
+                _CONFIG_REG_VALUE = (byte)(value & 0x7D);
+                SW1.SW1_Configuration_Register = (byte)(value & 0x7D);
                 if ((_CONFIG_REG_VALUE & 0x01) > 0) chbxCONFIG_D0.Checked = true; else chbxCONFIG_D0.Checked = false;
                 if ((_CONFIG_REG_VALUE & 0x02) > 0) chbxCONFIG_D1.Checked = true; else chbxCONFIG_D1.Checked = false;
                 if ((_CONFIG_REG_VALUE & 0x04) > 0) chbxCONFIG_D2.Checked = true; else chbxCONFIG_D2.Checked = false;
@@ -465,13 +466,11 @@ namespace VR5100_SW1_Functional_Binary
                 if ((_CONFIG_REG_VALUE & 0x40) > 0) chbxCONFIG_D6.Checked = true; else chbxCONFIG_D6.Checked = false;
                 if ((_CONFIG_REG_VALUE & 0x80) > 0) chbxCONFIG_D7.Checked = true; else chbxCONFIG_D7.Checked = false;
                 lblCONFIG_RegValue.Text = "0x" + _CONFIG_REG_VALUE.ToString("X2");
-                // Tests bit 6 of the stored value, which is the value left after the 0x83 mask.
+                // Tests bit 6 of the stored value, which is the value left after the 0x7D mask.
                 lblCONFIG_Text1.Text = "DVS = " + (((_CONFIG_REG_VALUE & 0x40) > 0) ? "Enabled" : "Disabled");
-                // Phase has four entries. An index of 4 or more from SW1_Byte2Phase throws here.
-                lblCONFIG_Text2.Text = "Phase shift = " + Phase[SW1.SW1_Byte2Phase(_CONFIG_REG_VALUE)] + " degrees";
-                // FSW has only three entries, so an index of 3 or more from SW1_Byte2Fsw throws
-                // here.
-                lblCONFIG_Text3.Text = "Fsw = " + FSW[SW1.SW1_Byte2Fsw(_CONFIG_REG_VALUE)] + " MHz";
+                // SW1 decodes bits 5-4 (phase) and 3-2 (frequency); frequency code 3 reads as 1.0.
+                lblCONFIG_Text2.Text = "Phase shift = " + SW1.SW1_strPhase + " degrees";
+                lblCONFIG_Text3.Text = "Fsw = " + SW1.SW1_strFrequency + " MHz";
                 // Bit 0 alone chooses between the two current-limit texts.
                 lblCONFIG_Text4.Text = "I" +  (((_CONFIG_REG_VALUE & 0x01) > 0) ? " > 6.5A" : " < 6.5A");
 
@@ -495,7 +494,7 @@ namespace VR5100_SW1_Functional_Binary
         public Color Power_Segments_Base_Color { get { return _PWRSEG_BACK_COLOR; } set { _PWRSEG_BACK_COLOR = value; pnlPWRSEG.BackColor = value; } }
         public Color Power_Segments_Address_Color { get { return _PWRSEG_ADDRESS_COLOR; } set { _PWRSEG_ADDRESS_COLOR = value; pnlPWRSEG_Address.BackColor = value; } }
         /// <summary>
-        /// Keeps bits 7, 6 and 2 to 0 (0xC7). Example: 0xFF becomes 0xC7, so D3 to D5 are always
+        /// Keeps bits 2 to 0 (0x07). Example: 0xFF becomes 0x07, so D3 to D7 are always
         /// unchecked.
         /// </summary>
         public byte Power_Segments_Register_Value
@@ -503,8 +502,8 @@ namespace VR5100_SW1_Functional_Binary
             get { return _PWRSEG_REG_VALUE; }
             set
             {
-                _PWRSEG_REG_VALUE = (byte)(value & 0xC7);
-                SW1.SW1_PWRSEG_Register = (byte)(value & 0xC7);
+                _PWRSEG_REG_VALUE = (byte)(value & 0x07);
+                SW1.SW1_Power_Segment_Register = (byte)(value & 0x07);
                 if ((_PWRSEG_REG_VALUE & 0x01) > 0) chbxPWRSEG_D0.Checked = true; else chbxPWRSEG_D0.Checked = false;
                 if ((_PWRSEG_REG_VALUE & 0x02) > 0) chbxPWRSEG_D1.Checked = true; else chbxPWRSEG_D1.Checked = false;
                 if ((_PWRSEG_REG_VALUE & 0x04) > 0) chbxPWRSEG_D2.Checked = true; else chbxPWRSEG_D2.Checked = false;
@@ -514,10 +513,10 @@ namespace VR5100_SW1_Functional_Binary
                 if ((_PWRSEG_REG_VALUE & 0x40) > 0) chbxPWRSEG_D6.Checked = true; else chbxPWRSEG_D6.Checked = false;
                 if ((_PWRSEG_REG_VALUE & 0x80) > 0) chbxPWRSEG_D7.Checked = true; else chbxPWRSEG_D7.Checked = false;
                 lblPWRSEG_RegValue.Text = "0x" + _PWRSEG_REG_VALUE.ToString("X2");
-                // The index returned by SW1_Byte2PSeg selects an entry from the four-item SW1_PSeg
-                // array. Any result outside 0 to 3 throws here. The strings in that array are not
-                // in ascending order, so they are looked up by position only.
-                lblPWRSEG_Text1.Text = "Max Power Segment Enabled = " + SW1_PSeg[SW1.SW1_Byte2PSeg(_PWRSEG_REG_VALUE)];
+                // SW1Byte2intIout gives the position 0 to 3 in the four-item SW1_PSeg array (codes
+                // 0x00, 0x03, 0x05, 0x07; any other code gives 0). The strings in that array are
+                // not in ascending order, so they are looked up by position only.
+                lblPWRSEG_Text1.Text = "Max Power Segment Enabled = " + SW1_PSeg[SW1.SW1Byte2intIout(_PWRSEG_REG_VALUE)];
             }
         }
         public Color Power_Segments_GroupValue_Color { get { return _PWRSEG_VALUE_COLOR; } set { _PWRSEG_VALUE_COLOR = value; pnlPWRSEG_RegValue.BackColor = value; } }

@@ -109,13 +109,13 @@ namespace VR5100_Switchers_Animation
       }
       public string SW2_strVout
       {
-         get { return SW2_Byte2strVout(SW2_Vout); }
+         get { return SW2_Byte2strVout(SW2_Vout, SW2_Vout_Range); }
          set { SW2_Vout = SW2_strVout2Byte(value); }
       }
       public double SW2_dblVout
       {
-         get { return SW2_Byte2dblVout(SW2_Vout); }
-         set { SW2_Vout = SW2_dblVout2Byte(value); }
+         get { return SW2_Byte2dblVout(SW2_Vout, SW2_Vout_Range); }
+         set { SW2_Vout = SW2_dblVout2Byte(value, SW2_Vout_Range); }
       }
 
       public byte SW2_Vstby_Register
@@ -157,13 +157,13 @@ namespace VR5100_Switchers_Animation
       }
       public string SW2_strVstby
       {
-         get { return SW2_Byte2strVout(SW2_Vstby); }
+         get { return SW2_Byte2strVout(SW2_Vstby, SW2_Vstby_Range); }
          set { SW2_Vstby = SW2_strVout2Byte(value); }
       }
       public double SW2_dblVstby
       {
-         get { return SW2_Byte2dblVout(SW2_Vstby); }
-         set { SW2_Vstby = SW2_dblVout2Byte(value); }
+         get { return SW2_Byte2dblVout(SW2_Vstby, SW2_Vstby_Range); }
+         set { SW2_Vstby = SW2_dblVout2Byte(value, SW2_Vstby_Range); }
       }
 
       public byte SW2_Voff_Register
@@ -205,13 +205,13 @@ namespace VR5100_Switchers_Animation
       }
       public string SW2_strVoff
       {
-         get { return SW2_Byte2strVout(SW2_Voff); }
+         get { return SW2_Byte2strVout(SW2_Voff, SW2_Voff_Range); }
          set { SW2_Voff = SW2_strVout2Byte(value); }
       }
       public double SW2_dblVoff
       {
-         get { return SW2_Byte2dblVout(SW2_Voff); }
-         set { SW2_Voff = SW2_dblVout2Byte(value); }
+         get { return SW2_Byte2dblVout(SW2_Voff, SW2_Voff_Range); }
+         set { SW2_Voff = SW2_dblVout2Byte(value, SW2_Voff_Range); }
       }
 
       public byte SW2_Mode_Register
@@ -428,45 +428,45 @@ namespace VR5100_Switchers_Animation
       }
 
       /// <summary>
-      /// The string comes from the SW2_Vout_Range table even when it is called for standby or off
-      /// voltages. Inputs above 7 are clamped to 7.
+      /// The string comes from the high table when range is set (the register's VRHI bit) and from
+      /// the low table otherwise. Inputs above 7 are clamped to 7.
       /// </summary>
-      public string SW2_Byte2strVout(byte volts)
+      public string SW2_Byte2strVout(byte volts, bool range)
       {
          string strvolts = "";
          if (volts > 0x07) volts = 0x07;
          switch (volts)
          {
             case 0x00:
-               if (SW2_Vout_Range) strvolts = "2.500";
+               if (range) strvolts = "2.500";
                else strvolts = "1.500";
                break;
             case 0x01:
-               if (SW2_Vout_Range) strvolts = "2.800";
+               if (range) strvolts = "2.800";
                else strvolts = "1.550";
                break;
             case 0x02:
-               if (SW2_Vout_Range) strvolts = "2.850";
+               if (range) strvolts = "2.850";
                else strvolts = "1.600";
                break;
             case 0x03:
-               if (SW2_Vout_Range) strvolts = "3.000";
+               if (range) strvolts = "3.000";
                else strvolts = "1.650";
                break;
             case 0x04:
-               if (SW2_Vout_Range) strvolts = "3.100";
+               if (range) strvolts = "3.100";
                else strvolts = "1.700";
                break;
             case 0x05:
-               if (SW2_Vout_Range) strvolts = "3.150";
+               if (range) strvolts = "3.150";
                else strvolts = "1.750";
                break;
             case 0x06:
-               if (SW2_Vout_Range) strvolts = "3.200";
+               if (range) strvolts = "3.200";
                else strvolts = "1.800";
                break;
             case 0x07:
-               if (SW2_Vout_Range) strvolts = "3.300";
+               if (range) strvolts = "3.300";
                else strvolts = "1.850";
                break;
          }
@@ -535,42 +535,42 @@ namespace VR5100_Switchers_Animation
       /// <summary>
       /// The result uses the same tables and the same clamping as SW2_Byte2strVout.
       /// </summary>
-      public double SW2_Byte2dblVout (byte volts)
+      public double SW2_Byte2dblVout (byte volts, bool range)
       {
          double dblvolts = 0.0;
          if (volts > 0x07) volts = 0x07;
          switch (volts)
          {
             case 0x00:
-               if (SW2_Vout_Range) dblvolts = 2.5;
+               if (range) dblvolts = 2.5;
                else dblvolts = 1.5;
                break;
             case 0x01:
-               if (SW2_Vout_Range) dblvolts = 2.8;
+               if (range) dblvolts = 2.8;
                else dblvolts = 1.55;
                break;
             case 0x02:
-               if (SW2_Vout_Range) dblvolts = 2.85;
+               if (range) dblvolts = 2.85;
                else dblvolts = 1.6;
                break;
             case 0x03:
-               if (SW2_Vout_Range) dblvolts = 3.0;
+               if (range) dblvolts = 3.0;
                else dblvolts = 1.65;
                break;
             case 0x04:
-               if (SW2_Vout_Range) dblvolts = 3.1;
+               if (range) dblvolts = 3.1;
                else dblvolts = 1.7;
                break;
             case 0x05:
-               if (SW2_Vout_Range) dblvolts = 3.15;
+               if (range) dblvolts = 3.15;
                else dblvolts = 1.75;
                break;
             case 0x06:
-               if (SW2_Vout_Range) dblvolts = 3.2;
+               if (range) dblvolts = 3.2;
                else dblvolts = 1.8;
                break;
             case 0x07:
-               if (SW2_Vout_Range) dblvolts = 3.3;
+               if (range) dblvolts = 3.3;
                else dblvolts = 1.85;
                break;
          }
@@ -581,10 +581,10 @@ namespace VR5100_Switchers_Animation
       /// other value, including ones below the bottom or between steps, gives index 0. For example,
       /// in the low range 1.62 gives 0, while 2.0 clamps to 1.85 and gives 7.
       /// </summary>
-      public byte SW2_dblVout2Byte  (double dblvolts)
+      public byte SW2_dblVout2Byte  (double dblvolts, bool range)
       {
          byte volts = 0x00;
-         if (SW2_Vout_Range)
+         if (range)
          {
             if (dblvolts > 3.3) dblvolts = 3.3;
             // Exact double comparison works only because callers pass the same literals that
