@@ -86,11 +86,8 @@ namespace VR5100_HID_GUI
         /// </summary>
         private void Commands_Load(object sender, EventArgs e)
         {
-            // A new, unshown Form1 instance is created only to read SW2_VRange. The value
-            // therefore comes from that fresh instance, not from whichever main window opened this
-            // dialog.
-            var gui = new Form1();
-            SW2VR = gui.SW2_VRange;
+            // Form1.SW2_VRange is the constant false, so the low SW2 table is offered.
+            SW2VR = false;
 
             foreach (string VPGM in VPGMset)
                 cbxVPGMset.Items.Add(VPGM);
@@ -1002,7 +999,7 @@ namespace VR5100_HID_GUI
                     // The limit is always written with three decimals. With source SW1, test
                     // VSENSE, condition ">" and limit 1.2, the appended line is
                     // "TEST:SW1:VSENSE:>:1.200:".
-                    Shadow_Script = Shadow_Script + "TEST:" + cbxTESTsource.Text + cbxTESTparam.Text + ":" + cbxTEST.Text + condition + limit + ":" + Environment.NewLine;
+                    Shadow_Script = Shadow_Script + "TEST:" + cbxTESTsource.Text + ":" + cbxTEST.Text + condition + limit + ":" + Environment.NewLine;
                 }
                 catch (Exception ex)
                 {

@@ -938,10 +938,8 @@ namespace VR5100_HID_GUI
 
         /// <summary>
         /// Decodes SW2 from the low nibble. vset is bits 0 to 2 and picks one of eight steps. ext
-        /// is set when either of bits 0 and 1 is set, and selects the upper table (2.500 to 3.300)
-        /// instead of the lower one (1.500 to 1.850). Because ext is read from bits that are also
-        /// part of vset, the table in use follows directly from vset. For example 0x06 has bit 1
-        /// set, so it gives "3.200".
+        /// is bit 3 and selects the upper table (2.500 to 3.300) instead of the lower one (1.500
+        /// to 1.850). For example 0x06 gives "1.800" and 0x0E gives "3.200".
         /// </summary>
         public string SW2_Byte2strVout(byte volts)
         {
@@ -949,7 +947,7 @@ namespace VR5100_HID_GUI
             byte temp = (byte)(volts & 0x0f);
             byte vset;
             bool ext;
-            if (((volts & 0x0f) & 0x03) > 0)
+            if (((volts & 0x0f) & 0x08) > 0)
                 ext = true;
             else
                 ext = false;
@@ -1082,7 +1080,7 @@ namespace VR5100_HID_GUI
             byte temp = (byte)(volts & 0x0f);
             byte vset;
             bool ext;
-            if (((volts & 0x0f) & 0x03) > 0)
+            if (((volts & 0x0f) & 0x08) > 0)
                 ext = true;
             else
                 ext = false;

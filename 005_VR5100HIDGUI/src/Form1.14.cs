@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Timers;
 using UsbLibrary;
 using System.Threading;
-using System.Deployment.Internal;
 using System.Globalization;
 
 namespace VR5100_HID_GUI

@@ -6,7 +6,6 @@ using System.Deployment.Application;
 
 using VR5100_SW_Functional;
 using VR5100_LIN_Functional;
-using VR5100_MISC_Functional;
 
 namespace VR5100_HID_GUI
 {
@@ -21,27 +20,27 @@ namespace VR5100_HID_GUI
         /// </summary>
         private void SW1_Update_Clicked(object sender, EventArgs e)
         {
-          // Bit 0x0001 holds the value written to the SW1STBY address.
+          // Bit 0x0001 holds the value written to the SW1OUT address.
           if ((VR5100_SW_FUNC_REGS.SW1_Update_Register & 0x0001) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW1STBY, VR5100_SW_FUNC_REGS.SW1_Vout, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW1OUT, VR5100_SW_FUNC_REGS.SW1_Vout, 0, 0);
                
                 // Clearing with 0xFFFE removes only bit 0. For example, 0x0025 becomes 0x0024. The
                 // cast back to UInt16 is needed because & on UInt16 operands yields an int.
                 VR5100_SW_FUNC_REGS.SW1_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW1_Update_Register & 0xFFFE);
-                MyMarshalToVR5100_SW1_Binary_Regs(VR5100_INT_ADDR.SW1STBY, VR5100_SW_FUNC_REGS.SW1_Vout);
-                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW1STBY, VR5100_SW_FUNC_REGS.SW1_Vout); 
+                MyMarshalToVR5100_SW1_Binary_Regs(VR5100_INT_ADDR.SW1OUT, VR5100_SW_FUNC_REGS.SW1_Vout);
+                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW1OUT, VR5100_SW_FUNC_REGS.SW1_Vout); 
                 MyMarshalToForm("AddItemToListBox", "SW1 Vout = " + VR5100_SW_FUNC_REGS.SW1_strVout + " V");
             }
 
-            // Bit 0x0002 holds the value written to the SW1OUT address.
+            // Bit 0x0002 holds the value written to the SW1STBY address.
             if ((VR5100_SW_FUNC_REGS.SW1_Update_Register & 0x0002) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW1OUT, VR5100_SW_FUNC_REGS.SW1_Vstby, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW1STBY, VR5100_SW_FUNC_REGS.SW1_Vstby, 0, 0);
                 
                 VR5100_SW_FUNC_REGS.SW1_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW1_Update_Register & 0xFFFD);
-                MyMarshalToVR5100_SW1_Binary_Regs(VR5100_INT_ADDR.SW1OUT, VR5100_SW_FUNC_REGS.SW1_Vstby);
-                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW1OUT, VR5100_SW_FUNC_REGS.SW1_Vstby);
+                MyMarshalToVR5100_SW1_Binary_Regs(VR5100_INT_ADDR.SW1STBY, VR5100_SW_FUNC_REGS.SW1_Vstby);
+                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW1STBY, VR5100_SW_FUNC_REGS.SW1_Vstby);
                 MyMarshalToForm("AddItemToListBox", "SW1 Vstby = " + VR5100_SW_FUNC_REGS.SW1_strVstby + " V");
             }
 
@@ -171,20 +170,20 @@ namespace VR5100_HID_GUI
         {
              if ((VR5100_SW_FUNC_REGS.SW2_Update_Register & 0x0001) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2STBY, VR5100_SW_FUNC_REGS.SW2_Vout, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2OUT, VR5100_SW_FUNC_REGS.SW2_Vout, 0, 0);
                 // Clearing with 0xFFFE removes only bit 0 of SW2_Update_Register.
                 VR5100_SW_FUNC_REGS.SW2_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW2_Update_Register & 0xFFFE);
-                MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2STBY, VR5100_SW_FUNC_REGS.SW2_Vout);
-                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2STBY, VR5100_SW_FUNC_REGS.SW2_Vout);
+                MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2OUT, VR5100_SW_FUNC_REGS.SW2_Vout);
+                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2OUT, VR5100_SW_FUNC_REGS.SW2_Vout);
                 MyMarshalToForm("AddItemToListBox", "SW2 Vout = " + VR5100_SW_FUNC_REGS.SW2_strVout + " V");
             }
 
             if ((VR5100_SW_FUNC_REGS.SW2_Update_Register & 0x0002) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2OUT, VR5100_SW_FUNC_REGS.SW2_Vstby, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2STBY, VR5100_SW_FUNC_REGS.SW2_Vstby, 0, 0);
                 VR5100_SW_FUNC_REGS.SW2_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW2_Update_Register & 0xFFFD);
-                MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2OUT, VR5100_SW_FUNC_REGS.SW2_Vstby);
-                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2OUT, VR5100_SW_FUNC_REGS.SW2_Vstby);
+                MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2STBY, VR5100_SW_FUNC_REGS.SW2_Vstby);
+                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2STBY, VR5100_SW_FUNC_REGS.SW2_Vstby);
                 MyMarshalToForm("AddItemToListBox", "SW2 Vstby = " + VR5100_SW_FUNC_REGS.SW2_strVstby + " V"); 
             }
 
@@ -302,9 +301,9 @@ namespace VR5100_HID_GUI
         {
             if ((VR5100_SW_FUNC_REGS.SW3_Update_Register & 0x0001) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW3STBY, VR5100_SW_FUNC_REGS.SW3_Vout, 0, 0);
-                MyMarshalToVR5100_SW3_Binary_Regs(VR5100_INT_ADDR.SW3STBY, VR5100_SW_FUNC_REGS.SW3_Vout);
-                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW3STBY, VR5100_SW_FUNC_REGS.SW3_Vout);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW3OUT, VR5100_SW_FUNC_REGS.SW3_Vout, 0, 0);
+                MyMarshalToVR5100_SW3_Binary_Regs(VR5100_INT_ADDR.SW3OUT, VR5100_SW_FUNC_REGS.SW3_Vout);
+                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW3OUT, VR5100_SW_FUNC_REGS.SW3_Vout);
                 MyMarshalToForm("AddItemToListBox", "SW3 Vout = " + VR5100_SW_FUNC_REGS.SW3_strVout + " V");
                 // Clearing with 0xFFFE removes only bit 0 of SW3_Update_Register.
                 VR5100_SW_FUNC_REGS.SW3_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW3_Update_Register & 0xFFFE);
@@ -312,9 +311,9 @@ namespace VR5100_HID_GUI
 
             if ((VR5100_SW_FUNC_REGS.SW3_Update_Register & 0x0002) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW3OUT, VR5100_SW_FUNC_REGS.SW3_Vstby, 0, 0);
-                MyMarshalToVR5100_SW3_Binary_Regs(VR5100_INT_ADDR.SW3OUT, VR5100_SW_FUNC_REGS.SW3_Vstby);
-                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW3OUT, VR5100_SW_FUNC_REGS.SW3_Vstby);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW3STBY, VR5100_SW_FUNC_REGS.SW3_Vstby, 0, 0);
+                MyMarshalToVR5100_SW3_Binary_Regs(VR5100_INT_ADDR.SW3STBY, VR5100_SW_FUNC_REGS.SW3_Vstby);
+                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW3STBY, VR5100_SW_FUNC_REGS.SW3_Vstby);
                 MyMarshalToForm("AddItemToListBox", "SW3 Vstby = " + VR5100_SW_FUNC_REGS.SW3_strVstby + " V");
                 VR5100_SW_FUNC_REGS.SW3_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW3_Update_Register & 0xFFFD);
             }

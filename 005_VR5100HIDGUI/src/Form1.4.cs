@@ -289,7 +289,7 @@ namespace VR5100_HID_GUI
             set { _TARGET_DATA_LOCATION = value; }
         }
 
-        public byte Data_Destination
+        public byte DataDestination
         {
             get { return _DATA_DESTINATION; }
             set { _DATA_DESTINATION = value; }

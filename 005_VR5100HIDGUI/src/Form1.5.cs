@@ -5,11 +5,6 @@ using System.Security.Cryptography;
 using System.IO.Ports;
 using System.Resources;
 using VR5100_Configuration;
-using Animation_Configuration;
-using VR5100_SW;
-using VR5100_LIN;
-using VR5100_MISC_FUNC;
-using Animation;
 using UsbLibrary;
 
 namespace VR5100_HID_GUI

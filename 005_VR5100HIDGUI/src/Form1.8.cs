@@ -4,14 +4,8 @@ using System.Windows.Forms;
 using UsbLibrary;
 using System.IO;
 
-using VR5100_OTP;
-using VR5100_INT;
-using VR5100_SW;
 using VR5100_SW_Functional;
-using VR5100_LIN;
 using VR5100_LIN_Functional;
-using VR5100_MISC_Functional;
-using VR5100_RAM_Functional;
 using VR5100_Linears_Animation;
 using VR5100_Switchers_Animation;
 using VR5100_Configuration;

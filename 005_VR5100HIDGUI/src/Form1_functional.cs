@@ -8,12 +8,6 @@ using static System.Windows.Forms.DataFormats;
 using UsbLibrary;
 using static VR5100_HID_GUI.Form1;
 using System.IO;
-using static VR5100_Miscellaneous_Functional.Miscellaneous_Functional;
-using static VR5100_Switchers_Animation.Switchers_Animation;
-using static VR5100_Linears_Animation.Linears_Animation;
-using static VR5100_SW_Functional.SW_Binary;
-using static VR5100_LIN_Functional.Linears_Binary;
-using static VR5100_Configuration.Configuration;
 
 namespace VR5100_HID_GUI
 {
