@@ -26,6 +26,8 @@ namespace Stubs
         private static readonly byte[] MiscRegs = { 0x00, 0x03, 0x04, 0x1A, 0x1B, 0x1C, 0x1D, 0x1E, 0x1F };
         private static readonly byte[] IntRegs = { 0x05, 0x06, 0x07, 0x08, 0x09, 0x0A, 0x0E, 0x0F, 0x10, 0x11, 0x12, 0x13 };
         private static readonly byte[] OtpRegs = { 0xE0, 0xE4, 0xE8, 0xFF, 0xA0, 0xA1, 0xA2, 0xA8, 0xA9, 0xAC, 0xAD, 0xAE, 0xB0, 0xB1, 0xB2, 0xBC, 0xBD, 0xC0, 0xC8, 0xC9, 0xCC, 0xCD, 0xD0, 0xD1, 0xD4, 0xD5, 0xD8, 0xD9, 0xDC, 0xDD };   // page 1
+        // Single-supply meter codes, in the order of Supplies (0x08's words); 0 is the unused word.
+        private static readonly byte[] SupplyCodes = { 0x11, 0, 0x13, 0x14, 0x1D, 0x15, 0x16, 0x19, 0x1A, 0x17, 0x18, 0x1C, 0x1B };
         // Interrupt STATUS registers (write 1 to clear); each is followed by its MASK and SENSE.
         private static readonly byte[] StatusRegs = { 0x05, 0x08, 0x0E, 0x11 };
         // What a power-up loads from the fuses: fuse (OTP voltage register), functional register, its voltage bits.
@@ -225,6 +227,10 @@ namespace Stubs
                     break;
                 case 0x1E:  // target check
                     PutWord(p, 1, VcoreDig);
+                    break;
+                case 0x11: case 0x13: case 0x14: case 0x1D: case 0x15: case 0x16:  // one supply, as 0x08 holds it
+                case 0x19: case 0x1A: case 0x17: case 0x18: case 0x1C: case 0x1B:
+                    PutWord(p, 1, Supplies[Array.IndexOf(SupplyCodes, o[1])]);
                     break;
                 case 0x24:  // PWRON: 0 release high, 1 assert low, 2 pulse; going high again reloads the fuses
                     if (o[2] == 2 || (o[2] == 0 && PwronLow)) LoadFuses();
