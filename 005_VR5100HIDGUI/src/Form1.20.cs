@@ -289,7 +289,7 @@ namespace VR5100_HID_GUI
 			SaveFileDialog dlg = new SaveFileDialog();
 			// The filter only offers text files. StreamWriter overwrites an existing file of the
 			// chosen name.
-			dlg.Filter = "Text Files (*.txt)|";
+			dlg.Filter = "Text Files (*.txt)|*.txt";
 			dlg.SupportMultiDottedExtensions = true;
 
 			if (dlg.ShowDialog() == DialogResult.OK)

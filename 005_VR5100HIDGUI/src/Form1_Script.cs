@@ -291,9 +291,9 @@ namespace VR5100_HID_GUI
             Func<byte, string> number = c => c.ToString();
             Func<string, int> hexIn = s => Script_Hex(s);
             Func<string, int> onoffIn = s => s == "ON" ? 1 : s == "OFF" ? 0 : -1;
-            // A form converter gives 0 for text it does not know; only text that converts back
-            // unchanged is taken.
-            Func<Func<string, byte>, Func<byte, string>, Func<string, int>> known = (enc, dec) => s => dec(enc(s)) == s ? enc(s) : -1;
+            // A form converter gives 0 for text it does not know; text that gives 0 is taken only
+            // when 0 converts back to it.
+            Func<Func<string, byte>, Func<byte, string>, Func<string, int>> known = (enc, dec) => s => enc(s) != 0 || dec(0) == s ? enc(s) : -1;
             Action<string, byte, byte, Func<byte, string>, Func<string, int>, bool> add = (key, reg, mask, dec, enc, otp) =>
                 fields[key] = new ScriptField { Reg = reg, Mask = mask, Decode = dec, Encode = enc, Otp = otp };
             Action<string, byte> sense = (source, report) => fields[source + ":VSENSE"] = new ScriptField { Sense = report };
@@ -359,6 +359,7 @@ namespace VR5100_HID_GUI
             sense("REFOUT", READ_REFOUT);
             add("REFOUT:ENABLE", REFOUT_CONTROL_REGADDR, 0x10, onoff, onoffIn, false);
             add("REFOUT:VOUT", REFOUT_CONTROL_REGADDR, 0x10, onoff, onoffIn, false);
+            add("REFOUT:OTP_SEQUENCE", 0xC1, 0x07, number, null, true);
             sense("VSNVS", READ_VSNVS);
             add("VSNVS:VOUT", VSNVS_CONTROL_REGADDR, 0x07, VSNVS_Byte2strVout, known(VSNVS_strVout2Byte, VSNVS_Byte2strVout), false);
             add("VSNVS:OTP_VOUT", VSNVS_OTP_VOUT_REGADDR, 0x07, VSNVS_Byte2strVout, null, true);
