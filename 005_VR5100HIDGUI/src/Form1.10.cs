@@ -30,7 +30,14 @@ namespace VR5100_HID_GUI
             // The dialog result is not checked. A cancelled dialog leaves FileName empty, and the
             // test below uses that to skip the whole compare.
             ofd.ShowDialog();
-            string fname = ofd.FileName;
+            Compare_Hex_To_OTP_Data(ofd.FileName);
+        }
+
+        /// <summary>
+        /// The body of Compare_Hex_To_OTP_Data for a file already chosen.
+        /// </summary>
+        private void Compare_Hex_To_OTP_Data(string fname)
+        {
             if (fname != String.Empty)
             {
                 // Any parse or device failure below ends the whole compare. This includes a
@@ -508,9 +515,9 @@ namespace VR5100_HID_GUI
                     }
                     tbxScript.Text += string.Format("I2C_ADDR:   " + 255.ToString("X2") + "    " + US.Substring(30, 2) + "    ?=       " + ADDR.ToString("X2") + "     -->   " + Match + "\r\n");
 
-                    // SafeFileName shows only the file name, not the full path. This line is
+                    // GetFileName shows only the file name, not the full path. This line is
                     // reached only when every row above was compared without an exception.
-                    tbxScript.Text += string.Format("PMIC Socket Data Compared with " + ofd.SafeFileName + " | Total Errors: " + errors.ToString() + "\r\n");
+                    tbxScript.Text += string.Format("PMIC Socket Data Compared with " + Path.GetFileName(fname) + " | Total Errors: " + errors.ToString() + "\r\n");
                 }
 
                 catch (Exception ex)

@@ -81,6 +81,8 @@ namespace VR5100_HID_GUI
             Send_VR5100_OTP(I2C_Device_Address, 0xe8, VR5100_OTP_CONFIG.Register_Read(0xe8));
 
             Send_VR5100_OTP(I2C_Device_Address, 0xff, VR5100_OTP_CONFIG.Register_Read(0xff));
+            // As in OTP_CONFIG_Update_Clicked, the chip answers at the new address from here on.
+            this.I2C_Device_Address = VR5100_OTP_CONFIG.Register_Read(0xff);
 
             Send_VR5100_OTP(I2C_Device_Address, 0xa0, VR5100_OTP_CONFIG.Register_Read(0xa0));
 

@@ -68,8 +68,7 @@ namespace VR5100_HID_GUI
                     Change_PMIC_Target(1);
                     Extract_PMIC_Data();
                     Change_PMIC_Target(0);
-                    // The log says EVB for mode 3 even though the read happened on target 1.
-                    MyMarshalToForm("AddItemToListBox", "Data From EVB");
+                    MyMarshalToForm("AddItemToListBox", "Data From Socket");
                     break;
             }
         }
@@ -115,9 +114,9 @@ namespace VR5100_HID_GUI
         /// </summary>
         private void btn_BIN_LIN1_Program_Device_Click(object sender, EventArgs e)
         {
-            Send_KL25Z((byte)'v', I2C_Device_Address, 0, 0);     // Start Programming to the VR5100 (PMIC)
             Program_Blink.Enabled = true;
             MyMarshalToForm("AddItemToListBox", "Programming Started...");
+            Send_KL25Z((byte)'v', I2C_Device_Address, 0, 0);     // Start Programming to the VR5100 (PMIC)
         }
 
         private void btn_BIN_LIN1_Reload_OTP_Data_Click(object sender, EventArgs e)
@@ -181,7 +180,7 @@ namespace VR5100_HID_GUI
                     Change_PMIC_Target(1);
                     Extract_PMIC_Data();
                     Change_PMIC_Target(0);
-                    MyMarshalToForm("AddItemToListBox", "Data From EVB");
+                    MyMarshalToForm("AddItemToListBox", "Data From Socket");
                     break;
             }
         }
@@ -222,9 +221,9 @@ namespace VR5100_HID_GUI
         /// </summary>
         private void btn_BIN_LIN2_Program_Device_Click(object sender, EventArgs e)
         {
-            Send_KL25Z((byte)'v', I2C_Device_Address, 0, 0);     // Start Programming to the VR5100 (PMIC)
             Program_Blink.Enabled = true;
             MyMarshalToForm("AddItemToListBox", "Programming Started...");
+            Send_KL25Z((byte)'v', I2C_Device_Address, 0, 0);     // Start Programming to the VR5100 (PMIC)
         }
 
         private void btn_BIN_LIN2_Reload_OTP_Data_Click(object sender, EventArgs e)
@@ -284,7 +283,7 @@ namespace VR5100_HID_GUI
                     Change_PMIC_Target(1);
                     Extract_PMIC_Data();
                     Change_PMIC_Target(0);
-                    MyMarshalToForm("AddItemToListBox", "Data From EVB");
+                    MyMarshalToForm("AddItemToListBox", "Data From Socket");
                     break;
             }
         }
@@ -325,9 +324,9 @@ namespace VR5100_HID_GUI
         /// </summary>
         private void btn_BIN_LIN3_Program_Device_Click(object sender, EventArgs e)
         {
-            Send_KL25Z((byte)'v', I2C_Device_Address, 0, 0);     // Start Programming to the VR5100 (PMIC)
             Program_Blink.Enabled = true;
             MyMarshalToForm("AddItemToListBox", "Programming Started...");
+            Send_KL25Z((byte)'v', I2C_Device_Address, 0, 0);     // Start Programming to the VR5100 (PMIC)
         }
 
         private void btn_BIN_LIN3_Reload_OTP_Data_Click(object sender, EventArgs e)

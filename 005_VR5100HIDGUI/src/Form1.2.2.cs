@@ -59,12 +59,11 @@ namespace VR5100_HID_GUI
                         MyMarshalToForm("AddItemToListBox", "Data From Socket");
                         break;
                     case 3:
-                        // Mode 3 reads from target 1 and then restores target 0; the log still
-                        // reports EVB.
+                        // Mode 3 reads from target 1 (the socket) and then restores target 0.
                         Change_PMIC_Target(1);
                         Extract_PMIC_Data();
                         Change_PMIC_Target(0);
-                        MyMarshalToForm("AddItemToListBox", "Data From EVB");
+                        MyMarshalToForm("AddItemToListBox", "Data From Socket");
                         break;
                 }
         }
@@ -109,9 +108,9 @@ namespace VR5100_HID_GUI
         /// </summary>
         private void btn_BIN_SW1_Program_Device_Click(object sender, EventArgs e)
         {
-            Send_KL25Z((byte)'v', I2C_Device_Address, 0, 0);     // Start Programming to the VR5100 (PMIC)
             Program_Blink.Enabled = true;
             MyMarshalToForm("AddItemToListBox", "Programming Started...");
+            Send_KL25Z((byte)'v', I2C_Device_Address, 0, 0);     // Start Programming to the VR5100 (PMIC)
         }
 
         private void btn_BIN_SW1_Reload_OTP_Data_Click(object sender, EventArgs e)
@@ -173,7 +172,7 @@ namespace VR5100_HID_GUI
                     Change_PMIC_Target(1);
                     Extract_PMIC_Data();
                     Change_PMIC_Target(0);
-                    MyMarshalToForm("AddItemToListBox", "Data From EVB");
+                    MyMarshalToForm("AddItemToListBox", "Data From Socket");
                     break;
             }
         }
@@ -211,9 +210,9 @@ namespace VR5100_HID_GUI
 
         private void btn_BIN_SW3_Program_Device_Click(object sender, EventArgs e)
         {
-            Send_KL25Z((byte)'v', I2C_Device_Address, 0, 0);     // Start Programming to the VR5100 (PMIC)
             Program_Blink.Enabled = true;
             MyMarshalToForm("AddItemToListBox", "Programming Started...");
+            Send_KL25Z((byte)'v', I2C_Device_Address, 0, 0);     // Start Programming to the VR5100 (PMIC)
         }
 
         private void btn_BIN_SW3_Reload_OTP_Data_Click(object sender, EventArgs e)
@@ -275,7 +274,7 @@ namespace VR5100_HID_GUI
                     Change_PMIC_Target(1);
                     Extract_PMIC_Data();
                     Change_PMIC_Target(0);
-                    MyMarshalToForm("AddItemToListBox", "Data From EVB");
+                    MyMarshalToForm("AddItemToListBox", "Data From Socket");
                     break;
             }
         }
@@ -316,9 +315,9 @@ namespace VR5100_HID_GUI
         /// </summary>
         private void btn_BIN_SW2_Program_Device_Click(object sender, EventArgs e)
         {
-            Send_KL25Z((byte)'v', I2C_Device_Address, 0, 0);     // Start Programming to the VR5100 (PMIC)
             Program_Blink.Enabled = true;
             MyMarshalToForm("AddItemToListBox", "Programming Started...");
+            Send_KL25Z((byte)'v', I2C_Device_Address, 0, 0);     // Start Programming to the VR5100 (PMIC)
         }
 
         private void btn_BIN_SW2_Reload_OTP_Data_Click(object sender, EventArgs e)

@@ -61,7 +61,7 @@ namespace VR5100_HID_GUI
                     Change_PMIC_Target(1);
                     Extract_PMIC_Data();
                     Change_PMIC_Target(0);
-                    MyMarshalToForm("AddItemToListBox", "Data From EVB");
+                    MyMarshalToForm("AddItemToListBox", "Data From Socket");
                     break;
             }
         }
@@ -105,9 +105,9 @@ namespace VR5100_HID_GUI
         /// </summary>
         private void btn_BIN_SWBST_Program_Device_Click(object sender, EventArgs e)
         {
-            Send_KL25Z((byte)'v', I2C_Device_Address, 0, 0);     // Start Programming to the VR5100 (PMIC)
             Program_Blink.Enabled = true;
             MyMarshalToForm("AddItemToListBox", "Programming Started...");
+            Send_KL25Z((byte)'v', I2C_Device_Address, 0, 0);     // Start Programming to the VR5100 (PMIC)
         }
 
         private void btn_BIN_SWBST_Reload_OTP_Data_Click(object sender, EventArgs e)

@@ -17,9 +17,8 @@ namespace VR5100_HID_GUI
             {
                 SaveFileDialog saveFileDialog1 = new SaveFileDialog();
 
-                // The dialog result is not checked. Cancelling leaves FileName empty, the
-                // StreamWriter constructor throws, and the catch reports it.
-                saveFileDialog1.ShowDialog();
+                // Nothing is written when the dialog is cancelled.
+                if (saveFileDialog1.ShowDialog() != DialogResult.OK) return;
 
                 // Append mode adds to an existing file, so saving twice writes the entries twice.
                 using (StreamWriter outputFile = new StreamWriter(saveFileDialog1.FileName, true))  // Use appended mode
@@ -97,7 +96,7 @@ namespace VR5100_HID_GUI
                     Change_PMIC_Target(1);
                     Extract_PMIC_Data();
                     Change_PMIC_Target(0);
-                    MyMarshalToForm("AddItemToListBox", "Data From EVB");
+                    MyMarshalToForm("AddItemToListBox", "Data From Socket");
                     break;
             }            
         }
@@ -145,9 +144,9 @@ namespace VR5100_HID_GUI
         /// </summary>
         private void btn_Program_Device_Click(object sender, EventArgs e)
         {
-            Send_KL25Z((byte)'v', I2C_Device_Address, 0, 0);     // Start Programming to the VR5100 (PMIC)
             Program_Blink.Enabled = true;
             MyMarshalToForm("AddItemToListBox", "Programming Started...");
+            Send_KL25Z((byte)'v', I2C_Device_Address, 0, 0);     // Start Programming to the VR5100 (PMIC)
         }
 
         private void btn_Reload_OTP_CONFIG_Click(object sender, EventArgs e)

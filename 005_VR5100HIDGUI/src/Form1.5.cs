@@ -143,7 +143,7 @@ namespace VR5100_HID_GUI
                     /*********************************CONFIG - OTP - end*********************************/
                     /*********************************SYSTEM - OTP - start*********************************/
                     VR5100_SYS_OTP_BIN_REGS.Panel_Enable = true;
-                    VR5100_SYS_OTP_BIN_REGS.OTP_TBB_Mode = true;
+                    VR5100_SYS_OTP_BIN_REGS.Register_Write(0xE4, (byte)(VR5100_SYS_OTP_BIN_REGS.OTP_TBB_POR_Register | 0x80));
 
                     this.lbl_BIN_SYS_INPUT_DATA.Visible = true;
                     this.btn_BIN_SYS_Load_CFG_File.Visible = true;
@@ -450,9 +450,9 @@ namespace VR5100_HID_GUI
                     /*********************************CONFIG - OTP - end*********************************/
                     /*********************************SYSTEM - OTP - start*********************************/
                     VR5100_SYS_OTP_BIN_REGS.Panel_Enable = false;
-                    // The system panel clears its OTP TBB flag as well as Panel_Enable, matching
-                    // what it set on entry.
-                    VR5100_SYS_OTP_BIN_REGS.OTP_TBB_Mode = false;
+                    // The system panel clears its OTP TBB bit (shown in its 0xE4 row) as well as
+                    // Panel_Enable, matching what it set on entry.
+                    VR5100_SYS_OTP_BIN_REGS.Register_Write(0xE4, (byte)(VR5100_SYS_OTP_BIN_REGS.OTP_TBB_POR_Register & 0x7F));
 
                     this.lbl_BIN_SYS_INPUT_DATA.Visible = false;
                     this.btn_BIN_SYS_Load_CFG_File.Visible = false;

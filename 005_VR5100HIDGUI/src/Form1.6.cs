@@ -48,7 +48,14 @@ namespace VR5100_HID_GUI
                 Filter = @"Text Files (*.cfg)|*.cfg"
             };
             openFileDialog1.ShowDialog();
-            string filePath = openFileDialog1.FileName;
+            OpenConfigFile(openFileDialog1.FileName);
+        }
+
+        /// <summary>
+        /// The body of OpenConfigFile for a file already chosen.
+        /// </summary>
+        private void OpenConfigFile(string filePath)
+        {
             // FileName stays empty when the dialog is cancelled, so nothing is cleared or loaded
             // then.
             if (filePath != string.Empty)
@@ -310,6 +317,10 @@ namespace VR5100_HID_GUI
                         }
                     }
 
+                    // The chip's OTP registers take the loaded configuration, as every edit does in
+                    // TBB mode, so Program Device burns what the panels now show.
+                    Send_Config_To_PMIC();
+
                     MyMarshalToForm("AddItemToListBox", "Configuration File Loaded from Disk.");
 
                 }
@@ -339,7 +350,15 @@ namespace VR5100_HID_GUI
                 Filter = @"Text Files (*.hex)|*.hex"
             };
             openFileDialog1.ShowDialog();
-            string filePath = openFileDialog1.FileName;
+            OpenHexFile(openFileDialog1.FileName);
+        }
+
+        /// <summary>
+        /// The body of OpenHexFile for a file already chosen; an empty name (a cancelled dialog)
+        /// loads nothing.
+        /// </summary>
+        private void OpenHexFile(string filePath)
+        {
             if (filePath != string.Empty)
             {
                 try
@@ -557,6 +576,8 @@ namespace VR5100_HID_GUI
                     MyMarshalToVR5100_OTP_Regs(0xC0, byte27);
 
                     MyMarshalToVR5100_LIN3_OTP_Binary_Regs(0xC0, byte27);
+
+                    Send_Config_To_PMIC();
 
                     MyMarshalToForm("AddItemToListBox", "Hex File Loaded from Disk.");
                 }

@@ -32,6 +32,16 @@ namespace VR5100_HID_GUI
             // Nothing is built or written when the dialog is cancelled.
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
+                SaveConfigFile(saveFileDialog1.FileName);
+                MyMarshalToForm("AddItemToListBox", "Configuration File Saved to Disk.");
+            }
+        }
+
+        /// <summary>
+        /// The body of SaveConfigFile for a file name already chosen.
+        /// </summary>
+        private void SaveConfigFile(string fileName)
+        {
                 // Clearing first makes the preview show only the script from this save, not one
                 // appended to a previous save.
                 tbxScript.Text = "";
@@ -80,7 +90,7 @@ namespace VR5100_HID_GUI
                 // File.CreateText replaces an existing file of the same name rather than
                 // appending, so each save holds only this run's script. The using block flushes
                 // and closes the file even if a write throws.
-                using (StreamWriter sw = File.CreateText(saveFileDialog1.FileName))
+                using (StreamWriter sw = File.CreateText(fileName))
                 {
                     // UPDATE GUI SCRIPT Var to show USER what file looks like //
                     sw.WriteLine("DEVICE:" + strDevice);
@@ -237,10 +247,6 @@ namespace VR5100_HID_GUI
                     sw.WriteLine("ADDR:D5:DATA:" + VR5100_OTP_CONFIG.V33_OTP_Sequence_Register.ToString("X2") + " // " + VR5100_OTP_CONFIG.V33_Name + " SEQ");
                     tbxScript.Text += string.Format("ADDR:D5:DATA:" + VR5100_OTP_CONFIG.V33_OTP_Sequence_Register.ToString("X2") + " // " + VR5100_OTP_CONFIG.V33_Name + " SEQ\r\n");
                 }
-            }
-            // This line sits outside the dialog check, so the message is logged on every call,
-            // including after a cancel.
-            MyMarshalToForm("AddItemToListBox", "Configuration File Saved to Disk.");
         }
     }
 }

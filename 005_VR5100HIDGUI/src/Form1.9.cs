@@ -21,8 +21,14 @@ namespace VR5100_HID_GUI
             // The DialogResult is not examined. A cancelled dialog leaves FileName empty, so the
             // check below skips all work and nothing in the script window changes.
             dlg.ShowDialog();
-            string FilePathName = dlg.FileName;
-            
+            Compare_CFG_To_OTP_Data(dlg.FileName);
+        }
+
+        /// <summary>
+        /// The body of Compare_CFG_To_OTP_Data for a file already chosen.
+        /// </summary>
+        private void Compare_CFG_To_OTP_Data(string FilePathName)
+        {
             // Everything from here on runs inside one try block. Any parse or read failure ends
             // the whole comparison and shows only the exception message.
             if (FilePathName != string.Empty)
@@ -645,9 +651,9 @@ namespace VR5100_HID_GUI
                     tbxScript.Text += string.Format("I2C_ADDR:   " + OTP_I2C_ADDR.ToString("X2") + "    " + CFG_DATA[0x1B].ToString("X2") + "    ?=       " + I2C_ADDR.ToString("X2") + "     -->   " + STATUS + "\r\n");
 
                     // The summary is written only when all 27 reads complete without an exception.
-                    // If it is missing, the run was cut short. SafeFileName gives only the name
+                    // If it is missing, the run was cut short. GetFileName gives only the name
                     // without the folder path.
-                    tbxScript.Text += string.Format("PMIC Socket Data Compared with " + dlg.SafeFileName + " | Total Errors: " + ERRORS.ToString()+"\r\n");
+                    tbxScript.Text += string.Format("PMIC Socket Data Compared with " + Path.GetFileName(FilePathName) + " | Total Errors: " + ERRORS.ToString()+"\r\n");
                 }
                 catch (Exception ex)
                 {
