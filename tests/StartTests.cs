@@ -28,6 +28,8 @@ namespace Tests
                 var supplies = Ui.Find<VR5100_SW_FUNC_REGS>(form, "VR5100_SW_FUNC_REGS");
                 Assert.True(supplies.Supplies_Enabled);
                 Assert.Equal(0x14, supplies.SW1_Vout);
+                // The device's mask revision (0x03 low nibble) reaches the panels that decode by it.
+                Assert.Equal(Board.Shared.Read(0, 0x03) & 0x0F, supplies.Mask_Revision);
             }
         }
     }

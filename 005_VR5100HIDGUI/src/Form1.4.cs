@@ -189,7 +189,14 @@ namespace VR5100_HID_GUI
         public byte Mask_Revision
         {
             get { return _MASK_REVISION; }
-            set { _MASK_REVISION = value; }
+            set
+            {
+                _MASK_REVISION = value;
+                // The panels decode SW1's top codes by the device's revision.
+                VR5100_SW_FUNC_REGS.Mask_Revision = value;
+                VR5100_SW1_FUNC_BIN_REGS.Mask_Revision = value;
+                VR5100_SW3_FUNC_BIN_REGS.Mask_Revision = value;
+            }
         }
 
         /// <summary>
