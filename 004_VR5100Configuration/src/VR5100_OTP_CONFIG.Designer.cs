@@ -1391,7 +1391,7 @@ namespace VR5100_Configuration
             // VR5100_OTP_CONFIG
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.pnl_SYS);
             this.Controls.Add(this.btn_Update);
             this.Controls.Add(this.lbl_Vout);
