@@ -1,7 +1,8 @@
 // Stand-in for the USB HID board that carries the power-management IC (reached over I2C); not the
 // real board. It holds the IC's register file, its fuses and the board's meter readings, and
 // answers each output report with one input report (1 id byte + 64 payload bytes, payload byte 0
-// echoing the request's code), raised synchronously inside SendData on the calling thread.
+// echoing the request's code), raised synchronously inside SendData on the calling thread; a
+// command that moves INTB is answered after the 0x8F INTB report.
 using System;
 using UsbLibrary;
 
@@ -127,21 +128,34 @@ namespace Stubs
             {
                 regs[0, statusReg] |= bits;
                 if ((bits & ~regs[0, statusReg + 1]) == 0 || Host == null) return;
-                byte[] p = new byte[PayloadLength];
-                p[0] = 0x8F;
-                p[1] = (byte)(IntbLow() ? 1 : 0);
-                Fill(p, 2, 0, IntRegs);
-                Host.Deliver(Report(p));
+                Host.Deliver(IntReport());
             }
         }
 
-        /// <summary>Answers one output report through the port that sent it.</summary>
+        /// <summary>
+        /// Answers one output report through the port that sent it. A write that moves INTB (a
+        /// status bit cleared, a mask changed) first sends the 0x8F report: the form clears
+        /// DataReady after an 0x8F report, so the command's own reply comes last.
+        /// </summary>
         internal void Request(byte[] output, UsbHidPort port)
         {
             lock (sync)
             {
-                port.Deliver(Report(Answer(output)));
+                bool intb = IntbLow();
+                byte[] reply = Report(Answer(output));
+                if (IntbLow() != intb) port.Deliver(IntReport());
+                port.Deliver(reply);
             }
+        }
+
+        /// <summary>The 0x8F report: INTB state (1 low), then the 12 interrupt registers.</summary>
+        private byte[] IntReport()
+        {
+            byte[] p = new byte[PayloadLength];
+            p[0] = 0x8F;
+            p[1] = (byte)(IntbLow() ? 1 : 0);
+            Fill(p, 2, 0, IntRegs);
+            return Report(p);
         }
 
         private byte[] Answer(byte[] o)

@@ -252,8 +252,8 @@ namespace VR5100_HID_GUI
                                 // The first argument picks the meter by the register number of the
                                 // rail it belongs to, such as 32 for SW1 or 102 for SWBST. These
                                 // numbers must match the register ids used by the register views
-                                // below. For destination 5, DataDestination is not reset, so later
-                                // replies keep going to the meters.
+                                // below. For destination 5, DataDestination is not reset here; the
+                                // meter reads set it back to 0 after the reply.
                                 MyMarshalTo_SW_Meters(32, Word2dblVolts(SW1));
                                 MyMarshalTo_SW_Meters(53, Word2dblVolts(SW2));
                                 MyMarshalTo_SW_Meters(60, Word2dblVolts(SW3));
@@ -844,6 +844,7 @@ namespace VR5100_HID_GUI
                         MyMarshalToVR5100_SWBST_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
                         MyMarshalToVR5100_LIN1_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
                         MyMarshalToVR5100_LIN2_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
 
                         MyMarshalToVR5100_MISC_Binary_Regs(InputBuffer[2], InputBuffer[3]);
                         MyMarshalToVR5100_RAM_Binary_Regs(InputBuffer[2], InputBuffer[3]);
@@ -889,6 +890,7 @@ namespace VR5100_HID_GUI
                                 MyMarshalToVR5100_SWBST_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
                                 MyMarshalToVR5100_LIN1_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
                                 MyMarshalToVR5100_LIN2_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                                MyMarshalToVR5100_LIN3_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
                                 break;
                             case 2:
                                 MyMarshalToVR5100_SW_Regs(InputBuffer[2], InputBuffer[3]);
@@ -919,6 +921,7 @@ namespace VR5100_HID_GUI
                         MyMarshalToVR5100_SWBST_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
                         MyMarshalToVR5100_LIN1_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
                         MyMarshalToVR5100_LIN2_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
+                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(InputBuffer[2], InputBuffer[3]);
 
                         MyMarshalToVR5100_MISC_Binary_Regs(InputBuffer[2], InputBuffer[3]);
                         MyMarshalToVR5100_RAM_Binary_Regs(InputBuffer[2], InputBuffer[3]);

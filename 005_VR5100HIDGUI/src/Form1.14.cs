@@ -622,6 +622,10 @@ namespace VR5100_HID_GUI
                     {
                         message = "120°C Thermal Detected";
                     }
+                    if (VR5100_INT_FUNC.Status_125C_Thermal)
+                    {
+                        message = "125°C Thermal Detected";
+                    }
                     if (VR5100_INT_FUNC.Status_130C_Thermal)
                     {
                         message = "130°C Thermal Detected";
@@ -641,6 +645,10 @@ namespace VR5100_HID_GUI
                     if (VR5100_INT_FUNC.Status_SWBST_OverCurrent)
                     {
                         message = "SWBST Overcurrent Detected";
+                    }
+                    if (VR5100_INT_FUNC.Status_VPWRLDO_OverVoltage)
+                    {
+                        message = "VPWR Over-Voltage Detected";
                     }
                     if (VR5100_INT_FUNC.Status_OTP_AutoBlow_Done)
                     {

@@ -690,8 +690,7 @@ namespace VR5100_HID_GUI
 			Send_Target(0x81, this.I2C_Device_Address,
 			     0x6C, VR5100_LIN1_FUNC_BIN_REGS.LIN1_Register_Value, 0, 0);
 
-			// The log label says Vout, but the value appended is the enable text.
-			MyMarshalToForm("AddItemToListBox", "LDO1 Vout = " + VR5100_LIN1_FUNC_BIN_REGS.LIN1_strEnable);
+			MyMarshalToForm("AddItemToListBox", "LDO1 Enable = " + VR5100_LIN1_FUNC_BIN_REGS.LIN1_strEnable);
 		}
 
 		void LDO1_FUNC_BIN_Standby_Clicked(object sender, EventArgs e)
@@ -734,7 +733,7 @@ namespace VR5100_HID_GUI
 			Send_Target(0x81, this.I2C_Device_Address,
 			     0x6D, VR5100_LIN1_FUNC_BIN_REGS.LIN2_Register_Value, 0, 0);
 
-			MyMarshalToForm("AddItemToListBox", "LDO2 Vout = " + VR5100_LIN1_FUNC_BIN_REGS.LIN2_strEnable);
+			MyMarshalToForm("AddItemToListBox", "LDO2 Enable = " + VR5100_LIN1_FUNC_BIN_REGS.LIN2_strEnable);
 		}
 
 		void LDO2_FUNC_BIN_Standby_Clicked(object sender, EventArgs e)
@@ -778,7 +777,7 @@ namespace VR5100_HID_GUI
 			Send_Target(0x81, this.I2C_Device_Address,
 			     0x70, VR5100_LIN1_FUNC_BIN_REGS.LIN3_Register_Value, 0, 0);
 
-			MyMarshalToForm("AddItemToListBox", "LDO3 Vout = " + VR5100_LIN1_FUNC_BIN_REGS.LIN3_strEnable);
+			MyMarshalToForm("AddItemToListBox", "LDO3 Enable = " + VR5100_LIN1_FUNC_BIN_REGS.LIN3_strEnable);
 		}
 
 		void LDO3_FUNC_BIN_Standby_Clicked(object sender, EventArgs e)
@@ -821,7 +820,7 @@ namespace VR5100_HID_GUI
 			Send_Target(0x81, this.I2C_Device_Address,
 			     0x71, VR5100_LIN1_FUNC_BIN_REGS.LIN4_Register_Value, 0, 0);
 
-			MyMarshalToForm("AddItemToListBox", "LDO4 Vout = " + VR5100_LIN1_FUNC_BIN_REGS.LIN4_strEnable);
+			MyMarshalToForm("AddItemToListBox", "LDO4 Enable = " + VR5100_LIN1_FUNC_BIN_REGS.LIN4_strEnable);
 		}
 
 		void LDO4_FUNC_BIN_Standby_Clicked(object sender, EventArgs e)
@@ -865,7 +864,7 @@ namespace VR5100_HID_GUI
 			Send_Target(0x81, this.I2C_Device_Address,
 			     0x6E, VR5100_LIN1_FUNC_BIN_REGS.LIN5_Register_Value, 0, 0);
 
-			MyMarshalToForm("AddItemToListBox", "VSD Vout = " + VR5100_LIN1_FUNC_BIN_REGS.LIN5_strEnable);
+			MyMarshalToForm("AddItemToListBox", "VSD Enable = " + VR5100_LIN1_FUNC_BIN_REGS.LIN5_strEnable);
 		}
 
 		void VSD_FUNC_BIN_Standby_Clicked(object sender, EventArgs e)

@@ -491,6 +491,7 @@ namespace VR5100_HID_GUI
                 // command.
                 DataDestination = 5;
                 Send_Target(0x08, 0x00, 0x00, 0x00, 0x00, 0x00);
+                DataDestination = 0;
             }
 
         }
@@ -542,6 +543,7 @@ namespace VR5100_HID_GUI
                     // commands may have changed it between ticks.
                     DataDestination = 5;
                     Send_Target(0x08, 0x00, 0x00, 0x00, 0x00, 0x00);
+                    DataDestination = 0;
                 }
             }
         }

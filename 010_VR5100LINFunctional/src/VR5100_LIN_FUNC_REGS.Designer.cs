@@ -1045,7 +1045,7 @@ namespace VR5100_LIN_Functional
             // VR5100_LIN_FUNC_REGS
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.pnl_LDO4);
             this.Controls.Add(this.pnl_REFOUT);
             this.Controls.Add(this.pnl_VSNVS);

@@ -714,7 +714,7 @@ namespace VR5100_Miscellaneous_Functional
             // VR5100_MISC_FUNC_REGS
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.panelCOIN_CELL);
             this.Controls.Add(this.panelDEVICE_INFO);
             this.Controls.Add(this.btnUpdate);

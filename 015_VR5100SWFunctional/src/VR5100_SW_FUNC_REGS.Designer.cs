@@ -1422,7 +1422,7 @@ namespace VR5100_SW_Functional
             // VR5100_SW_FUNC_REGS
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.pnlSW3);
             this.Controls.Add(this.pnlSW2);
             this.Controls.Add(this.pnlSWBST);
