@@ -1394,7 +1394,7 @@ namespace VR5100_LIN1_OTP_Binary
             // VR5100_LIN1_OTP_BIN_REGS
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.pnl_OTP_REG_4);
             this.Controls.Add(this.pnl_OTP_REG_3);
             this.Controls.Add(this.pnl_OTP_REG_2);

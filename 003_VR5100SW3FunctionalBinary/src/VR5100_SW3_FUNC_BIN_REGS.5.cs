@@ -2068,7 +2068,7 @@ namespace VR5100_SW3_Functional_Binary
             // VR5100_SW3_FUNC_BIN_REGS
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.pnlPWRSEG);
             this.Controls.Add(this.pnlCONFIG);
             this.Controls.Add(this.pnlMODE);

@@ -1099,7 +1099,7 @@ namespace VR5100_INT_Functional
             // VR5100_INT_FUNC
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.label12);
             this.Controls.Add(this.panel_INT3);
             this.Controls.Add(this.panel_INT4);

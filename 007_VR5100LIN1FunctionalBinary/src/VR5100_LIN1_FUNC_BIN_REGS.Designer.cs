@@ -2067,7 +2067,7 @@ namespace VR5100_LIN1_Functional_Binary
             // VR5100_LIN1_FUNC_BIN_REGS
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.pnlLIN6);
             this.Controls.Add(this.pnlLIN5);
             this.Controls.Add(this.pnlLIN4);

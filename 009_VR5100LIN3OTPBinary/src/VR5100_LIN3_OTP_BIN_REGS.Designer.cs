@@ -1724,7 +1724,7 @@ namespace VR5100_LIN3_OTP_Binary
             // VR5100_LIN3_OTP_BIN_REGS
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.pnl_OTP_REG_5);
             this.Controls.Add(this.pnl_OTP_REG_4);
             this.Controls.Add(this.pnl_OTP_REG_3);

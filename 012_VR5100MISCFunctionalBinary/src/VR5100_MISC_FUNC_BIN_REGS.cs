@@ -5233,7 +5233,7 @@ namespace VR5100_MISC_Functional_Binary
             // VR5100_MISC_FUNC_BIN_REGS
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleMode = AutoScaleMode.Inherit;
             this.Controls.Add(this.pnlREG_5);
             this.Controls.Add(this.pnlREG_4);
             this.Controls.Add(this.pnlREG_3);

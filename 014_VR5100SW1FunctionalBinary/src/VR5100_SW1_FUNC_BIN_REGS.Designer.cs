@@ -53,7 +53,7 @@ namespace VR5100_SW1_Functional_Binary
             // VR5100_SW1_FUNC_BIN_REGS
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Name = "VR5100_SW1_FUNC_BIN_REGS";
             this.Size = new System.Drawing.Size(539, 653);
             this.ResumeLayout(false);

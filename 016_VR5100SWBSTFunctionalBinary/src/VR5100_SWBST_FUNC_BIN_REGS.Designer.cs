@@ -374,7 +374,7 @@ namespace VR5100_SWBST_Functional_Binary
             // VR5100_SWBST_FUNC_BIN_REGS
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.pnlCONTROL);
             this.Name = "VR5100_SWBST_FUNC_BIN_REGS";
             this.Size = new System.Drawing.Size(528, 111);

@@ -37,7 +37,7 @@ namespace VR5100_OTP_Binary
             Size = new Size(527, 4 + 106 * Register_Count);
             // The font scaling of the designer-made panels, so these rows scale as theirs do.
             AutoScaleDimensions = new SizeF(6F, 13F);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.Inherit;
             ResumeLayout(false);
         }
 
