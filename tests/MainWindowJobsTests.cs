@@ -92,8 +92,19 @@ namespace Tests
                 Assert.Equal(new byte[] { 0x0A, 0x05, 0x07, 0x02 }, new[] { Reg(0x20), Reg(0x36), Reg(0x3E), Reg(0x66) });
                 Assert.Equal(0x05, Reg(0x81, 2));
                 Assert.Equal(0, Reg(0x7F));
-                Assert.Equal("0.950", Ui.Find<VR5100_SW_FUNC_ANIM>(form, "VR5100_SW_FUNC_ANIM").SW1_strVout);
+                var anim = Ui.Find<VR5100_SW_FUNC_ANIM>(form, "VR5100_SW_FUNC_ANIM");
+                Assert.Equal("0.950", anim.SW1_strVout);
                 Assert.True(MainWindow.Logged(form, "SW1 PSEG = 60%"));
+
+                // SW2 in its high range keeps its range bit: one step up from 0x0A (2.850 V) is 0x0B (3.000 V).
+                Board.Shared.Write(0, 0x35, 0x0A);
+                Tab(form, Linear);
+                Tab(form, Switching);
+                var sw2 = Ui.Find<HScrollBar>(sw, "hsbSW2_Normal_Vout");
+                Ui.Scroll(sw2, sw2.Value + 1);
+                Ui.Click(sw, "btnSW2_Update");
+                Assert.Equal(0x0B, Reg(0x35));
+                Assert.Equal("3.000", anim.SW2_strVout);
             }
         }
 

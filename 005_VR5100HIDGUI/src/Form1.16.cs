@@ -170,29 +170,29 @@ namespace VR5100_HID_GUI
         {
              if ((VR5100_SW_FUNC_REGS.SW2_Update_Register & 0x0001) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2OUT, VR5100_SW_FUNC_REGS.SW2_Vout, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2OUT, VR5100_SW_FUNC_REGS.SW2_Vout_Register, 0, 0);
                 // Clearing with 0xFFFE removes only bit 0 of SW2_Update_Register.
                 VR5100_SW_FUNC_REGS.SW2_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW2_Update_Register & 0xFFFE);
-                MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2OUT, VR5100_SW_FUNC_REGS.SW2_Vout);
-                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2OUT, VR5100_SW_FUNC_REGS.SW2_Vout);
+                MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2OUT, VR5100_SW_FUNC_REGS.SW2_Vout_Register);
+                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2OUT, VR5100_SW_FUNC_REGS.SW2_Vout_Register);
                 MyMarshalToForm("AddItemToListBox", "SW2 Vout = " + VR5100_SW_FUNC_REGS.SW2_strVout + " V");
             }
 
             if ((VR5100_SW_FUNC_REGS.SW2_Update_Register & 0x0002) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2STBY, VR5100_SW_FUNC_REGS.SW2_Vstby, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2STBY, VR5100_SW_FUNC_REGS.SW2_Vstby_Register, 0, 0);
                 VR5100_SW_FUNC_REGS.SW2_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW2_Update_Register & 0xFFFD);
-                MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2STBY, VR5100_SW_FUNC_REGS.SW2_Vstby);
-                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2STBY, VR5100_SW_FUNC_REGS.SW2_Vstby);
+                MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2STBY, VR5100_SW_FUNC_REGS.SW2_Vstby_Register);
+                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2STBY, VR5100_SW_FUNC_REGS.SW2_Vstby_Register);
                 MyMarshalToForm("AddItemToListBox", "SW2 Vstby = " + VR5100_SW_FUNC_REGS.SW2_strVstby + " V"); 
             }
 
             if ((VR5100_SW_FUNC_REGS.SW2_Update_Register & 0x0004) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2LPM, VR5100_SW_FUNC_REGS.SW2_Voff, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2LPM, VR5100_SW_FUNC_REGS.SW2_Voff_Register, 0, 0);
                 VR5100_SW_FUNC_REGS.SW2_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW2_Update_Register & 0xFFFB);
-                MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2LPM, VR5100_SW_FUNC_REGS.SW2_Voff);
-                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2LPM, VR5100_SW_FUNC_REGS.SW2_Voff);
+                MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2LPM, VR5100_SW_FUNC_REGS.SW2_Voff_Register);
+                MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2LPM, VR5100_SW_FUNC_REGS.SW2_Voff_Register);
                 MyMarshalToForm("AddItemToListBox", "SW2 Voff = " + VR5100_SW_FUNC_REGS.SW2_strVoff + " V"); 
             }
 
