@@ -70,6 +70,13 @@ namespace Tests
             using (var form = MainWindow.StartEnabled())
             {
                 var sys = Ui.Find<VR5100_SYS_OTP_BIN_REGS>(form, "VR5100_SYS_OTP_BIN_REGS");
+                // Entering the tab reads its SYSTEM page: the chip's 0xE0, so a click writes only its own bit.
+                Show(form, 1);
+                Assert.Equal(0, sys.OTP_REG_1_Register_Value);
+                Ui.Click(form, Edit(1));
+                Ui.Click(sys, "chbx_OTP_REG_1_D0");
+                Assert.Equal(0x01, Board.Shared.Read(1, 0xE0));
+                Ui.Click(form, Edit(1));
                 for (int p = 0; p < Panels.Length; p++)
                 {
                     Show(form, p);

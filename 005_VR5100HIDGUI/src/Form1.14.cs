@@ -1015,6 +1015,7 @@ namespace VR5100_HID_GUI
                         break;
                     }
                 case ("OTP Registers"):
+                    tabOTP_REGS_SelectedIndexChanged(sender, e); //Read the OTP tab selected within the cluster, as the Functional Registers case does
                     break;
             }
             // Polling resumes only if it was running when the handler started.
