@@ -92,7 +92,8 @@ namespace Stubs
                 regs[0, 0x00] = 0x30;   // device id
                 regs[0, 0x03] = 0x11;   // silicon revision; low nibble = mask revision 1
                 Programmed = false;
-                Variant = 1;
+                // BOARD_VARIANT picks the board a user starts against (1 EVK, 2 socket, 3 combo); EVK when unset.
+                Variant = byte.TryParse(Environment.GetEnvironmentVariable("BOARD_VARIANT"), out byte variant) && variant >= 1 && variant <= 3 ? variant : (byte)1;
                 selection = 0;
                 PwronLow = false;
                 SdVselLow = false;

@@ -39,11 +39,12 @@ namespace Tests
             Application.DoEvents();
         }
 
-        /// <summary>Enables the target on a board of the given variant and enters TBB mode with Edit.</summary>
+        /// <summary>Enables the target on a board of the given variant (BOARD_VARIANT, as a user starts it) and enters TBB mode with Edit.</summary>
         static Form1 StartInTbb(byte variant = 1)
         {
+            Environment.SetEnvironmentVariable("BOARD_VARIANT", variant.ToString());
             Form1 form = MainWindow.Start();
-            Board.Shared.Variant = variant;
+            Environment.SetEnvironmentVariable("BOARD_VARIANT", null);
             Ui.Click(form, "chbxEnableTarget");
             Show(form, 0);
             Ui.Click(form, Edit(0));
@@ -252,12 +253,18 @@ namespace Tests
                     for (int p = 0; p < Panels.Length; p++)
                     {
                         Array.Clear(Board.Shared.Fuses, 0, Board.Shared.Fuses.Length);
+                        Show(form, p);
+                        Assert.True(Ui.Find<Button>(form, Button(p, "Program_Device")).Visible);
                         Press(form, p, "Program_Device");
-                        Assert.Equal("PROGRAMMING COMPLETE", MainWindow.Log(form).Last());
+                        Assert.Equal(new[] { "Programming Started...", "PROGRAMMING COMPLETE" }, MainWindow.Log(form).Skip(MainWindow.Log(form).Length - 2));
                         Assert.False(timer.Enabled);
                         Assert.Equal(0x1E, Board.Shared.Fuses[0xA0]);
                         Assert.Equal(0x04, Board.Shared.Fuses[0xDD]);
                     }
+                    // Restart loads the burned SW1 VOUT.
+                    Board.Shared.Write(0, 0x20, 0);
+                    Press(form, 1, "Reload_OTP_Data");
+                    Assert.Equal(0x1E, Board.Shared.Read(0, 0x20));
                 }
                 finally
                 {
