@@ -127,6 +127,17 @@ namespace Tests
                     Assert.Equal(0x03, Reg(reg));
                 Assert.Equal(0x10, Reg(0x6A));
                 Assert.True(MainWindow.Logged(form, "VSNVS Vout = 1.300 V"));
+
+                // The animation's last row, VSNVS, ends inside its picture, the control and the tab.
+                var anim = Ui.Find<VR5100_LIN_FUNC_ANIM>(form, "VR5100_LIN_FUNC_ANIM");
+                var picture = Ui.Find<PictureBox>(anim, "pbox_VR5100");
+                var image = (Bitmap)picture.Image;
+                int bottom = 0;
+                for (int y = 0; y < image.Height; y++)
+                    for (int x = 0; x < 300; x++)
+                        if (image.GetPixel(x, y).ToArgb() == anim.VSNVS_Fill_Color.ToArgb()) bottom = y;
+                Assert.InRange(bottom, image.Height / 2, image.Height - 2);
+                Assert.True(picture.Top + bottom < anim.ClientSize.Height && anim.Bottom <= anim.Parent.ClientSize.Height);
             }
         }
 

@@ -49,7 +49,7 @@ namespace VR5100_Linears_Animation
             // VR5100_LIN_FUNC_ANIM
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.pbox_VR5100);
             this.Name = "VR5100_LIN_FUNC_ANIM";
             this.Size = new System.Drawing.Size(394, 657);

@@ -1303,8 +1303,8 @@ namespace VR5100_Linears_Animation
 			if (pbox_VR5100.Image == null)
 			{
 				// The bitmap is created only on the first draw, at the picture box size at that
-				// moment. Later draws reuse it at that size even if the picture box has since been
-				// resized.
+				// moment. Later draws reuse it at that size, and the rows are laid out on it, even
+				// if the picture box has since been scaled.
 				pbox_VR5100.Image = new Bitmap(pbox_VR5100.Width, pbox_VR5100.Height);
 			} 
 			
@@ -1315,10 +1315,10 @@ namespace VR5100_Linears_Animation
 				float	box_width = 150.0f;
 				float	box_height = 70.0f;
 				// Width and Height are ints, so both divisions truncate before the result becomes
-				// a float. With the designer size 388 x 650, x_pos is 194 and the row pitch y_pos
-				// is 81, not 81.25.
-				float	x_pos = pbox_VR5100.Width/2;
-				float	y_pos = pbox_VR5100.Height/8;
+				// a float. With the bitmap's designer size 388 x 650, x_pos is 194 and the row pitch
+				// y_pos is 81, not 81.25.
+				float	x_pos = pbox_VR5100.Image.Width/2;
+				float	y_pos = pbox_VR5100.Image.Height/8;
 				float	y_offset = 42.0f;
 				// Each row's y is the centre line of its box: 42 + 81*n, giving 42, 123, 204, 285,
 				// 366, 447, 528 and 609 at the designer size. A box is 70 high, so neighbouring
