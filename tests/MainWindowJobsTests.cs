@@ -212,6 +212,11 @@ namespace Tests
                 }
                 Assert.Equal(0, Reg(0x7F));
                 Assert.True(MainWindow.Logged(form, "VSD Enable = ENABLED"));
+
+                // SW1's power-segment line is tall enough for its whole text.
+                var pseg = Ui.Find<Label>(Ui.Find<Control>(form, "VR5100_SW1_FUNC_BIN_REGS"), "lblPWRSEG_Text1");
+                Assert.StartsWith("Max Power Segment Enabled = ", pseg.Text);
+                Assert.True(TextRenderer.MeasureText(pseg.Text, pseg.Font, new Size(pseg.Width, 0), TextFormatFlags.WordBreak).Height <= pseg.Height);
             }
         }
 

@@ -49,6 +49,7 @@ namespace VR5100_SW1_Functional_Binary
                 out this.chbxPWRSEG_D0, out this.chbxPWRSEG_D1, out this.chbxPWRSEG_D2, out this.chbxPWRSEG_D3, out this.chbxPWRSEG_D4, out this.chbxPWRSEG_D5, out this.chbxPWRSEG_D6, out this.chbxPWRSEG_D7,
                 out this.label89, out this.label88, out this.label87, out this.label86, out this.label85, out this.label84, out this.label83, out this.label82,
                 chbxPWRSEG_D0_Click, chbxPWRSEG_D1_Click, chbxPWRSEG_D2_Click, chbxPWRSEG_D3_Click, chbxPWRSEG_D4_Click, chbxPWRSEG_D5_Click, chbxPWRSEG_D6_Click, chbxPWRSEG_D7_Click);
+            this.lblPWRSEG_Text1.Size = new System.Drawing.Size(128, 35); // "Max Power Segment Enabled = 80" takes two lines
             // 
             // VR5100_SW1_FUNC_BIN_REGS
             // 
