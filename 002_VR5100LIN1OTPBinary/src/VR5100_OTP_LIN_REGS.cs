@@ -92,10 +92,8 @@ namespace VR5100_LIN1_OTP_Binary
         public byte LDO1_OTP_Sequence
         {
             get { return (byte)(LDO1_OTP_Sequence_Register & 0x0F); }
-            // The new value is ORed into the current register, so bits already set stay set and
-            // writing 0 leaves the register unchanged; to clear or lower a slot, assign
-            // LDO1_OTP_Sequence_Register directly.
-            set { LDO1_OTP_Sequence_Register = (byte)(LDO1_OTP_Sequence_Register | value); }
+            // The new value replaces the current register, so writing 0 clears the slot.
+            set { LDO1_OTP_Sequence_Register = value; }
         }
         //LDO1_OTP_SEQ_REG string
         public string LDO1_OTP_strSequence
@@ -156,9 +154,9 @@ namespace VR5100_LIN1_OTP_Binary
         public byte LDO2_OTP_Sequence
         {
             get { return (byte)(LDO2_OTP_Sequence_Register & 0x0F); }
-            // ORed into the current register like LDO1, so writing 0 never clears a slot that was
+            // Replaces the current register like LDO1, so writing 0 clears a slot that was
             // set earlier.
-            set { LDO2_OTP_Sequence_Register = (byte)(LDO2_OTP_Sequence_Register | value); }
+            set { LDO2_OTP_Sequence_Register = value; }
         }
         //LDO2_OTP_SEQ_REG string
         public string LDO2_OTP_strSequence
@@ -217,9 +215,8 @@ namespace VR5100_LIN1_OTP_Binary
         public byte LDO3_OTP_Sequence
         {
             get { return (byte)(LDO3_OTP_Sequence_Register & 0x0F); }
-            // ORed into the current register, so a slot can only gain bits through this property;
-            // clear it through LDO3_OTP_Sequence_Register.
-            set { LDO3_OTP_Sequence_Register = (byte)(LDO3_OTP_Sequence_Register | value); }
+            // Replaces the current register, so writing 0 clears the slot.
+            set { LDO3_OTP_Sequence_Register = value; }
         }
         //LDO3_OTP_SEQ_REG string
         public string LDO3_OTP_strSequence
@@ -279,9 +276,8 @@ namespace VR5100_LIN1_OTP_Binary
         public byte LDO4_OTP_Sequence
         {
             get { return (byte)(LDO4_OTP_Sequence_Register & 0x0F); }
-            // ORed into the current register, so a slot can only gain bits through this property;
-            // clear it through LDO4_OTP_Sequence_Register.
-            set { LDO4_OTP_Sequence_Register = (byte)(LDO4_OTP_Sequence_Register | value); }
+            // Replaces the current register, so writing 0 clears the slot.
+            set { LDO4_OTP_Sequence_Register = value; }
         }
         //LDO4_OTP_SEQ_REG string
         public string LDO4_OTP_strSequence
@@ -342,8 +338,8 @@ namespace VR5100_LIN1_OTP_Binary
         public byte VSD_OTP_Sequence
         {
             get { return (byte)(VSD_OTP_Sequence_Register & 0x07); }
-            // ORed into the current register, so writing 0 leaves an earlier slot in place.
-            set { VSD_OTP_Sequence_Register = (byte)(VSD_OTP_Sequence_Register | value); }
+            // Replaces the current register, so writing 0 clears an earlier slot.
+            set { VSD_OTP_Sequence_Register = value; }
         }
         //VSD_OTP_SEQ_REG string
         public string VSD_OTP_strSequence
@@ -404,8 +400,8 @@ namespace VR5100_LIN1_OTP_Binary
         public byte V33_OTP_Sequence
         {
             get { return (byte)(V33_OTP_Sequence_Register & 0x07); }
-            // ORed into the current register, so writing 0 leaves an earlier slot in place.
-            set { V33_OTP_Sequence_Register = (byte)(V33_OTP_Sequence_Register | value); }
+            // Replaces the current register, so writing 0 clears an earlier slot.
+            set { V33_OTP_Sequence_Register = value; }
         }
         //V33_OTP_SEQ_REG string
         public string V33_OTP_strSequence
