@@ -1487,6 +1487,9 @@ namespace VR5100_HID_GUI
                 case 65020:
                     strVolts = "9.5";
                     break;
+                case 65439:
+                    strVolts = "9.6";
+                    break;
             }
             return strVolts;
         }
