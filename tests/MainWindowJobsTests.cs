@@ -65,6 +65,24 @@ namespace Tests
                 Ui.Click(form, "btnI2CByteWrite");
                 Assert.Equal(0xA5, Reg(0x1D));
 
+                // A box cleared by double-click and not yet confirmed with Enter gets a message, not an exception.
+                var shown = new System.Collections.Generic.List<string>();
+                var closer = new Timer { Interval = 50 };
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open != form) { shown.Add(open.GetType().Name); open.Close(); break; }
+                };
+                closer.Start();
+                foreach (string box in new[] { "tbxI2CRReg", "tbxI2CWData" })
+                    typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(Ui.Find<TextBox>(form, box), new object[] { new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
+                Ui.Click(form, "btnI2CByteRead");
+                Ui.Click(form, "btnI2CByteWrite");
+                closer.Stop();
+                Assert.Equal(2, shown.Count);
+                Assert.Equal(0xA5, Reg(0x1D));
+
                 Ui.Click(form, "btnI2Cscan");
                 Assert.True(MainWindow.Logged(form, "Device with address [0x08] available"));
                 Ui.Choose(Ui.Find<ComboBox>(form, "cbxDeviceAddress"), 1);

@@ -91,9 +91,18 @@ namespace VR5100_HID_GUI
                 OutputBuffer[6] = 0x00;
                 OutputBuffer[7] = 0x00;
                 OutputBuffer[8] = 0x00;
+                DataReady = false;
                 usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
 
-                while (!DataReady); //Wait for Confirmation that data was written
+                int timeout = 0x10000000;
+                while ((!DataReady) && (timeout > 0)) //Wait for Confirmation that data was written
+                {
+                    timeout--;
+                }
+                if (timeout == 0)
+                {
+                    System.Windows.Forms.MessageBox.Show("I2C Connection Timeout!");
+                }
                 DataReady = false;
             }
             catch (Exception ex)
@@ -167,9 +176,18 @@ namespace VR5100_HID_GUI
                 OutputBuffer[6] = 0x00;
                 OutputBuffer[7] = 0x00;
                 OutputBuffer[8] = 0x00;
+                DataReady = false;
                 usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
 
-                while (!DataReady); //Wait for Confirmation that data was written
+                int timeout = 0x10000000;
+                while ((!DataReady) && (timeout > 0)) //Wait for Confirmation that data was written
+                {
+                    timeout--;
+                }
+                if (timeout == 0)
+                {
+                    System.Windows.Forms.MessageBox.Show("I2C Connection Timeout!");
+                }
                 DataReady = false;
             }
             catch (Exception ex)
@@ -322,9 +340,14 @@ namespace VR5100_HID_GUI
                 OutputBuffer[6] = 0x00;
                 OutputBuffer[7] = 0x00;
                 OutputBuffer[8] = 0x00;
+                DataReady = false;
                 usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
-                while (!DataReady) ; //Wait for conversion results to come back
-                if ((InputBuffer[0]) == 0x10)  //0x10 HID Function must be meter conversion
+                int timeout = 0x10000000;
+                while ((!DataReady) && (timeout > 0)) //Wait for conversion results to come back
+                {
+                    timeout--;
+                }
+                if ((timeout != 0) && (InputBuffer[0]) == 0x10)  //0x10 HID Function must be meter conversion
                 {
 
                     // Two result bytes are combined MSB first: 0x01 and 0x2C give 0x012C, which is
@@ -358,7 +381,7 @@ namespace VR5100_HID_GUI
             try
             {
                 // 0x7B selects which PMIC the board addresses. This method blocks until a reply
-                // arrives.
+                // arrives or the wait runs out.
                 OutputBuffer[1] = 0x7B;
                 OutputBuffer[2] = Selection;
                 OutputBuffer[3] = 0x00;
@@ -367,9 +390,18 @@ namespace VR5100_HID_GUI
                 OutputBuffer[6] = 0x00;
                 OutputBuffer[7] = 0x00;
                 OutputBuffer[8] = 0x00;
+                DataReady = false;
                 usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
 
-                while (!DataReady);//Wait for data to come back
+                int timeout = 0x10000000;
+                while ((!DataReady) && (timeout > 0))//Wait for data to come back
+                {
+                    timeout--;
+                }
+                if (timeout == 0)
+                {
+                    System.Windows.Forms.MessageBox.Show("I2C Connection Timeout!");
+                }
                 DataReady = false;
             }
             catch (Exception ex)
@@ -452,15 +484,22 @@ namespace VR5100_HID_GUI
         {
             // Target_Data_Location 1 selects the I2C2 read command 0x98. Any other value uses the
             // I2C1 read command 0x92.
-            if(Target_Data_Location == 1)
+            try
             {
-                // This assumes the box holds the "0x" form set on Return. Shorter text throws from
-                // Substring and is not caught here.
-                Send_Target(0x98, I2C_Device_Address, (byte.Parse(tbxI2CRReg.Text.Substring(2, 2),System.Globalization.NumberStyles.HexNumber)),0x00,0x00,0x00);
+                if(Target_Data_Location == 1)
+                {
+                    // This assumes the box holds the "0x" form set on Return. Shorter text throws from
+                    // Substring and is reported in a message box.
+                    Send_Target(0x98, I2C_Device_Address, (byte.Parse(tbxI2CRReg.Text.Substring(2, 2),System.Globalization.NumberStyles.HexNumber)),0x00,0x00,0x00);
+                }
+                else
+                {
+                    Send_Target(0x92, I2C_Device_Address, (byte.Parse(tbxI2CRReg.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), 0x00, 0x00, 0x00);
+                }
             }
-            else
+            catch (Exception ex)
             {
-                Send_Target(0x92, I2C_Device_Address, (byte.Parse(tbxI2CRReg.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), 0x00, 0x00, 0x00);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
             
             
@@ -531,15 +570,22 @@ namespace VR5100_HID_GUI
         {
             // Target_Data_Location 1 selects the I2C2 write command 0x99. Any other value uses the
             // I2C1 write command 0x93. Both the register and data boxes must hold the "0x" form.
-            if(Target_Data_Location == 1)
+            try
             {
-                //Function being called is Write I2C2
-                Send_Target(0x99, I2C_Device_Address, (byte.Parse(tbxI2CWReg.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), (byte.Parse(tbxI2CWData.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), 0x00, 0x00);
+                if(Target_Data_Location == 1)
+                {
+                    //Function being called is Write I2C2
+                    Send_Target(0x99, I2C_Device_Address, (byte.Parse(tbxI2CWReg.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), (byte.Parse(tbxI2CWData.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), 0x00, 0x00);
+                }
+                else
+                {
+                    //Fucntion being called is Write I2C1
+                    Send_Target(0x93, I2C_Device_Address, (byte.Parse(tbxI2CWReg.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), (byte.Parse(tbxI2CWData.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), 0x00, 0x00);
+                }
             }
-            else
+            catch (Exception ex)
             {
-                //Fucntion being called is Write I2C1
-                Send_Target(0x93, I2C_Device_Address, (byte.Parse(tbxI2CWReg.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), (byte.Parse(tbxI2CWData.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), 0x00, 0x00);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
             
 
