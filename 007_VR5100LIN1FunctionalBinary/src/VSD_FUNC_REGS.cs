@@ -179,7 +179,7 @@ namespace VR5100_LIN1_Functional_Binary                 // VSD Output
             // The number is formatted to three decimals before matching, so nearby doubles still
             // map to a code. For example, 3.0004 becomes "3.000", which gives 0x1. Any value that
             // does not match gives code 0.
-            switch (dblvolts.ToString("0.000"))
+            switch (dblvolts.ToString("0.000", System.Globalization.CultureInfo.InvariantCulture))
             {
                 case "2.850": volts = 0x0; break;
                 case "3.000": volts = 0x1; break;
