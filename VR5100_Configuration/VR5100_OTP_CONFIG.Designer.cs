@@ -3,7 +3,7 @@ namespace VR5100_Configuration
     partial class VR5100_OTP_CONFIG
     {
         /// <summary> 
-        /// Required designer variable. Dispose is in VR5100_OTP_CONFIG.5.cs.
+        /// Required designer variable. Dispose is in VR5100_OTP_CONFIG.VSNVSEventsUpdateAndDispose.cs.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
