@@ -30,7 +30,7 @@ namespace VR5100_HID_GUI
             // Each handler sends the whole register value rather than one field, so every field
             // packed into register 0x6E is written again. The class that holds LIN5_Register_Value
             // must already reflect the new GUI choice before this runs.
-            Send_Target(129, I2C_Device_Address, 0x6E, VR5100_LIN1_FUNC_BIN_REGS.LIN5_Register_Value, 0, 0);
+            Send_Target(WRITE_VR5100_REG, I2C_Device_Address, VSD_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN5_Register_Value, 0, 0);
             MyMarshalToForm("AddItemToListBox", "VSD Low Power = "+ VR5100_LIN1_FUNC_BIN_REGS.LIN5_strLowPower);
         }
 
@@ -40,7 +40,7 @@ namespace VR5100_HID_GUI
         /// </summary>
         private void VSD_FUNC_BIN_Omode_Clicked(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address, 0x6E, VR5100_LIN1_FUNC_BIN_REGS.LIN5_Register_Value, 0, 0);
+            Send_Target(WRITE_VR5100_REG, I2C_Device_Address, VSD_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN5_Register_Value, 0, 0);
             MyMarshalToForm("AddItemToListBox", "VSD OMODE = " + VR5100_LIN1_FUNC_BIN_REGS.LIN5_strOmode);
         }
 
@@ -50,31 +50,31 @@ namespace VR5100_HID_GUI
         /// </summary>
         private void V33_FUNC_BIN_Vout_Clicked(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address, 0x6F, VR5100_LIN1_FUNC_BIN_REGS.LIN6_Register_Value, 0, 0);
+            Send_Target(WRITE_VR5100_REG, I2C_Device_Address, V33_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN6_Register_Value, 0, 0);
             MyMarshalToForm("AddItemToListBox", "V33 Vout = " + VR5100_LIN1_FUNC_BIN_REGS.LIN6_strVout + " V");
         }
 
         private void V33_FUNC_BIN_Enable_Clicked(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address, 0x6F, VR5100_LIN1_FUNC_BIN_REGS.LIN6_Register_Value, 0, 0);
+            Send_Target(WRITE_VR5100_REG, I2C_Device_Address, V33_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN6_Register_Value, 0, 0);
             MyMarshalToForm("AddItemToListBox", "V33 Enable = " + VR5100_LIN1_FUNC_BIN_REGS.LIN6_strEnable);
         }
 
         private void V33_FUNC_BIN_Standby_Clicked(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address, 0x6F, VR5100_LIN1_FUNC_BIN_REGS.LIN6_Register_Value, 0, 0);
+            Send_Target(WRITE_VR5100_REG, I2C_Device_Address, V33_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN6_Register_Value, 0, 0);
             MyMarshalToForm("AddItemToListBox", "V33 Standby = " + VR5100_LIN1_FUNC_BIN_REGS.LIN6_strStandby);
         }
 
         private void V33_FUNC_BIN_LowPower_Clicked(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address, 0x6F, VR5100_LIN1_FUNC_BIN_REGS.LIN6_Register_Value, 0, 0);
+            Send_Target(WRITE_VR5100_REG, I2C_Device_Address, V33_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN6_Register_Value, 0, 0);
             MyMarshalToForm("AddItemToListBox", "V33 Low Power = " + VR5100_LIN1_FUNC_BIN_REGS.LIN6_strLowPower);
         }
 
         private void V33_FUNC_BIN_Omode_Clicked(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address, 0x6F, VR5100_LIN1_FUNC_BIN_REGS.LIN6_Register_Value, 0, 0);
+            Send_Target(WRITE_VR5100_REG, I2C_Device_Address, V33_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN6_Register_Value, 0, 0);
             MyMarshalToForm("AddItemToListBox", "V33 OMODE = " + VR5100_LIN1_FUNC_BIN_REGS.LIN6_strOmode);
         }
 
@@ -85,13 +85,13 @@ namespace VR5100_HID_GUI
         /// </summary>
         private void REFOUT_ENABLE_Changed(object sender, EventArgs e)
         {
-            Send_Target(129, I2C_Device_Address, 0x6A, VR5100_LIN2_FUNC_BIN_REGS.LIN1_Register_Value, 0, 0);
+            Send_Target(WRITE_VR5100_REG, I2C_Device_Address, REFOUT_CONTROL_REGADDR, VR5100_LIN2_FUNC_BIN_REGS.LIN1_Register_Value, 0, 0);
 
-            MyMarshalToVR5100_LIN_Regs(0x6A, VR5100_LIN2_FUNC_BIN_REGS.LIN1_Register_Value);
-            MyMarshalToVR5100_LIN2_Binary_Regs(0x6A, VR5100_LIN2_FUNC_BIN_REGS.LIN1_Register_Value);
+            MyMarshalToVR5100_LIN_Regs(REFOUT_CONTROL_REGADDR, VR5100_LIN2_FUNC_BIN_REGS.LIN1_Register_Value);
+            MyMarshalToVR5100_LIN2_Binary_Regs(REFOUT_CONTROL_REGADDR, VR5100_LIN2_FUNC_BIN_REGS.LIN1_Register_Value);
             // The animation takes REFOUT_Control_Register from the functional register class, not
             // the raw byte passed to the other two views.
-            MyMarshalToVR5100_LIN_Animation(0x6A, VR5100_LIN_FUNC_REGS.REFOUT_Control_Register);
+            MyMarshalToVR5100_LIN_Animation(REFOUT_CONTROL_REGADDR, VR5100_LIN_FUNC_REGS.REFOUT_Control_Register);
 
             // Only bit 0x10 decides the logged state. For example, 0x10 or 0x13 logs ENABLED, and
             // 0x03 or 0x00 logs DISABLED.
@@ -126,11 +126,11 @@ namespace VR5100_HID_GUI
 
             // The clamped byte is what goes to the device and to both register views, so the GUI
             // matches the device rather than the raw selection.
-            Send_Target(129, I2C_Device_Address, 0x6B, local_register_value, 0, 0);
-            MyMarshalToVR5100_LIN_Regs(0x6B, local_register_value);
+            Send_Target(WRITE_VR5100_REG, I2C_Device_Address, VSNVS_CONTROL_REGADDR, local_register_value, 0, 0);
+            MyMarshalToVR5100_LIN_Regs(VSNVS_CONTROL_REGADDR, local_register_value);
 
-            MyMarshalToVR5100_LIN2_Binary_Regs(0x6B, local_register_value);
-            MyMarshalToVR5100_LIN_Animation(0x6B, VR5100_LIN_FUNC_REGS.VSNVS_Control_Register);
+            MyMarshalToVR5100_LIN2_Binary_Regs(VSNVS_CONTROL_REGADDR, local_register_value);
+            MyMarshalToVR5100_LIN_Animation(VSNVS_CONTROL_REGADDR, VR5100_LIN_FUNC_REGS.VSNVS_Control_Register);
             MyMarshalToForm("AddItemToListBox", "VSNVS Vout = " + VSNVS_Byte2strVout(local_register_value)+ " V");
         }
         //******************************************************************************
@@ -146,25 +146,25 @@ namespace VR5100_HID_GUI
             // handlers writes the full register value, so all three fields are programmed together
             // whichever one changed.
             Send_VR5100_OTP(I2C_Device_Address, 0xE0, VR5100_SYS_OTP_BIN_REGS.OTP_REG_1_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xE0, VR5100_SYS_OTP_BIN_REGS.OTP_REG_1_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(VR5100_OTP_PU_CONFIG_REGADDR, VR5100_SYS_OTP_BIN_REGS.OTP_REG_1_Register_Value);
             MyMarshalToForm("AddItemToListBox", "OTP PWRON Config = " + VR5100_SYS_OTP_BIN_REGS.OTP_strPWRON_Config);
         }
         private void SYS_OTP_DVS_CLK_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xE0, VR5100_SYS_OTP_BIN_REGS.OTP_REG_1_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xE0, VR5100_SYS_OTP_BIN_REGS.OTP_REG_1_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(VR5100_OTP_PU_CONFIG_REGADDR, VR5100_SYS_OTP_BIN_REGS.OTP_REG_1_Register_Value);
             MyMarshalToForm("AddItemToListBox", "OTP DVS Clock = " + VR5100_SYS_OTP_BIN_REGS.OTP_strDVS_Clock + " mV/µs");
         }
         private void SYS_OTP_SEQ_CLK_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xE0, VR5100_SYS_OTP_BIN_REGS.OTP_REG_1_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xE0, VR5100_SYS_OTP_BIN_REGS.OTP_REG_1_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(VR5100_OTP_PU_CONFIG_REGADDR, VR5100_SYS_OTP_BIN_REGS.OTP_REG_1_Register_Value);
             MyMarshalToForm("AddItemToListBox", "OTP Sequencer Clock = " + VR5100_SYS_OTP_BIN_REGS.OTP_strSequencer_Clock + " ms");
         }
         private void SYS_OTP_TBB_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xE4, VR5100_SYS_OTP_BIN_REGS.OTP_REG_2_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xE4, VR5100_SYS_OTP_BIN_REGS.OTP_REG_2_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(VR5100_OTP_TBB_POR_REGADDR, VR5100_SYS_OTP_BIN_REGS.OTP_REG_2_Register_Value);
             // TBB_Mode is copied into the form only after the OTP write and view update, so other
             // code reading TBB_Mode sees the mode just sent.
             TBB_Mode = VR5100_SYS_OTP_BIN_REGS.OTP_TBB_Mode;
@@ -173,7 +173,7 @@ namespace VR5100_HID_GUI
         private void SYS_OTP_PGOOD_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xE8, VR5100_SYS_OTP_BIN_REGS.OTP_REG_3_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xE8, VR5100_SYS_OTP_BIN_REGS.OTP_REG_3_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(VR5100_OTP_PGOOD_REGADDR, VR5100_SYS_OTP_BIN_REGS.OTP_REG_3_Register_Value);
             MyMarshalToForm("AddItemToListBox", "OTP PGOOD = " + VR5100_SYS_OTP_BIN_REGS.OTP_strPGOOD_Enable);
         }
         private void SYS_OTP_I2C_ADDRESS_Changed(object sender, EventArgs e)
@@ -181,79 +181,79 @@ namespace VR5100_HID_GUI
             // The I2C address OTP field is written to 0xFF. I2C_Device_Address stays the address
             // used for this write; it is not changed here.
             Send_VR5100_OTP(I2C_Device_Address, 0xFF, VR5100_SYS_OTP_BIN_REGS.OTP_REG_4_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xFF, VR5100_SYS_OTP_BIN_REGS.OTP_REG_4_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(VR5100_OTP_I2C_ADDR_REGADDR, VR5100_SYS_OTP_BIN_REGS.OTP_REG_4_Register_Value);
             MyMarshalToForm("AddItemToListBox", "OTP I2C Address = " + VR5100_SYS_OTP_BIN_REGS.OTP_strI2C_Address);
         }
         private void SW1_OTP_VOUT_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xA0, VR5100_SW1_OTP_BIN_REGS.OTP_REG_1_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xA0, VR5100_SW1_OTP_BIN_REGS.OTP_REG_1_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(SW1_OTP_VOUT_REGADDR, VR5100_SW1_OTP_BIN_REGS.OTP_REG_1_Register_Value);
             MyMarshalToForm("AddItemToListBox", "SW1 OTP Vout = " + VR5100_SW1_OTP_BIN_REGS.SW1_OTP_strVout + " V");
         }
         private void SW1_OTP_SEQ_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xA1, VR5100_SW1_OTP_BIN_REGS.OTP_REG_2_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xA1, VR5100_SW1_OTP_BIN_REGS.OTP_REG_2_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(SW1_OTP_SEQ_REGADDR, VR5100_SW1_OTP_BIN_REGS.OTP_REG_2_Register_Value);
             MyMarshalToForm("AddItemToListBox", "SW1 OTP Sequence = " + VR5100_SW1_OTP_BIN_REGS.SW1_OTP_strSequence);
         }
         private void SW1_OTP_FSW_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xA2, VR5100_SW1_OTP_BIN_REGS.OTP_REG_3_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xA2, VR5100_SW1_OTP_BIN_REGS.OTP_REG_3_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(SW1_OTP_CONFIG_REGADDR, VR5100_SW1_OTP_BIN_REGS.OTP_REG_3_Register_Value);
             MyMarshalToForm("AddItemToListBox", "SW1 OTP FSW = " + VR5100_SW1_OTP_BIN_REGS.SW1_OTP_strFrequency + " MHz");
         }
         private void SW2_OTP_VOUT_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xAC, VR5100_SW2_OTP_BIN_REGS.OTP_REG_1_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xAC, VR5100_SW2_OTP_BIN_REGS.OTP_REG_1_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(SW2_OTP_VOUT_REGADDR, VR5100_SW2_OTP_BIN_REGS.OTP_REG_1_Register_Value);
             MyMarshalToForm("AddItemToListBox", "SW2 OTP Vout = " + VR5100_SW2_OTP_BIN_REGS.SW2_OTP_strVout + " V");
         }
         private void SW2_OTP_SEQ_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xAD, VR5100_SW2_OTP_BIN_REGS.OTP_REG_2_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xAD, VR5100_SW2_OTP_BIN_REGS.OTP_REG_2_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(SW2_OTP_SEQ_REGADDR, VR5100_SW2_OTP_BIN_REGS.OTP_REG_2_Register_Value);
             MyMarshalToForm("AddItemToListBox", "SW2 OTP Sequence = " + VR5100_SW2_OTP_BIN_REGS.SW2_OTP_strSequence);
         }
         private void SW2_OTP_FSW_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xAE, VR5100_SW2_OTP_BIN_REGS.OTP_REG_3_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xAE, VR5100_SW2_OTP_BIN_REGS.OTP_REG_3_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(SW2_OTP_CONFIG_REGADDR, VR5100_SW2_OTP_BIN_REGS.OTP_REG_3_Register_Value);
             MyMarshalToForm("AddItemToListBox", "SW2 OTP FSW = " + VR5100_SW2_OTP_BIN_REGS.SW2_OTP_strFrequency + " MHz");
         }
         private void SW3_OTP_VOUT_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xB0, VR5100_SW3_OTP_BIN_REGS.OTP_REG_1_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xB0, VR5100_SW3_OTP_BIN_REGS.OTP_REG_1_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(SW3_OTP_VOUT_REGADDR, VR5100_SW3_OTP_BIN_REGS.OTP_REG_1_Register_Value);
             MyMarshalToForm("AddItemToListBox", "SW3 OTP Vout = " + VR5100_SW3_OTP_BIN_REGS.SW3_OTP_strVout + " V");
         }
         private void SW3_OTP_SEQ_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xB1, VR5100_SW3_OTP_BIN_REGS.OTP_REG_2_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xB1, VR5100_SW3_OTP_BIN_REGS.OTP_REG_2_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(SW3_OTP_SEQ_REGADDR, VR5100_SW3_OTP_BIN_REGS.OTP_REG_2_Register_Value);
             MyMarshalToForm("AddItemToListBox", "SW3 OTP Sequence = " + VR5100_SW3_OTP_BIN_REGS.SW3_OTP_strSequence);
         }
         private void SW3_OTP_FSW_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xB2, VR5100_SW3_OTP_BIN_REGS.OTP_REG_3_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xB2, VR5100_SW3_OTP_BIN_REGS.OTP_REG_3_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(SW3_OTP_CONFIG_REGADDR, VR5100_SW3_OTP_BIN_REGS.OTP_REG_3_Register_Value);
             MyMarshalToForm("AddItemToListBox", "SW3 OTP FSW = " + VR5100_SW3_OTP_BIN_REGS.SW3_OTP_strFrequency + " MHz");
         }
         private void SWBST_OTP_VOUT_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xBc, VR5100_SWBST_OTP_BIN_REGS.OTP_REG_1_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xBc, VR5100_SWBST_OTP_BIN_REGS.OTP_REG_1_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(SWBST_OTP_VOUT_REGADDR, VR5100_SWBST_OTP_BIN_REGS.OTP_REG_1_Register_Value);
             MyMarshalToForm("AddItemToListBox", "SWBST OTP Vout = " + VR5100_SWBST_OTP_BIN_REGS.SWBST_OTP_strVout + " V");
         }
         private void SWBST_OTP_SEQ_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xBd, VR5100_SWBST_OTP_BIN_REGS.OTP_REG_2_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xBd, VR5100_SWBST_OTP_BIN_REGS.OTP_REG_2_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(SWBST_OTP_SEQ_REGADDR, VR5100_SWBST_OTP_BIN_REGS.OTP_REG_2_Register_Value);
             MyMarshalToForm("AddItemToListBox", "SWBST OTP Sequence = " + VR5100_SWBST_OTP_BIN_REGS.SWBST_OTP_strSequence);
         }
         private void LDO1_OTP_VOUT_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xc8, VR5100_LIN1_OTP_BIN_REGS.OTP_REG_1_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xc8, VR5100_LIN1_OTP_BIN_REGS.OTP_REG_1_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(LDO1_OTP_VOUT_REGADDR, VR5100_LIN1_OTP_BIN_REGS.OTP_REG_1_Register_Value);
             MyMarshalToForm("AddItemToListBox", "LDO1 OTP Vout = " + VR5100_LIN1_OTP_BIN_REGS.LDO1_OTP_strVout + " V");
         }
         private void LDO1_OTP_SEQ_Changed(object sender, EventArgs e)
@@ -261,74 +261,74 @@ namespace VR5100_HID_GUI
             // LDO1 and LDO2 both come from the LIN1 OTP class, using registers 1-2 and 3-4
             // respectively. LDO3 and LDO4 follow the same pattern with the LIN2 class.
             Send_VR5100_OTP(I2C_Device_Address, 0xC9, VR5100_LIN1_OTP_BIN_REGS.OTP_REG_2_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xC9, VR5100_LIN1_OTP_BIN_REGS.OTP_REG_2_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(LDO1_OTP_SEQ_REGADDR, VR5100_LIN1_OTP_BIN_REGS.OTP_REG_2_Register_Value);
             MyMarshalToForm("AddItemToListBox", "LDO1 OTP Sequence = " + VR5100_LIN1_OTP_BIN_REGS.LDO1_OTP_strSequence);
         }
         private void LDO2_OTP_VOUT_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xcc, VR5100_LIN1_OTP_BIN_REGS.OTP_REG_3_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xcc, VR5100_LIN1_OTP_BIN_REGS.OTP_REG_3_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(LDO2_OTP_VOUT_REGADDR, VR5100_LIN1_OTP_BIN_REGS.OTP_REG_3_Register_Value);
             MyMarshalToForm("AddItemToListBox", "LDO2 OTP Vout = " + VR5100_LIN1_OTP_BIN_REGS.LDO2_OTP_strVout + " V");
         }
         private void LDO2_OTP_SEQ_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xCD, VR5100_LIN1_OTP_BIN_REGS.OTP_REG_4_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xCD, VR5100_LIN1_OTP_BIN_REGS.OTP_REG_4_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(LDO2_OTP_SEQ_REGADDR, VR5100_LIN1_OTP_BIN_REGS.OTP_REG_4_Register_Value);
             MyMarshalToForm("AddItemToListBox", "LDO2 OTP Sequence = " + VR5100_LIN1_OTP_BIN_REGS.LDO2_OTP_strSequence);
         }
         private void LDO3_OTP_VOUT_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xd8, VR5100_LIN2_OTP_BIN_REGS.OTP_REG_1_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xd8, VR5100_LIN2_OTP_BIN_REGS.OTP_REG_1_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(LDO3_OTP_VOUT_REGADDR, VR5100_LIN2_OTP_BIN_REGS.OTP_REG_1_Register_Value);
             MyMarshalToForm("AddItemToListBox", "LDO3 OTP Vout = " + VR5100_LIN2_OTP_BIN_REGS.LDO3_OTP_strVout + " V");
         }
         private void LDO3_OTP_SEQ_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xD9, VR5100_LIN2_OTP_BIN_REGS.OTP_REG_2_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xD9, VR5100_LIN2_OTP_BIN_REGS.OTP_REG_2_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(LDO3_OTP_SEQ_REGADDR, VR5100_LIN2_OTP_BIN_REGS.OTP_REG_2_Register_Value);
             MyMarshalToForm("AddItemToListBox", "LDO3 OTP Sequence = " + VR5100_LIN2_OTP_BIN_REGS.LDO3_OTP_strSequence);
         }
         private void LDO4_OTP_VOUT_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xdc, VR5100_LIN2_OTP_BIN_REGS.OTP_REG_3_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xdc, VR5100_LIN2_OTP_BIN_REGS.OTP_REG_3_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(LDO4_OTP_VOUT_REGADDR, VR5100_LIN2_OTP_BIN_REGS.OTP_REG_3_Register_Value);
             MyMarshalToForm("AddItemToListBox", "LDO4 OTP Vout = " + VR5100_LIN2_OTP_BIN_REGS.LDO4_OTP_strVout + " V");
         }
         private void LDO4_OTP_SEQ_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xDD, VR5100_LIN2_OTP_BIN_REGS.OTP_REG_4_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xDD, VR5100_LIN2_OTP_BIN_REGS.OTP_REG_4_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(LDO4_OTP_SEQ_REGADDR, VR5100_LIN2_OTP_BIN_REGS.OTP_REG_4_Register_Value);
             MyMarshalToForm("AddItemToListBox", "LDO4 OTP Sequence = " + VR5100_LIN2_OTP_BIN_REGS.LDO4_OTP_strSequence);
         }
         private void VSD_OTP_VOUT_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xD0, VR5100_LIN3_OTP_BIN_REGS.OTP_REG_1_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xD0, VR5100_LIN3_OTP_BIN_REGS.OTP_REG_1_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(VSD_OTP_VOUT_REGADDR, VR5100_LIN3_OTP_BIN_REGS.OTP_REG_1_Register_Value);
             MyMarshalToForm("AddItemToListBox", "VSD OTP Vout = " + VR5100_LIN3_OTP_BIN_REGS.VSD_OTP_strVout + " V");
         }
         private void VSD_OTP_SEQ_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xD1, VR5100_LIN3_OTP_BIN_REGS.OTP_REG_2_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xD1, VR5100_LIN3_OTP_BIN_REGS.OTP_REG_2_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(VSD_OTP_SEQ_REGADDR, VR5100_LIN3_OTP_BIN_REGS.OTP_REG_2_Register_Value);
             MyMarshalToForm("AddItemToListBox", "VSD OTP Sequence = " + VR5100_LIN3_OTP_BIN_REGS.VSD_OTP_strSequence);
         }
         private void V33_OTP_VOUT_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xD4, VR5100_LIN3_OTP_BIN_REGS.OTP_REG_3_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xD4, VR5100_LIN3_OTP_BIN_REGS.OTP_REG_3_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(V33_OTP_VOUT_REGADDR, VR5100_LIN3_OTP_BIN_REGS.OTP_REG_3_Register_Value);
             MyMarshalToForm("AddItemToListBox", "V33 OTP Vout = " + VR5100_LIN3_OTP_BIN_REGS.V33_OTP_strVout + " V");
         }
         private void V33_OTP_SEQ_Changed(object sender, EventArgs e)
         {
             Send_VR5100_OTP(I2C_Device_Address, 0xD5, VR5100_LIN3_OTP_BIN_REGS.OTP_REG_4_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xD5, VR5100_LIN3_OTP_BIN_REGS.OTP_REG_4_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(V33_OTP_SEQ_REGADDR, VR5100_LIN3_OTP_BIN_REGS.OTP_REG_4_Register_Value);
             MyMarshalToForm("AddItemToListBox", "V33 OTP Sequence = " + VR5100_LIN3_OTP_BIN_REGS.V33_OTP_strSequence);
         }
         private void VSNVS_OTP_VOUT_Changed(object sender, EventArgs e)
         {
             // VSNVS OTP Vout is register 5 of the LIN3 OTP class, alongside VSD and V33.
             Send_VR5100_OTP(I2C_Device_Address, 0xC0, VR5100_LIN3_OTP_BIN_REGS.OTP_REG_5_Register_Value);
-            MyMarshalToVR5100_OTP_Regs(0xC0, VR5100_LIN3_OTP_BIN_REGS.OTP_REG_5_Register_Value);
+            MyMarshalToVR5100_OTP_Regs(VSNVS_OTP_VOUT_REGADDR, VR5100_LIN3_OTP_BIN_REGS.OTP_REG_5_Register_Value);
             MyMarshalToForm("AddItemToListBox", "VSNVS OTP Vout = " + VR5100_LIN3_OTP_BIN_REGS.VSNVS_OTP_strVout + " V");
         }
         //******************************************************************************
@@ -347,11 +347,11 @@ namespace VR5100_HID_GUI
             if (this.chbxEnableTarget.Checked)
             {
                 //  Find the HID
-                Send_Target(1, 0x00, 0x00, 0x00, 0x00, 0x00);
+                Send_Target(GET_CONFIG, 0x00, 0x00, 0x00, 0x00, 0x00);
                 //  Find a details buffer that will be in/out for I2C comm
                 DataDestination = 4;
                 //  Detect HW configuration 
-                Send_Target(122, 0x00, 0x00, 0x00, 0x00, 0x00);
+                Send_Target(GET_DATA_DESTINATION, 0x00, 0x00, 0x00, 0x00, 0x00);
 
                 // Get the VR5100 device
                 Target_Device = Get_VR5100(I2C_Device_Address, 0);
@@ -366,7 +366,7 @@ namespace VR5100_HID_GUI
                 chbxEnableTarget.ForeColor = System.Drawing.Color.LimeGreen;
 
                 //  Check voltages
-                Send_Target(132, I2C_Device_Address, 00, 0x00, 0x00, 0x00);
+                Send_Target(READ_VR5100_SW_REGS, I2C_Device_Address, 00, 0x00, 0x00, 0x00);
 
                 // Device_Enabled is set last, after the voltage check command has been sent.
                 Device_Enabled = true;
@@ -393,9 +393,9 @@ namespace VR5100_HID_GUI
 
                 // Each of these two commands is paired with resetting its load setpoint box to 0,
                 // so the GUI shows the cleared setting.
-                Send_Target(97, 0x00, 0x00, 0x00, 0x00, 0x00);
+                Send_Target(SET_ELOAD_A, 0x00, 0x00, 0x00, 0x00, 0x00);
                 cbxELOAD_A_iset.Text = "0";
-                Send_Target(99, 0x00, 0x00, 0x00, 0x00, 0x00);
+                Send_Target(SET_ELOAD_B, 0x00, 0x00, 0x00, 0x00, 0x00);
                 cbxELOAD_B_iset.Text = "0";
                 lblDeviceType.Text = "";
                 gbxI2Ccomm.Enabled = false;
@@ -427,7 +427,7 @@ namespace VR5100_HID_GUI
             // does nothing.
             if (USB_Device_Connected == true)
             {
-                Send_Target(0x8A, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);
+                Send_Target(READ_VR5100_INT_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);
             }
         }
         private void chbxPOLLint_Click(object sender, EventArgs e)
@@ -475,7 +475,7 @@ namespace VR5100_HID_GUI
                 // queued.
                 if (Menu_Busy == false)
                 {
-                    Send_Target(0x8A, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);
+                    Send_Target(READ_VR5100_INT_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);
                 }
             }
         }
@@ -490,7 +490,7 @@ namespace VR5100_HID_GUI
                 // timer. The enable path uses 4, so this must be set again before each meter
                 // command.
                 DataDestination = 5;
-                Send_Target(0x08, 0x00, 0x00, 0x00, 0x00, 0x00);
+                Send_Target(READ_ALL_SUPPLIES, 0x00, 0x00, 0x00, 0x00, 0x00);
                 DataDestination = 0;
             }
 
@@ -542,7 +542,7 @@ namespace VR5100_HID_GUI
                     // DataDestination is set before Send_Target on each tick because other
                     // commands may have changed it between ticks.
                     DataDestination = 5;
-                    Send_Target(0x08, 0x00, 0x00, 0x00, 0x00, 0x00);
+                    Send_Target(READ_ALL_SUPPLIES, 0x00, 0x00, 0x00, 0x00, 0x00);
                     DataDestination = 0;
                 }
             }

@@ -26,7 +26,7 @@ namespace VR5100_HID_GUI
                 // OutputBuffer[0] is never written here; commands start at index 1, and the
                 // receive handler drops byte 0 of each incoming report, so InputBuffer[0] holds
                 // the echoed command code.
-                OutputBuffer[1] = 0x80;
+                OutputBuffer[1] = READ_VR5100_REG;
                 // The 7-bit device address is shifted left one place into the I2C address byte, so
                 // 0x08 goes out as 0x10. The cast to byte drops bit 7, so only addresses up to
                 // 0x7F survive intact.
@@ -52,7 +52,7 @@ namespace VR5100_HID_GUI
 
                     // The reply is accepted only if it echoes the read command and the same
                     // register. Any other reply leaves return_data at 0x00 with no message.
-                    if ((InputBuffer[0]) == 0x80 && InputBuffer[2] == Register)  //0x80 read command
+                    if ((InputBuffer[0]) == READ_VR5100_REG && InputBuffer[2] == Register)  //0x80 read command
                     {                        
                         return_data = InputBuffer[3]; //pertinent data starts at byte 3.
                         // DataReady is cleared again so the next command starts from a clean flag.
@@ -83,7 +83,7 @@ namespace VR5100_HID_GUI
             {
                 // 0x81 is the write command. The data byte goes in slot 4, after the shifted
                 // address and the register.
-                OutputBuffer[1] = 0x81;
+                OutputBuffer[1] = WRITE_VR5100_REG;
                 OutputBuffer[2] = (byte)((Address << 1));
                 OutputBuffer[3] = Register;
                 OutputBuffer[4] = Data;
@@ -122,7 +122,7 @@ namespace VR5100_HID_GUI
             {
                 // 0x82 is the OTP read command. The framing matches Get_VR5100, and only the
                 // command code differs.
-                OutputBuffer[1] = 0x82;
+                OutputBuffer[1] = READ_VR5100_OTP_REG;
                 OutputBuffer[2] = (byte)((Address << 1));
                 OutputBuffer[3] = Register;
                 OutputBuffer[4] = 0x00;
@@ -141,7 +141,7 @@ namespace VR5100_HID_GUI
 
                     // The reply must echo 0x82 and the requested register, otherwise the method
                     // returns 0x00.
-                    if ((InputBuffer[0]) == 0x82 && InputBuffer[2] == Register)  //0x82 read OTP command
+                    if ((InputBuffer[0]) == READ_VR5100_OTP_REG && InputBuffer[2] == Register)  //0x82 read OTP command
                     {
                         return_data = InputBuffer[3]; //pertinent data starts at byte 3.
                         DataReady = false;
@@ -168,7 +168,7 @@ namespace VR5100_HID_GUI
             try
             {
                 // 0x83 is the OTP write command. The layout matches Send_VR5100.
-                OutputBuffer[1] = 0x83;
+                OutputBuffer[1] = WRITE_VR5100_OTP_REG;
                 OutputBuffer[2] = (byte)((Address << 1));
                 OutputBuffer[3] = Register;
                 OutputBuffer[4] = Data;
@@ -236,7 +236,7 @@ namespace VR5100_HID_GUI
             {
                 // 0x91 probes the address on I2C1. The reply carries its result in byte 2, not
                 // byte 3, because there is no register echo.
-                OutputBuffer[1] = 0x91;
+                OutputBuffer[1] = QUICK_WRITE_I2C1;
                 OutputBuffer[2] = (byte)((Address << 1));
                 OutputBuffer[3] = 0x00;
                 OutputBuffer[4] = 0x00;
@@ -253,7 +253,7 @@ namespace VR5100_HID_GUI
                 if (timeout != 0)
                 {
 
-                    if ((InputBuffer[0]) == 0x91)  //0x91 I2C1 quick write command
+                    if ((InputBuffer[0]) == QUICK_WRITE_I2C1)  //0x91 I2C1 quick write command
                     {
                         // The result byte is passed back as it stands. When the reply code is not
                         // 0x91, or on a timeout, the method returns 0x00.
@@ -285,7 +285,7 @@ namespace VR5100_HID_GUI
             try
             {
                 // 0x97 performs the same probe on I2C2. The reply is expected to echo 0x97.
-                OutputBuffer[1] = 0x97;
+                OutputBuffer[1] = QUICK_WRITE_I2C2;
                 OutputBuffer[2] = (byte)((Address << 1));
                 OutputBuffer[3] = 0x00;
                 OutputBuffer[4] = 0x00;
@@ -302,7 +302,7 @@ namespace VR5100_HID_GUI
                 if (timeout != 0)
                 {
 
-                    if ((InputBuffer[0]) == 0x97)  //0x97 I2C2 quick write command
+                    if ((InputBuffer[0]) == QUICK_WRITE_I2C2)  //0x97 I2C2 quick write command
                     {
                         return_data = InputBuffer[2]; //pertinent data is at byte 2.
                         DataReady = false;
@@ -332,7 +332,7 @@ namespace VR5100_HID_GUI
             try
             {
                 // 0x10 requests a meter conversion of NumSamples samples on the given channel.
-                OutputBuffer[1] = 0x10;
+                OutputBuffer[1] = READ_ADC;
                 OutputBuffer[2] = Channel; //channel to be sampled
                 OutputBuffer[3] = NumSamples; //number of samples
                 OutputBuffer[4] = 0x00;
@@ -347,7 +347,7 @@ namespace VR5100_HID_GUI
                 {
                     timeout--;
                 }
-                if ((timeout != 0) && (InputBuffer[0]) == 0x10)  //0x10 HID Function must be meter conversion
+                if ((timeout != 0) && (InputBuffer[0]) == READ_ADC)  //0x10 HID Function must be meter conversion
                 {
 
                     // Two result bytes are combined MSB first: 0x01 and 0x2C give 0x012C, which is
@@ -382,7 +382,7 @@ namespace VR5100_HID_GUI
             {
                 // 0x7B selects which PMIC the board addresses. This method blocks until a reply
                 // arrives or the wait runs out.
-                OutputBuffer[1] = 0x7B;
+                OutputBuffer[1] = SET_DATA_DESTINATION;
                 OutputBuffer[2] = Selection;
                 OutputBuffer[3] = 0x00;
                 OutputBuffer[4] = 0x00;
@@ -423,7 +423,7 @@ namespace VR5100_HID_GUI
             {
                 // The query is sent only while a device is connected. Otherwise the last stored
                 // TEST_RESULT_DOUBLE decides the result.
-                Send_Target(0x1E,0x00,0x00,0x00,0x00,0x00);
+                Send_Target(READ_VCORE_DIG,0x00,0x00,0x00,0x00,0x00);
             }
 
             // The result comes from TEST_RESULT_DOUBLE, which this method does not set itself. The
@@ -490,11 +490,11 @@ namespace VR5100_HID_GUI
                 {
                     // This assumes the box holds the "0x" form set on Return. Shorter text throws from
                     // Substring and is reported in a message box.
-                    Send_Target(0x98, I2C_Device_Address, (byte.Parse(tbxI2CRReg.Text.Substring(2, 2),System.Globalization.NumberStyles.HexNumber)),0x00,0x00,0x00);
+                    Send_Target(READ_BYTE_I2C2, I2C_Device_Address, (byte.Parse(tbxI2CRReg.Text.Substring(2, 2),System.Globalization.NumberStyles.HexNumber)),0x00,0x00,0x00);
                 }
                 else
                 {
-                    Send_Target(0x92, I2C_Device_Address, (byte.Parse(tbxI2CRReg.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), 0x00, 0x00, 0x00);
+                    Send_Target(READ_BYTE_I2C1, I2C_Device_Address, (byte.Parse(tbxI2CRReg.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), 0x00, 0x00, 0x00);
                 }
             }
             catch (Exception ex)
@@ -575,12 +575,12 @@ namespace VR5100_HID_GUI
                 if(Target_Data_Location == 1)
                 {
                     //Function being called is Write I2C2
-                    Send_Target(0x99, I2C_Device_Address, (byte.Parse(tbxI2CWReg.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), (byte.Parse(tbxI2CWData.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), 0x00, 0x00);
+                    Send_Target(WRITE_BYTE_I2C2, I2C_Device_Address, (byte.Parse(tbxI2CWReg.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), (byte.Parse(tbxI2CWData.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), 0x00, 0x00);
                 }
                 else
                 {
                     //Fucntion being called is Write I2C1
-                    Send_Target(0x93, I2C_Device_Address, (byte.Parse(tbxI2CWReg.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), (byte.Parse(tbxI2CWData.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), 0x00, 0x00);
+                    Send_Target(WRITE_BYTE_I2C1, I2C_Device_Address, (byte.Parse(tbxI2CWReg.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), (byte.Parse(tbxI2CWData.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber)), 0x00, 0x00);
                 }
             }
             catch (Exception ex)
@@ -607,7 +607,7 @@ namespace VR5100_HID_GUI
 
             // 0x76 arrives when programming finishes. DataDestination chooses the main log (0) or
             // the script log (1), and only the script path resets DataDestination to 0.
-            if ((InputBuffer[0]) == 0x76) //Programming Complete special 0x76 response
+            if ((InputBuffer[0]) == PROGRAM_DEVICE) //Programming Complete special 0x76 response
             {
                 if (DataDestination == 0)//Place data into the log box
                 {
@@ -629,7 +629,7 @@ namespace VR5100_HID_GUI
 
             // 0x8F carries the interrupt registers. Byte 1 is the INTB state, and bytes 2 to 13
             // are the 12 register values, paired in order with INT_REGS.
-            if ((InputBuffer[0]) == 0x8f) //Reading INT_REGS returns 8f
+            if ((InputBuffer[0]) == VR5100_INTB_CHANGE) //Reading INT_REGS returns 8f
             {
                 if (InputBuffer[1] > 0) //When INTB State is LOW Display INTB Message on data terminal
                 {
@@ -850,7 +850,7 @@ namespace VR5100_HID_GUI
                 Page_Pointer = 0;
                 // Writing the page number to register 0x7F through command 0x81 switches the
                 // register page on the device.
-                Send_Target(0x81, I2C_Device_Address, 0x7F, Page_Pointer, 0x00, 0x00);//Write Page Pointer command to VR5100
+                Send_Target(WRITE_VR5100_REG, I2C_Device_Address, VR5100_PAGE_REG, Page_Pointer, 0x00, 0x00);//Write Page Pointer command to VR5100
                 MyMarshalToForm("AddItemToListBox", "Adressing Registers in PAGE 0"); //Inform user of they have selected a different page to read from
             }  
         }
@@ -860,7 +860,7 @@ namespace VR5100_HID_GUI
             if (rbtnPage1.Checked == true)
             {
                 Page_Pointer = 1;
-                Send_Target(0x81, I2C_Device_Address, 0x7F, Page_Pointer, 0x00, 0x00);//Write Page Pointer command to VR5100
+                Send_Target(WRITE_VR5100_REG, I2C_Device_Address, VR5100_PAGE_REG, Page_Pointer, 0x00, 0x00);//Write Page Pointer command to VR5100
                 MyMarshalToForm("AddItemToListBox", "Adressing Registers in PAGE 1");
             }
         }
@@ -870,7 +870,7 @@ namespace VR5100_HID_GUI
             if (rbtnPage2.Checked == true)
             {
                 Page_Pointer = 2;
-                Send_Target(0x81, I2C_Device_Address, 0x7F, Page_Pointer, 0x00, 0x00);//Write Page Pointer command to VR5100
+                Send_Target(WRITE_VR5100_REG, I2C_Device_Address, VR5100_PAGE_REG, Page_Pointer, 0x00, 0x00);//Write Page Pointer command to VR5100
                 MyMarshalToForm("AddItemToListBox", "Adressing Registers in PAGE 2");
             }
         }
@@ -906,7 +906,7 @@ namespace VR5100_HID_GUI
                         // Each tab has its own refresh command code: 0x84 for switching supplies,
                         // 0x86 for linear supplies and the LIN tabs, 0x88 for miscellaneous, MISC
                         // and RAM, 0x8A for interrupts, and 0x35, 0x37 and 0x38 for SW1 to SW3.
-                        Send_Target(0x84, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To refresh interrupt registers
+                        Send_Target(READ_VR5100_SW_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To refresh interrupt registers
 
                         Menu_Busy = false;
                     }
@@ -918,7 +918,7 @@ namespace VR5100_HID_GUI
                     {
                         Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                        Send_Target(0x86, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00); //Play Functions To update Main Menu for VR5100 Target 
+                        Send_Target(READ_VR5100_LIN_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00); //Play Functions To update Main Menu for VR5100 Target 
 
                         Menu_Busy = false;
                     }
@@ -930,7 +930,7 @@ namespace VR5100_HID_GUI
                     {
                         Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                        Send_Target(0x88, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00); //Play Functions To update Main Menu for VR5100 Target 
+                        Send_Target(READ_VR5100_MISC_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00); //Play Functions To update Main Menu for VR5100 Target 
 
                         Menu_Busy = false;
                     }
@@ -942,7 +942,7 @@ namespace VR5100_HID_GUI
                     {
                         Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                        Send_Target(0x8A, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00); //Play Functions To update Main Menu for VR5100 Target 
+                        Send_Target(READ_VR5100_INT_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00); //Play Functions To update Main Menu for VR5100 Target 
 
                         Menu_Busy = false;
                     }
@@ -971,7 +971,7 @@ namespace VR5100_HID_GUI
                                 {
                                     Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                                    Send_Target(0x88, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00); //Play Functions To update Main Menu for VR5100 Target 
+                                    Send_Target(READ_VR5100_MISC_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00); //Play Functions To update Main Menu for VR5100 Target 
 
                                     Menu_Busy = false;
                                 }
@@ -981,7 +981,7 @@ namespace VR5100_HID_GUI
                                 {
                                     Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                                    Send_Target(0x88, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00); //Play Functions To update Main Menu for VR5100 Target 
+                                    Send_Target(READ_VR5100_MISC_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00); //Play Functions To update Main Menu for VR5100 Target 
 
                                     Menu_Busy = false;
                                 }
@@ -991,7 +991,7 @@ namespace VR5100_HID_GUI
                                 {
                                     Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                                    Send_Target(0x35, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
+                                    Send_Target(READ_VR5100_SW1_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
 
                                     Menu_Busy = false;
                                 }
@@ -1001,7 +1001,7 @@ namespace VR5100_HID_GUI
                                 {
                                     Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                                    Send_Target(0x37, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
+                                    Send_Target(READ_VR5100_SW2_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
 
                                     Menu_Busy = false;
                                 }
@@ -1011,7 +1011,7 @@ namespace VR5100_HID_GUI
                                 {
                                     Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
                                     
-                                    Send_Target(0x38, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
+                                    Send_Target(READ_VR5100_SW3_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
 
                                     Menu_Busy = false;
                                 }
@@ -1024,7 +1024,7 @@ namespace VR5100_HID_GUI
                                     Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
                                     //The VR5100 target represents it SWBST register in a binary format instead of using the circle display for other Functional Registers, so we tell the VR5100_Binary object which register it needs to display and the actual byte of data that was read.
-                                    MyMarshalToVR5100_SWBST_Binary_Regs(0x66, Get_VR5100(I2C_Device_Address, 0x66));
+                                    MyMarshalToVR5100_SWBST_Binary_Regs(SWBST_CONTROL_REGADDR, Get_VR5100(I2C_Device_Address, 0x66));
 
                                     Menu_Busy = false;
                                 }
@@ -1033,7 +1033,7 @@ namespace VR5100_HID_GUI
                                 if (chbxEnableTarget.Checked == true)
                                 {
                                     Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
-                                    Send_Target(0x86, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
+                                    Send_Target(READ_VR5100_LIN_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
                                     Menu_Busy = false;
                                 }
                                 break;
@@ -1042,7 +1042,7 @@ namespace VR5100_HID_GUI
                                 {
                                     Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                                    Send_Target(0x86, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
+                                    Send_Target(READ_VR5100_LIN_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
 
                                     Menu_Busy = false;
                                 }
@@ -1052,7 +1052,7 @@ namespace VR5100_HID_GUI
                                 {
                                     Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                                    Send_Target(0x86, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
+                                    Send_Target(READ_VR5100_LIN_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
 
                                     Menu_Busy = false;
                                 }
@@ -1089,7 +1089,7 @@ namespace VR5100_HID_GUI
                     {
                         Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                        Send_Target(0x88, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
+                        Send_Target(READ_VR5100_MISC_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
                         Menu_Busy = false;
                     }
 
@@ -1100,7 +1100,7 @@ namespace VR5100_HID_GUI
                     {
                         Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                        Send_Target(0x88, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00); //Play Functions To update Main Menu for VR5100 Target 
+                        Send_Target(READ_VR5100_MISC_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00); //Play Functions To update Main Menu for VR5100 Target 
 
                         Menu_Busy = false;
                     }
@@ -1112,7 +1112,7 @@ namespace VR5100_HID_GUI
                     {
                         Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                        Send_Target(0x35, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00); //Play Functions To update Main Menu for VR5100 Target 
+                        Send_Target(READ_VR5100_SW1_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00); //Play Functions To update Main Menu for VR5100 Target 
 
                         Menu_Busy = false;
                     }
@@ -1124,7 +1124,7 @@ namespace VR5100_HID_GUI
                     {
                         Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                        Send_Target(0x37, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00); //Play Functions To update Main Menu for VR5100 Target 
+                        Send_Target(READ_VR5100_SW2_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00); //Play Functions To update Main Menu for VR5100 Target 
 
                         Menu_Busy = false;
                     }
@@ -1136,7 +1136,7 @@ namespace VR5100_HID_GUI
                     {
                         Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                        Send_Target(0x38, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
+                        Send_Target(READ_VR5100_SW3_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
 
                         Menu_Busy = false;
                     }
@@ -1148,7 +1148,7 @@ namespace VR5100_HID_GUI
                         Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
                         //The VR5100 target represents it SWBST register in a binary format instead of using the circle display for other Functional Registers, so we tell the VR5100_Binary object which register it needs to display and the actual byte of data that was read.
-                        MyMarshalToVR5100_SWBST_Binary_Regs(0x66, Get_VR5100(I2C_Device_Address, 0x66));
+                        MyMarshalToVR5100_SWBST_Binary_Regs(SWBST_CONTROL_REGADDR, Get_VR5100(I2C_Device_Address, 0x66));
 
                         Menu_Busy = false;
                     }
@@ -1158,7 +1158,7 @@ namespace VR5100_HID_GUI
                     if (chbxEnableTarget.Checked == true)
                     {
                         Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
-                        Send_Target(0x86, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
+                        Send_Target(READ_VR5100_LIN_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
                         Menu_Busy = false;
                     }
                     break;
@@ -1168,7 +1168,7 @@ namespace VR5100_HID_GUI
                     {
                         Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                        Send_Target(0x86, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
+                        Send_Target(READ_VR5100_LIN_REGS, I2C_Device_Address, 0x00, 0x00, 0x00, 0x00);//Play Functions To update Main Menu for VR5100 Target 
 
                         Menu_Busy = false;
                     }
@@ -1206,10 +1206,10 @@ namespace VR5100_HID_GUI
                             // Each OTP tab reads its own fixed set of OTP registers one at a time.
                             // Every read blocks on Get_VR5100_OTP and can show its own timeout
                             // message.
-                            MyMarshalToVR5100_SYS_OTP_Binary_Regs(0xE0, Get_VR5100_OTP(I2C_Device_Address, 0xE0)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
-                            MyMarshalToVR5100_SYS_OTP_Binary_Regs(0xE4, Get_VR5100_OTP(I2C_Device_Address, 0xE4));
-                            MyMarshalToVR5100_SYS_OTP_Binary_Regs(0xE8, Get_VR5100_OTP(I2C_Device_Address, 0xE8));
-                            MyMarshalToVR5100_SYS_OTP_Binary_Regs(0xFF, Get_VR5100_OTP(I2C_Device_Address, 0xFF));
+                            MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_PU_CONFIG_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xE0)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
+                            MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_TBB_POR_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xE4));
+                            MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_PGOOD_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xE8));
+                            MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_I2C_ADDR_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xFF));
 
                             Menu_Busy = false;
                         }
@@ -1223,9 +1223,9 @@ namespace VR5100_HID_GUI
                         {
                             Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                            MyMarshalToVR5100_SW1_OTP_Binary_Regs(0xA0, Get_VR5100_OTP(I2C_Device_Address, 0xA0)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
-                            MyMarshalToVR5100_SW1_OTP_Binary_Regs(0xA1, Get_VR5100_OTP(I2C_Device_Address, 0xA1));
-                            MyMarshalToVR5100_SW1_OTP_Binary_Regs(0xA2, Get_VR5100_OTP(I2C_Device_Address, 0xA2));
+                            MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xA0)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
+                            MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xA1));
+                            MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_CONFIG_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xA2));
 
                             Menu_Busy = false;
                         }
@@ -1238,9 +1238,9 @@ namespace VR5100_HID_GUI
                         {
                             Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                            MyMarshalToVR5100_SW2_OTP_Binary_Regs(0xAC, Get_VR5100_OTP(I2C_Device_Address, 0xAC)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
-                            MyMarshalToVR5100_SW2_OTP_Binary_Regs(0xAD, Get_VR5100_OTP(I2C_Device_Address, 0xAD));
-                            MyMarshalToVR5100_SW2_OTP_Binary_Regs(0xAE, Get_VR5100_OTP(I2C_Device_Address, 0xAE));
+                            MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xAC)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
+                            MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xAD));
+                            MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_CONFIG_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xAE));
 
                             Menu_Busy = false;
                         }
@@ -1253,9 +1253,9 @@ namespace VR5100_HID_GUI
                         {
                             Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                            MyMarshalToVR5100_SW3_OTP_Binary_Regs(0xB0, Get_VR5100_OTP(I2C_Device_Address, 0xB0)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
-                            MyMarshalToVR5100_SW3_OTP_Binary_Regs(0xB1, Get_VR5100_OTP(I2C_Device_Address, 0xB1));
-                            MyMarshalToVR5100_SW3_OTP_Binary_Regs(0xB2, Get_VR5100_OTP(I2C_Device_Address, 0xB2));
+                            MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xB0)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
+                            MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xB1));
+                            MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_CONFIG_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xB2));
                             Menu_Busy = false;
                         }
                     }
@@ -1267,8 +1267,8 @@ namespace VR5100_HID_GUI
                         {
                             Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                            MyMarshalToVR5100_SWBST_OTP_Binary_Regs(0xBC, Get_VR5100_OTP(I2C_Device_Address, 0xBC)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
-                            MyMarshalToVR5100_SWBST_OTP_Binary_Regs(0xBD, Get_VR5100_OTP(I2C_Device_Address, 0xBD));
+                            MyMarshalToVR5100_SWBST_OTP_Binary_Regs(SWBST_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xBC)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
+                            MyMarshalToVR5100_SWBST_OTP_Binary_Regs(SWBST_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xBD));
                             Menu_Busy = false;
                         }
                     }
@@ -1280,10 +1280,10 @@ namespace VR5100_HID_GUI
                         {
                             Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                            MyMarshalToVR5100_LIN1_OTP_Binary_Regs(0xC8, Get_VR5100_OTP(I2C_Device_Address, 0xC8)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
-                            MyMarshalToVR5100_LIN1_OTP_Binary_Regs(0xC9, Get_VR5100_OTP(I2C_Device_Address, 0xC9));
-                            MyMarshalToVR5100_LIN1_OTP_Binary_Regs(0xCC, Get_VR5100_OTP(I2C_Device_Address, 0xCC));
-                            MyMarshalToVR5100_LIN1_OTP_Binary_Regs(0xCD, Get_VR5100_OTP(I2C_Device_Address, 0xCD));
+                            MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO1_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xC8)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
+                            MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO1_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xC9));
+                            MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO2_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xCC));
+                            MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO2_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xCD));
 
                             Menu_Busy = false;
                         }
@@ -1296,10 +1296,10 @@ namespace VR5100_HID_GUI
                         {
                             Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                            MyMarshalToVR5100_LIN2_OTP_Binary_Regs(0xD8, Get_VR5100_OTP(I2C_Device_Address, 0xD8)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
-                            MyMarshalToVR5100_LIN2_OTP_Binary_Regs(0xD9, Get_VR5100_OTP(I2C_Device_Address, 0xD9));
-                            MyMarshalToVR5100_LIN2_OTP_Binary_Regs(0xDC, Get_VR5100_OTP(I2C_Device_Address, 0xDC));
-                            MyMarshalToVR5100_LIN2_OTP_Binary_Regs(0xDD, Get_VR5100_OTP(I2C_Device_Address, 0xDD));
+                            MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO3_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xD8)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
+                            MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO3_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xD9));
+                            MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO4_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xDC));
+                            MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO4_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xDD));
 
                             Menu_Busy = false;
                         }
@@ -1312,14 +1312,14 @@ namespace VR5100_HID_GUI
                         {
                             Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(0xD0, Get_VR5100_OTP(I2C_Device_Address, 0xD0)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
-                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(0xD1, Get_VR5100_OTP(I2C_Device_Address, 0xD1));
-                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(0xD4, Get_VR5100_OTP(I2C_Device_Address, 0xD4));
-                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(0xD5, Get_VR5100_OTP(I2C_Device_Address, 0xD5));
+                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSD_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xD0)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
+                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSD_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xD1));
+                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(V33_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xD4));
+                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(V33_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xD5));
 
                             // LIN3 also reads 0xC0, outside its 0xD0 to 0xD5 group, into the same
                             // view.
-                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(0xC0, Get_VR5100_OTP(I2C_Device_Address, 0xC0));
+                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSNVS_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xC0));
 
                             Menu_Busy = false;
                         }

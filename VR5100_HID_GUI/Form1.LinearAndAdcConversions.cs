@@ -1220,7 +1220,7 @@ namespace VR5100_HID_GUI
 
                 // Byte 0 of the buffer is not set here. Byte 1 carries the command and byte 2 the
                 // target address.
-                OutputBuffer[1] = 0x77; //Generic
+                OutputBuffer[1] = VERIFY; //Generic
                 // The 7-bit address is shifted into bits 7:1, so 0x08 is sent as 0x10. The cast
                 // drops any bit shifted past bit 7.
                 OutputBuffer[2] = (byte)(Address << 1);
@@ -1231,7 +1231,7 @@ namespace VR5100_HID_GUI
 
                 // The reply is used only when it echoes command 0x77. Any other reply skips all
                 // reporting, but DataReady is still cleared below.
-                if (InputBuffer[0] == 0x77)
+                if (InputBuffer[0] == VERIFY)
                 {
                     // Reply bytes 2 to 31 hold one result per entry of OTP_REGS, in the same
                     // order. Byte i+2 belongs to OTP_REGS[i], and any nonzero byte counts as a

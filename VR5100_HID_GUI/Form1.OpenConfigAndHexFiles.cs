@@ -168,147 +168,147 @@ namespace VR5100_HID_GUI
                                 {
                                     case 0xE0:  //SYS_FACTORY_1
 
-                                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(0xE0, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_PU_CONFIG_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
 
                                         break;
 
                                     case 0xE8:  //SYS_FACTORY_2
 
-                                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(0xE8, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_PGOOD_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
 
                                         break;
 
                                     case 0xFF:  //INT_MASK_L
 
-                                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(0xFF, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_I2C_ADDR_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
 
                                         break;
 
                                     case 0xA0:  //SW1_MODE
 
-                                        MyMarshalToVR5100_SW1_OTP_Binary_Regs(0xA0, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_VOUT_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xA1:  //SW1_VOLT
 
-                                        MyMarshalToVR5100_SW1_OTP_Binary_Regs(0xA1, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_SEQ_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xA2:  //SW1_CONF
 
-                                        MyMarshalToVR5100_SW1_OTP_Binary_Regs(0xA2, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_CONFIG_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xAC:  //SW2_MODE
 
-                                        MyMarshalToVR5100_SW2_OTP_Binary_Regs(0xAC, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_VOUT_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xAD:  //SW2_VOLT
 
-                                        MyMarshalToVR5100_SW2_OTP_Binary_Regs(0xAD, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_SEQ_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xAE:  //SW2_CONF
 
-                                        MyMarshalToVR5100_SW2_OTP_Binary_Regs(0xAE, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_CONFIG_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xB0:  //SW3_MODE
 
-                                        MyMarshalToVR5100_SW3_OTP_Binary_Regs(0xB0, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_VOUT_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xB1:  //SW3_VOLT
 
-                                        MyMarshalToVR5100_SW3_OTP_Binary_Regs(0xB1, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_SEQ_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xB2:  //SW3_CONF
 
-                                        MyMarshalToVR5100_SW3_OTP_Binary_Regs(0xB2, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_CONFIG_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xBC:  //SWBST_MODE
 
-                                        MyMarshalToVR5100_SWBST_OTP_Binary_Regs(0xBC, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_SWBST_OTP_Binary_Regs(SWBST_OTP_VOUT_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xBD:  //SWBST_VOLT
 
-                                        MyMarshalToVR5100_SWBST_OTP_Binary_Regs(0xBD, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_SWBST_OTP_Binary_Regs(SWBST_OTP_SEQ_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     // LDO1 and LDO2 registers both go to the LIN1 view and LDO3
                                     // and LDO4 to LIN2.
                                     case 0xC8:  //LDO1_VOLT
 
-                                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(0xC8, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO1_OTP_VOUT_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xC9:  //LDO1_MODE
 
-                                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(0xC9, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO1_OTP_SEQ_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xCC:  //LDO2_VOLT
 
-                                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(0xCC, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO2_OTP_VOUT_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xCD:  //LDO2_MODE
 
-                                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(0xCD, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO2_OTP_SEQ_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xD8:  //LDO3_VOLT
 
-                                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(0xD8, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO3_OTP_VOUT_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xD9:  //LDO3_MODE
 
-                                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(0xD9, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO3_OTP_SEQ_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xDC:  //LDO4_VOLT
 
-                                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(0xDC, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO4_OTP_VOUT_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xDD:  //LDO4_MODE
 
-                                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(0xDD, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO4_OTP_SEQ_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
                                         break;
 
                                     case 0xD0:  //VSD_VOLT
 
-                                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(0xD0, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSD_OTP_VOUT_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
 
                                         break;
 
                                     case 0xD1:  //VSD_MODE
 
-                                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(0xD1, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSD_OTP_SEQ_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
 
                                         break;
 
                                     case 0xD4:  //V33_VOLT
 
-                                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(0xD4, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(V33_OTP_VOUT_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
 
                                         break;
 
                                     case 0xD5:  //V33_MODE
 
-                                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(0xD5, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(V33_OTP_SEQ_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
 
                                         break;
 
                                     // VSNVS is handled by the LIN3 view together with VSD and V33.
                                     case 0xC0:  //VSNVS_VOLT
 
-                                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(0xC0, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
+                                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSNVS_OTP_VOUT_REGADDR, byte.Parse(str[3].TrimEnd(), NumberStyles.HexNumber));
 
                                         break;
                                 }
@@ -434,148 +434,148 @@ namespace VR5100_HID_GUI
                     byte byte1 = byte.Parse(System_.Substring(0, 2), NumberStyles.HexNumber);
                     // Each value goes first to the general OTP register view, then to the register
                     // view for its supply, in the same pairing the configuration-file loader uses.
-                    MyMarshalToVR5100_OTP_Regs(0xE0, byte1);
+                    MyMarshalToVR5100_OTP_Regs(VR5100_OTP_PU_CONFIG_REGADDR, byte1);
 
-                    MyMarshalToVR5100_SYS_OTP_Binary_Regs(0xE0, byte1);
+                    MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_PU_CONFIG_REGADDR, byte1);
 
                     byte byte2 = byte.Parse(System_.Substring(16, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xE8, byte2);
+                    MyMarshalToVR5100_OTP_Regs(VR5100_OTP_PGOOD_REGADDR, byte2);
 
-                    MyMarshalToVR5100_SYS_OTP_Binary_Regs(0xE8, byte2);
+                    MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_PGOOD_REGADDR, byte2);
 
                     // 0xFF is the last byte of the 0xF0 block: (0xFF - 0xF0) * 2 = 30.
                     byte byte3 = byte.Parse(Usage.Substring(30, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xFF, byte3);
+                    MyMarshalToVR5100_OTP_Regs(VR5100_OTP_I2C_ADDR_REGADDR, byte3);
 
-                    MyMarshalToVR5100_SYS_OTP_Binary_Regs(0xFF, byte3);
+                    MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_I2C_ADDR_REGADDR, byte3);
 
                     byte byte4 = byte.Parse(LDO.Substring(0, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xA0, byte4);
+                    MyMarshalToVR5100_OTP_Regs(SW1_OTP_VOUT_REGADDR, byte4);
 
-                    MyMarshalToVR5100_SW1_OTP_Binary_Regs(0xA0, byte4);
+                    MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_VOUT_REGADDR, byte4);
 
                     byte byte5 = byte.Parse(LDO.Substring(2, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xA1, byte5);
+                    MyMarshalToVR5100_OTP_Regs(SW1_OTP_SEQ_REGADDR, byte5);
 
-                    MyMarshalToVR5100_SW1_OTP_Binary_Regs(0xA1, byte5);
+                    MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_SEQ_REGADDR, byte5);
 
                     byte byte6 = byte.Parse(LDO.Substring(4, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xA2, byte6);
+                    MyMarshalToVR5100_OTP_Regs(SW1_OTP_CONFIG_REGADDR, byte6);
 
-                    MyMarshalToVR5100_SW1_OTP_Binary_Regs(0xA2, byte6);
+                    MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_CONFIG_REGADDR, byte6);
 
                     // 0xAC is 12 bytes past 0xA0, hence offset 24; registers 0xAC..0xAE follow at
                     // 24, 26 and 28.
                     byte byte7 = byte.Parse(LDO.Substring(24, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xAC, byte7);
+                    MyMarshalToVR5100_OTP_Regs(SW2_OTP_VOUT_REGADDR, byte7);
 
-                    MyMarshalToVR5100_SW2_OTP_Binary_Regs(0xAC, byte7);
+                    MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_VOUT_REGADDR, byte7);
 
                     byte byte8 = byte.Parse(LDO.Substring(26, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xAD, byte8);
+                    MyMarshalToVR5100_OTP_Regs(SW2_OTP_SEQ_REGADDR, byte8);
 
-                    MyMarshalToVR5100_SW2_OTP_Binary_Regs(0xAD, byte8);
+                    MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_SEQ_REGADDR, byte8);
 
                     byte byte9 = byte.Parse(LDO.Substring(28, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xAE, byte9);
+                    MyMarshalToVR5100_OTP_Regs(SW2_OTP_CONFIG_REGADDR, byte9);
 
-                    MyMarshalToVR5100_SW2_OTP_Binary_Regs(0xAE, byte9);
+                    MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_CONFIG_REGADDR, byte9);
 
                     byte byte10 = byte.Parse(Switch.Substring(0, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xB0, byte10);
+                    MyMarshalToVR5100_OTP_Regs(SW3_OTP_VOUT_REGADDR, byte10);
 
-                    MyMarshalToVR5100_SW3_OTP_Binary_Regs(0xB0, byte10);
+                    MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_VOUT_REGADDR, byte10);
 
                     byte byte11 = byte.Parse(Switch.Substring(2, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xB1, byte11);
+                    MyMarshalToVR5100_OTP_Regs(SW3_OTP_SEQ_REGADDR, byte11);
 
-                    MyMarshalToVR5100_SW3_OTP_Binary_Regs(0xB1, byte11);
+                    MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_SEQ_REGADDR, byte11);
 
                     byte byte12 = byte.Parse(Switch.Substring(4, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xB2, byte12);
+                    MyMarshalToVR5100_OTP_Regs(SW3_OTP_CONFIG_REGADDR, byte12);
 
-                    MyMarshalToVR5100_SW3_OTP_Binary_Regs(0xB2, byte12);
+                    MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_CONFIG_REGADDR, byte12);
 
                     byte byte13 = byte.Parse(Switch.Substring(24, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xBC, byte13);
+                    MyMarshalToVR5100_OTP_Regs(SWBST_OTP_VOUT_REGADDR, byte13);
 
-                    MyMarshalToVR5100_SWBST_OTP_Binary_Regs(0xBC, byte13);
+                    MyMarshalToVR5100_SWBST_OTP_Binary_Regs(SWBST_OTP_VOUT_REGADDR, byte13);
 
                     byte byte14 = byte.Parse(Switch.Substring(26, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xBD, byte14);
+                    MyMarshalToVR5100_OTP_Regs(SWBST_OTP_SEQ_REGADDR, byte14);
 
-                    MyMarshalToVR5100_SWBST_OTP_Binary_Regs(0xBD, byte14);
+                    MyMarshalToVR5100_SWBST_OTP_Binary_Regs(SWBST_OTP_SEQ_REGADDR, byte14);
 
                     // 0xC8 is 8 bytes past the 0xC0 block start, hence offset 16; 0xCC is at
                     // offset 24.
                     byte byte15 = byte.Parse(Linear2.Substring(16, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xC8, byte15);
+                    MyMarshalToVR5100_OTP_Regs(LDO1_OTP_VOUT_REGADDR, byte15);
 
-                    MyMarshalToVR5100_LIN1_OTP_Binary_Regs(0xC8, byte15);
+                    MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO1_OTP_VOUT_REGADDR, byte15);
 
                     byte byte16 = byte.Parse(Linear2.Substring(18, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xC9, byte16);
+                    MyMarshalToVR5100_OTP_Regs(LDO1_OTP_SEQ_REGADDR, byte16);
 
-                    MyMarshalToVR5100_LIN1_OTP_Binary_Regs(0xC9, byte16);
+                    MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO1_OTP_SEQ_REGADDR, byte16);
 
                     byte byte17 = byte.Parse(Linear2.Substring(24, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xCC, byte17);
+                    MyMarshalToVR5100_OTP_Regs(LDO2_OTP_VOUT_REGADDR, byte17);
 
-                    MyMarshalToVR5100_LIN1_OTP_Binary_Regs(0xCC, byte17);
+                    MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO2_OTP_VOUT_REGADDR, byte17);
 
                     byte byte18 = byte.Parse(Linear2.Substring(26, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xCD, byte18);
+                    MyMarshalToVR5100_OTP_Regs(LDO2_OTP_SEQ_REGADDR, byte18);
 
-                    MyMarshalToVR5100_LIN1_OTP_Binary_Regs(0xCD, byte18);
+                    MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO2_OTP_SEQ_REGADDR, byte18);
 
                     byte byte19 = byte.Parse(Linear3.Substring(16, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xD8, byte19);
+                    MyMarshalToVR5100_OTP_Regs(LDO3_OTP_VOUT_REGADDR, byte19);
 
-                    MyMarshalToVR5100_LIN2_OTP_Binary_Regs(0xD8, byte19);
+                    MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO3_OTP_VOUT_REGADDR, byte19);
 
                     byte byte20 = byte.Parse(Linear3.Substring(18, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xD9, byte20);
+                    MyMarshalToVR5100_OTP_Regs(LDO3_OTP_SEQ_REGADDR, byte20);
 
-                    MyMarshalToVR5100_LIN2_OTP_Binary_Regs(0xD9, byte20);
+                    MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO3_OTP_SEQ_REGADDR, byte20);
 
                     byte byte21 = byte.Parse(Linear3.Substring(24, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xDC, byte21);
+                    MyMarshalToVR5100_OTP_Regs(LDO4_OTP_VOUT_REGADDR, byte21);
 
-                    MyMarshalToVR5100_LIN2_OTP_Binary_Regs(0xDC, byte21);
+                    MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO4_OTP_VOUT_REGADDR, byte21);
 
                     byte byte22 = byte.Parse(Linear3.Substring(26, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xDD, byte22);
+                    MyMarshalToVR5100_OTP_Regs(LDO4_OTP_SEQ_REGADDR, byte22);
 
-                    MyMarshalToVR5100_LIN2_OTP_Binary_Regs(0xDD, byte22);
+                    MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO4_OTP_SEQ_REGADDR, byte22);
 
                     // 0xD0 and 0xD1 are the first two bytes of the 0xD0 block; 0xD4 is 4 bytes in,
                     // hence offset 8.
                     byte byte23 = byte.Parse(Linear3.Substring(0, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xD0, byte23);
+                    MyMarshalToVR5100_OTP_Regs(VSD_OTP_VOUT_REGADDR, byte23);
 
-                    MyMarshalToVR5100_LIN3_OTP_Binary_Regs(0xD0, byte23);
+                    MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSD_OTP_VOUT_REGADDR, byte23);
 
                     byte byte24 = byte.Parse(Linear3.Substring(2, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xD1, byte24);
+                    MyMarshalToVR5100_OTP_Regs(VSD_OTP_SEQ_REGADDR, byte24);
 
-                    MyMarshalToVR5100_LIN3_OTP_Binary_Regs(0xD1, byte24);
+                    MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSD_OTP_SEQ_REGADDR, byte24);
 
                     byte byte25 = byte.Parse(Linear3.Substring(8, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xD4, byte25);
+                    MyMarshalToVR5100_OTP_Regs(V33_OTP_VOUT_REGADDR, byte25);
 
-                    MyMarshalToVR5100_LIN3_OTP_Binary_Regs(0xD4, byte25);
+                    MyMarshalToVR5100_LIN3_OTP_Binary_Regs(V33_OTP_VOUT_REGADDR, byte25);
 
                     byte byte26 = byte.Parse(Linear3.Substring(10, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xD5, byte26);
+                    MyMarshalToVR5100_OTP_Regs(V33_OTP_SEQ_REGADDR, byte26);
 
-                    MyMarshalToVR5100_LIN3_OTP_Binary_Regs(0xD5, byte26);
+                    MyMarshalToVR5100_LIN3_OTP_Binary_Regs(V33_OTP_SEQ_REGADDR, byte26);
 
                     // 0xC0 is the first byte of the 0xC0 block, so it comes from offset 0 of
                     // Linear2.
                     byte byte27 = byte.Parse(Linear2.Substring(0, 2), NumberStyles.HexNumber);
-                    MyMarshalToVR5100_OTP_Regs(0xC0, byte27);
+                    MyMarshalToVR5100_OTP_Regs(VSNVS_OTP_VOUT_REGADDR, byte27);
 
-                    MyMarshalToVR5100_LIN3_OTP_Binary_Regs(0xC0, byte27);
+                    MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSNVS_OTP_VOUT_REGADDR, byte27);
 
                     Send_Config_To_PMIC();
 

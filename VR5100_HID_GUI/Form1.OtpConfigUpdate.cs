@@ -48,7 +48,7 @@ namespace VR5100_HID_GUI
                 // carries the sequencer clock, DVS clock and PWRON settings together. When several
                 // of these flags are set, the same byte is written once per flag.
                 Send_VR5100_OTP(I2C_Device_Address, 224,  VR5100_OTP_CONFIG.OTP_PU_Config_Register);
-                MyMarshalToVR5100_SYS_OTP_Binary_Regs(224, VR5100_OTP_CONFIG.OTP_PU_Config_Register);
+                MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_PU_CONFIG_REGADDR, VR5100_OTP_CONFIG.OTP_PU_Config_Register);
                 // The result is cast back to byte because ~1 promotes to int. The cast keeps the
                 // flag register within 8 bits.
                 VR5100_OTP_CONFIG.System_Updates_Register = (byte)(VR5100_OTP_CONFIG.System_Updates_Register & ~1);
@@ -59,7 +59,7 @@ namespace VR5100_HID_GUI
                 // This is the same register and value as the sequencer clock block. Only the log
                 // text differs.
                 Send_VR5100_OTP(I2C_Device_Address, 224, VR5100_OTP_CONFIG.OTP_PU_Config_Register);
-                MyMarshalToVR5100_SYS_OTP_Binary_Regs(224, VR5100_OTP_CONFIG.OTP_PU_Config_Register);
+                MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_PU_CONFIG_REGADDR, VR5100_OTP_CONFIG.OTP_PU_Config_Register);
                 VR5100_OTP_CONFIG.System_Updates_Register = (byte)(VR5100_OTP_CONFIG.System_Updates_Register & ~2);
                 MyMarshalToForm("AddItemToListBox", "OTP DVS Clock = " + VR5100_OTP_CONFIG.OTP_strDVS_Clock + "mV/µs");
             }
@@ -68,7 +68,7 @@ namespace VR5100_HID_GUI
                 // This is the same register and value as the two blocks above. The PWRON setting
                 // is packed into that shared byte.
                 Send_VR5100_OTP(I2C_Device_Address, 224, VR5100_OTP_CONFIG.OTP_PU_Config_Register);
-                MyMarshalToVR5100_SYS_OTP_Binary_Regs(224, VR5100_OTP_CONFIG.OTP_PU_Config_Register);
+                MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_PU_CONFIG_REGADDR, VR5100_OTP_CONFIG.OTP_PU_Config_Register);
                 VR5100_OTP_CONFIG.System_Updates_Register = (byte)(VR5100_OTP_CONFIG.System_Updates_Register & ~4);
                 MyMarshalToForm("AddItemToListBox", "OTP PWRON Config = " + VR5100_OTP_CONFIG.OTP_PWRON_Config);
             }
@@ -76,7 +76,7 @@ namespace VR5100_HID_GUI
             if ((VR5100_OTP_CONFIG.System_Updates_Register & 8) > 0)
             {
                 Send_VR5100_OTP(I2C_Device_Address, 232, VR5100_OTP_CONFIG.OTP_PGOOD_Register);
-                MyMarshalToVR5100_SYS_OTP_Binary_Regs(232, VR5100_OTP_CONFIG.OTP_PGOOD_Register);
+                MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_PGOOD_REGADDR, VR5100_OTP_CONFIG.OTP_PGOOD_Register);
                 VR5100_OTP_CONFIG.System_Updates_Register = (byte)(VR5100_OTP_CONFIG.System_Updates_Register & ~8);
                 MyMarshalToForm("AddItemToListBox", "OTP PGOOD Enable = " + VR5100_OTP_CONFIG.PGOOD_Enable);
             }
@@ -90,7 +90,7 @@ namespace VR5100_HID_GUI
                 // I2C_Device_Address. The switch must come after the write, because the chip still
                 // answers at its old address for this transfer.
                 Send_VR5100_OTP(I2C_Device_Address, 255, VR5100_OTP_CONFIG.OTP_I2C_Device_Address_Register);
-                MyMarshalToVR5100_SYS_OTP_Binary_Regs(255, VR5100_OTP_CONFIG.OTP_I2C_Device_Address_Register);
+                MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_I2C_ADDR_REGADDR, VR5100_OTP_CONFIG.OTP_I2C_Device_Address_Register);
                 // Every later write in this method, and every later call, uses the new address
                 // from here on. Swapping this line with the send above would address the chip at a
                 // value it does not yet answer to.
@@ -108,14 +108,14 @@ namespace VR5100_HID_GUI
                 // and bits 4 and 8 are not handled in this method. Register offsets run 160, 161,
                 // 162 for Vout, Sequence and Configuration.
                 Send_VR5100_OTP(I2C_Device_Address, 160, VR5100_OTP_CONFIG.SW1_OTP_Vout_Register);
-                MyMarshalToVR5100_SW1_OTP_Binary_Regs(160, VR5100_OTP_CONFIG.SW1_OTP_Vout_Register);
+                MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_VOUT_REGADDR, VR5100_OTP_CONFIG.SW1_OTP_Vout_Register);
                 VR5100_OTP_CONFIG.Switcher_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Switcher_Updates_Register & ~1);
                 MyMarshalToForm("AddItemToListBox", "SW1 OTP Vout = " + VR5100_OTP_CONFIG.SW1_OTP_strVout + "V");
             }
             if ((VR5100_OTP_CONFIG.Switcher_Updates_Register & 2) > 0)
             {
                 Send_VR5100_OTP(I2C_Device_Address, 161, VR5100_OTP_CONFIG.SW1_OTP_Sequence_Register);
-                MyMarshalToVR5100_SW1_OTP_Binary_Regs(161, VR5100_OTP_CONFIG.SW1_OTP_Sequence_Register);
+                MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_SEQ_REGADDR, VR5100_OTP_CONFIG.SW1_OTP_Sequence_Register);
                 VR5100_OTP_CONFIG.Switcher_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Switcher_Updates_Register & ~2);
                 MyMarshalToForm("AddItemToListBox", "SW1 OTP Sequence = " + VR5100_OTP_CONFIG.SW1_OTP_strSequence);
             }
@@ -124,7 +124,7 @@ namespace VR5100_HID_GUI
                 // The switching frequency is held in the Configuration register, so the logged Fsw
                 // comes from that byte.
                 Send_VR5100_OTP(I2C_Device_Address, 162, VR5100_OTP_CONFIG.SW1_OTP_Configuration_Register);
-                MyMarshalToVR5100_SW1_OTP_Binary_Regs(162, VR5100_OTP_CONFIG.SW1_OTP_Configuration_Register);
+                MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_CONFIG_REGADDR, VR5100_OTP_CONFIG.SW1_OTP_Configuration_Register);
                 VR5100_OTP_CONFIG.Switcher_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Switcher_Updates_Register & ~16);
                 MyMarshalToForm("AddItemToListBox", "SW1 OTP Fsw = " + VR5100_OTP_CONFIG.SW1_OTP_strFsw);
             }
@@ -137,21 +137,21 @@ namespace VR5100_HID_GUI
                 // SW2 occupies 172 to 174, and its flags are bits 64, 128 and 256. The bit order
                 // does not follow the register order.
                 Send_VR5100_OTP(I2C_Device_Address, 172, VR5100_OTP_CONFIG.SW2_OTP_Vout_Register);
-                MyMarshalToVR5100_SW2_OTP_Binary_Regs(172, VR5100_OTP_CONFIG.SW2_OTP_Vout_Register);
+                MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_VOUT_REGADDR, VR5100_OTP_CONFIG.SW2_OTP_Vout_Register);
                 VR5100_OTP_CONFIG.Switcher_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Switcher_Updates_Register & ~64);
                 MyMarshalToForm("AddItemToListBox", "SW2 OTP Vout = " + VR5100_OTP_CONFIG.SW2_OTP_strVout + "V");
             }
             if ((VR5100_OTP_CONFIG.Switcher_Updates_Register & 128) > 0)
             {
                 Send_VR5100_OTP(I2C_Device_Address, 173, VR5100_OTP_CONFIG.SW2_OTP_Sequence_Register);
-                MyMarshalToVR5100_SW2_OTP_Binary_Regs(173, VR5100_OTP_CONFIG.SW2_OTP_Sequence_Register);
+                MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_SEQ_REGADDR, VR5100_OTP_CONFIG.SW2_OTP_Sequence_Register);
                 VR5100_OTP_CONFIG.Switcher_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Switcher_Updates_Register & ~128);
                 MyMarshalToForm("AddItemToListBox", "SW2 OTP Sequence = " + VR5100_OTP_CONFIG.SW2_OTP_strSequence);
             }
             if ((VR5100_OTP_CONFIG.Switcher_Updates_Register & 256) > 0)
             {
                 Send_VR5100_OTP(I2C_Device_Address, 174, VR5100_OTP_CONFIG.SW2_OTP_Configuration_Register);
-                MyMarshalToVR5100_SW2_OTP_Binary_Regs(174, VR5100_OTP_CONFIG.SW2_OTP_Configuration_Register);
+                MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_CONFIG_REGADDR, VR5100_OTP_CONFIG.SW2_OTP_Configuration_Register);
                 VR5100_OTP_CONFIG.Switcher_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Switcher_Updates_Register & ~256);
                 MyMarshalToForm("AddItemToListBox", "SW2 OTP Fsw = " + VR5100_OTP_CONFIG.SW2_OTP_strFsw);
             }
@@ -163,21 +163,21 @@ namespace VR5100_HID_GUI
             {
                 // SW3 occupies 176 to 178, and its flags are bits 512, 1024 and 2048.
                 Send_VR5100_OTP(I2C_Device_Address, 176, VR5100_OTP_CONFIG.SW3_OTP_Vout_Register);
-                MyMarshalToVR5100_SW3_OTP_Binary_Regs(176, VR5100_OTP_CONFIG.SW3_OTP_Vout_Register);
+                MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_VOUT_REGADDR, VR5100_OTP_CONFIG.SW3_OTP_Vout_Register);
                 VR5100_OTP_CONFIG.Switcher_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Switcher_Updates_Register & ~512);
                 MyMarshalToForm("AddItemToListBox", "SW3 OTP Vout = " + VR5100_OTP_CONFIG.SW3_OTP_strVout + "V");
             }
             if ((VR5100_OTP_CONFIG.Switcher_Updates_Register & 1024) > 0)
             {
                 Send_VR5100_OTP(I2C_Device_Address, 177, VR5100_OTP_CONFIG.SW3_OTP_Sequence_Register);
-                MyMarshalToVR5100_SW3_OTP_Binary_Regs(177, VR5100_OTP_CONFIG.SW3_OTP_Sequence_Register);
+                MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_SEQ_REGADDR, VR5100_OTP_CONFIG.SW3_OTP_Sequence_Register);
                 VR5100_OTP_CONFIG.Switcher_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Switcher_Updates_Register & ~1024);
                 MyMarshalToForm("AddItemToListBox", "SW3 OTP Sequence = " + VR5100_OTP_CONFIG.SW3_OTP_strSequence);
             }
             if ((VR5100_OTP_CONFIG.Switcher_Updates_Register & 2048) > 0)
             {
                 Send_VR5100_OTP(I2C_Device_Address, 178, VR5100_OTP_CONFIG.SW3_OTP_Configuration_Register);
-                MyMarshalToVR5100_SW3_OTP_Binary_Regs(178, VR5100_OTP_CONFIG.SW3_OTP_Configuration_Register);
+                MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_CONFIG_REGADDR, VR5100_OTP_CONFIG.SW3_OTP_Configuration_Register);
                 VR5100_OTP_CONFIG.Switcher_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Switcher_Updates_Register & ~2048);
                 MyMarshalToForm("AddItemToListBox", "SW3 OTP Fsw = " + VR5100_OTP_CONFIG.SW3_OTP_strFsw);
             }
@@ -190,14 +190,14 @@ namespace VR5100_HID_GUI
                 // SWBST has Vout and Sequence only, at 188 and 189, with no frequency block. Its
                 // flags are bits 4096 and 8192.
                 Send_VR5100_OTP(I2C_Device_Address, 188, VR5100_OTP_CONFIG.SWBST_OTP_Vout_Register);
-                MyMarshalToVR5100_SWBST_OTP_Binary_Regs(188, VR5100_OTP_CONFIG.SWBST_OTP_Vout_Register);
+                MyMarshalToVR5100_SWBST_OTP_Binary_Regs(SWBST_OTP_VOUT_REGADDR, VR5100_OTP_CONFIG.SWBST_OTP_Vout_Register);
                 VR5100_OTP_CONFIG.Switcher_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Switcher_Updates_Register & ~4096);
                 MyMarshalToForm("AddItemToListBox", "SWBST OTP Vout = " + VR5100_OTP_CONFIG.SWBST_OTP_strVout + "V");
             }
             if ((VR5100_OTP_CONFIG.Switcher_Updates_Register & 8192) > 0)
             {
                 Send_VR5100_OTP(I2C_Device_Address, 189, VR5100_OTP_CONFIG.SWBST_OTP_Sequence_Register);
-                MyMarshalToVR5100_SWBST_OTP_Binary_Regs(189, VR5100_OTP_CONFIG.SWBST_OTP_Sequence_Register);
+                MyMarshalToVR5100_SWBST_OTP_Binary_Regs(SWBST_OTP_SEQ_REGADDR, VR5100_OTP_CONFIG.SWBST_OTP_Sequence_Register);
                 VR5100_OTP_CONFIG.Switcher_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Switcher_Updates_Register & ~8192);
                 MyMarshalToForm("AddItemToListBox", "SWBST OTP Sequence = " + VR5100_OTP_CONFIG.SWBST_OTP_strSequence);
             }
@@ -211,14 +211,14 @@ namespace VR5100_HID_GUI
                 // and 201. Each linear rail takes a block of 4 register addresses: LDO1 at 200,
                 // LDO2 at 204, VSD at 208, V33 at 212, LDO3 at 216 and LDO4 at 220.
                 Send_VR5100_OTP(I2C_Device_Address, 200, VR5100_OTP_CONFIG.LDO1_OTP_Vout_Register);
-                MyMarshalToVR5100_LIN1_OTP_Binary_Regs(200, VR5100_OTP_CONFIG.LDO1_OTP_Vout_Register);
+                MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO1_OTP_VOUT_REGADDR, VR5100_OTP_CONFIG.LDO1_OTP_Vout_Register);
                 VR5100_OTP_CONFIG.Linear_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Linear_Updates_Register & ~1);
                 MyMarshalToForm("AddItemToListBox", "LDO1 OTP Vout = " + VR5100_OTP_CONFIG.LDO1_OTP_strVout + "V");
             }
             if ((VR5100_OTP_CONFIG.Linear_Updates_Register & 2) > 0)
             {
                 Send_VR5100_OTP(I2C_Device_Address, 201, VR5100_OTP_CONFIG.LDO1_OTP_Sequence_Register);
-                MyMarshalToVR5100_LIN1_OTP_Binary_Regs(201, VR5100_OTP_CONFIG.LDO1_OTP_Sequence_Register);
+                MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO1_OTP_SEQ_REGADDR, VR5100_OTP_CONFIG.LDO1_OTP_Sequence_Register);
                 VR5100_OTP_CONFIG.Linear_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Linear_Updates_Register & ~2);
                 MyMarshalToForm("AddItemToListBox", "LDO1 OTP Sequence = " + VR5100_OTP_CONFIG.LDO1_OTP_strSequence);
             }            
@@ -230,14 +230,14 @@ namespace VR5100_HID_GUI
             {
                 // LDO2 uses bits 4 and 8 with registers 204 and 205.
                 Send_VR5100_OTP(I2C_Device_Address, 204, VR5100_OTP_CONFIG.LDO2_OTP_Vout_Register);
-                MyMarshalToVR5100_LIN1_OTP_Binary_Regs(204, VR5100_OTP_CONFIG.LDO2_OTP_Vout_Register);
+                MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO2_OTP_VOUT_REGADDR, VR5100_OTP_CONFIG.LDO2_OTP_Vout_Register);
                 VR5100_OTP_CONFIG.Linear_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Linear_Updates_Register & ~4);
                 MyMarshalToForm("AddItemToListBox", "LDO2 OTP Vout = " + VR5100_OTP_CONFIG.LDO2_OTP_strVout + "V");
             }
             if ((VR5100_OTP_CONFIG.Linear_Updates_Register & 8) > 0)
             {
                 Send_VR5100_OTP(I2C_Device_Address, 205, VR5100_OTP_CONFIG.LDO2_OTP_Sequence_Register);
-                MyMarshalToVR5100_LIN1_OTP_Binary_Regs(205, VR5100_OTP_CONFIG.LDO2_OTP_Sequence_Register);
+                MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO2_OTP_SEQ_REGADDR, VR5100_OTP_CONFIG.LDO2_OTP_Sequence_Register);
                 VR5100_OTP_CONFIG.Linear_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Linear_Updates_Register & ~8);
                 MyMarshalToForm("AddItemToListBox", "LDO2 OTP Sequence = " + VR5100_OTP_CONFIG.LDO2_OTP_strSequence);
             }
@@ -250,14 +250,14 @@ namespace VR5100_HID_GUI
                 // LDO3 uses bits 256 and 512, even though its registers 216 and 217 come after VSD
                 // and V33. The bit numbering does not follow register order.
                 Send_VR5100_OTP(I2C_Device_Address, 216, VR5100_OTP_CONFIG.LDO3_OTP_Vout_Register);
-                MyMarshalToVR5100_LIN2_OTP_Binary_Regs(216, VR5100_OTP_CONFIG.LDO3_OTP_Vout_Register);
+                MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO3_OTP_VOUT_REGADDR, VR5100_OTP_CONFIG.LDO3_OTP_Vout_Register);
                 VR5100_OTP_CONFIG.Linear_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Linear_Updates_Register & ~256);
                 MyMarshalToForm("AddItemToListBox", "LDO3 OTP Vout = " + VR5100_OTP_CONFIG.LDO3_OTP_strVout + "V");
             }
             if ((VR5100_OTP_CONFIG.Linear_Updates_Register & 512) > 0)
             {
                 Send_VR5100_OTP(I2C_Device_Address, 217, VR5100_OTP_CONFIG.LDO3_OTP_Sequence_Register);
-                MyMarshalToVR5100_LIN2_OTP_Binary_Regs(217, VR5100_OTP_CONFIG.LDO3_OTP_Sequence_Register);
+                MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO3_OTP_SEQ_REGADDR, VR5100_OTP_CONFIG.LDO3_OTP_Sequence_Register);
                 VR5100_OTP_CONFIG.Linear_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Linear_Updates_Register & ~512);
                 MyMarshalToForm("AddItemToListBox", "LDO3 OTP Sequence = " + VR5100_OTP_CONFIG.LDO3_OTP_strSequence);
             }
@@ -269,14 +269,14 @@ namespace VR5100_HID_GUI
             {
                 // LDO4 uses bits 1024 and 2048 with registers 220 and 221.
                 Send_VR5100_OTP(I2C_Device_Address, 220, VR5100_OTP_CONFIG.LDO4_OTP_Vout_Register);
-                MyMarshalToVR5100_LIN2_OTP_Binary_Regs(220, VR5100_OTP_CONFIG.LDO4_OTP_Vout_Register);
+                MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO4_OTP_VOUT_REGADDR, VR5100_OTP_CONFIG.LDO4_OTP_Vout_Register);
                 VR5100_OTP_CONFIG.Linear_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Linear_Updates_Register & ~1024);
                 MyMarshalToForm("AddItemToListBox", "LDO4 OTP Vout = " + VR5100_OTP_CONFIG.LDO4_OTP_strVout + "V");
             }
             if ((VR5100_OTP_CONFIG.Linear_Updates_Register & 2048) > 0)
             {
                 Send_VR5100_OTP(I2C_Device_Address, 221, VR5100_OTP_CONFIG.LDO4_OTP_Sequence_Register);
-                MyMarshalToVR5100_LIN2_OTP_Binary_Regs(221, VR5100_OTP_CONFIG.LDO4_OTP_Sequence_Register);
+                MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO4_OTP_SEQ_REGADDR, VR5100_OTP_CONFIG.LDO4_OTP_Sequence_Register);
                 VR5100_OTP_CONFIG.Linear_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Linear_Updates_Register & ~2048);
                 MyMarshalToForm("AddItemToListBox", "LDO4 OTP Sequence = " + VR5100_OTP_CONFIG.LDO4_OTP_strSequence);
             }
@@ -289,14 +289,14 @@ namespace VR5100_HID_GUI
                 // VSD uses bits 64 and 128 with registers 208 and 209. It is written after LDO3
                 // and LDO4 here, so the I2C write order differs from register order.
                 Send_VR5100_OTP(I2C_Device_Address, 208, VR5100_OTP_CONFIG.VSD_OTP_Vout_Register);
-                MyMarshalToVR5100_LIN3_OTP_Binary_Regs(208, VR5100_OTP_CONFIG.VSD_OTP_Vout_Register);
+                MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSD_OTP_VOUT_REGADDR, VR5100_OTP_CONFIG.VSD_OTP_Vout_Register);
                 VR5100_OTP_CONFIG.Linear_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Linear_Updates_Register & ~64);
                 MyMarshalToForm("AddItemToListBox", "VSD OTP Vout = " + VR5100_OTP_CONFIG.VSD_OTP_strVout + "V");
             }
             if ((VR5100_OTP_CONFIG.Linear_Updates_Register & 128) > 0)
             {
                 Send_VR5100_OTP(I2C_Device_Address, 209, VR5100_OTP_CONFIG.VSD_OTP_Sequence_Register);
-                MyMarshalToVR5100_LIN3_OTP_Binary_Regs(209, VR5100_OTP_CONFIG.VSD_OTP_Sequence_Register);
+                MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSD_OTP_SEQ_REGADDR, VR5100_OTP_CONFIG.VSD_OTP_Sequence_Register);
                 VR5100_OTP_CONFIG.Linear_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Linear_Updates_Register & ~128);
                 MyMarshalToForm("AddItemToListBox", "VSD OTP Sequence = " + VR5100_OTP_CONFIG.VSD_OTP_strSequence);
             }
@@ -308,14 +308,14 @@ namespace VR5100_HID_GUI
             {
                 // V33 uses bits 16 and 32 with registers 212 and 213.
                 Send_VR5100_OTP(I2C_Device_Address, 212, VR5100_OTP_CONFIG.V33_OTP_Vout_Register);
-                MyMarshalToVR5100_LIN3_OTP_Binary_Regs(212, VR5100_OTP_CONFIG.V33_OTP_Vout_Register);
+                MyMarshalToVR5100_LIN3_OTP_Binary_Regs(V33_OTP_VOUT_REGADDR, VR5100_OTP_CONFIG.V33_OTP_Vout_Register);
                 VR5100_OTP_CONFIG.Linear_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Linear_Updates_Register & ~16);
                 MyMarshalToForm("AddItemToListBox", "V33 OTP Vout = " + VR5100_OTP_CONFIG.V33_OTP_strVout + "V");
             }
             if ((VR5100_OTP_CONFIG.Linear_Updates_Register & 32) > 0)
             {
                 Send_VR5100_OTP(I2C_Device_Address, 213, VR5100_OTP_CONFIG.V33_OTP_Sequence_Register);
-                MyMarshalToVR5100_LIN3_OTP_Binary_Regs(213, VR5100_OTP_CONFIG.V33_OTP_Sequence_Register);
+                MyMarshalToVR5100_LIN3_OTP_Binary_Regs(V33_OTP_SEQ_REGADDR, VR5100_OTP_CONFIG.V33_OTP_Sequence_Register);
                 VR5100_OTP_CONFIG.Linear_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Linear_Updates_Register & ~32);
                 MyMarshalToForm("AddItemToListBox", "V33 OTP Sequence = " + VR5100_OTP_CONFIG.V33_OTP_strSequence);
             }
@@ -328,7 +328,7 @@ namespace VR5100_HID_GUI
                 // VSNVS has only a Vout setting, at register 192, flagged by bit 4096. Linear bits
                 // above 4096 are not handled in this method.
                 Send_VR5100_OTP(I2C_Device_Address, 192, VR5100_OTP_CONFIG.VSNVS_OTP_Vout_Register);
-                MyMarshalToVR5100_LIN3_OTP_Binary_Regs(192, VR5100_OTP_CONFIG.VSNVS_OTP_Vout_Register);
+                MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSNVS_OTP_VOUT_REGADDR, VR5100_OTP_CONFIG.VSNVS_OTP_Vout_Register);
                 VR5100_OTP_CONFIG.Linear_Updates_Register = (ushort)(VR5100_OTP_CONFIG.Linear_Updates_Register & ~4096);
                 MyMarshalToForm("AddItemToListBox", "VSNVS OTP Vout = " + VR5100_OTP_CONFIG.VSNVS_OTP_strVout + "V");
             }

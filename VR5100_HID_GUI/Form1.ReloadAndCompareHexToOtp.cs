@@ -12,9 +12,9 @@ namespace VR5100_HID_GUI
         {
             // The power-on line is driven to 1, held for 500 ms and then returned to 0. The fuse
             // reload relies on this full pulse, so the sleep must stay between the two calls.
-            Send_Target(36, 1, 0, 0, 0, 0);
+            Send_Target(WRITE_PWRON, 1, 0, 0, 0, 0);
             System.Threading.Thread.Sleep(500);
-            Send_Target(36, 0, 0, 0, 0, 0);
+            Send_Target(WRITE_PWRON, 0, 0, 0, 0, 0);
             // This entry goes into the list box only after both edges have been sent.
             MyMarshalToForm("AddItemToListBox", "PWRON Toggled LOW");
         }

@@ -319,24 +319,24 @@ namespace VR5100_HID_GUI
 			// Every register write in this file uses the same first argument, 0x81, the device
 			// address field, and zero for the last two arguments. Only the register and value
 			// vary.
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x20, VR5100_SW1_FUNC_BIN_REGS.Vout_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW1_VOUT_REGADDR, VR5100_SW1_FUNC_BIN_REGS.Vout_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW1 Vout = " + VR5100_SW1_FUNC_BIN_REGS.Vout_strVout + " V");
 		}
 
 		void SW1_VSTBY_Changed(object sender, EventArgs e)
 		{	// 0x21
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x21, VR5100_SW1_FUNC_BIN_REGS.Vstby_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW1_VSTBY_REGADDR, VR5100_SW1_FUNC_BIN_REGS.Vstby_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW1 Vstby = " + VR5100_SW1_FUNC_BIN_REGS.Vstby_strVout + " V");
 		}
 
 		void SW1_VOFF_Changed(object sender, EventArgs e)
 		{	// 0x22
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x22, VR5100_SW1_FUNC_BIN_REGS.Voff_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW1_VOFF_REGADDR, VR5100_SW1_FUNC_BIN_REGS.Voff_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW1 Voff = " + VR5100_SW1_FUNC_BIN_REGS.Voff_strVout + " V");
 		}
@@ -348,8 +348,8 @@ namespace VR5100_HID_GUI
 		/// </summary>
 		void SW1_OMODE_Changed(object sender, EventArgs e)
 		{	// 0x23
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x23, VR5100_SW1_FUNC_BIN_REGS.Mode_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW1_MODE_REGADDR, VR5100_SW1_FUNC_BIN_REGS.Mode_Register_Value, 0, 0);
 
 			if (VR5100_SW1_FUNC_BIN_REGS.SW1_OMode == true)
 				MyMarshalToForm("AddItemToListBox", "SW1 OMODE = ENABLED");
@@ -359,8 +359,8 @@ namespace VR5100_HID_GUI
 
 		void SW1_MODE_Changed(object sender, EventArgs e)
 		{	// 0x23
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x23, VR5100_SW1_FUNC_BIN_REGS.Mode_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW1_MODE_REGADDR, VR5100_SW1_FUNC_BIN_REGS.Mode_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW1 Mode = " + VR5100_SW1_FUNC_BIN_REGS.SW1_strMode);
 		}
@@ -371,32 +371,32 @@ namespace VR5100_HID_GUI
 		/// </summary>
 		void SW1_DVS_Changed(object sender, EventArgs e)
 		{	// 0x24
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x24, VR5100_SW1_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW1_CONFIG_REGADDR, VR5100_SW1_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW1 DVS Speed = " + VR5100_SW1_FUNC_BIN_REGS.Configuration_strDVS_Speed + " mV/µs");
 		}
 
 		void SW1_PHASE_Changed(object sender, EventArgs e)
 		{	// 0x24
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x24, VR5100_SW1_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW1_CONFIG_REGADDR, VR5100_SW1_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW1 Phase = " + VR5100_SW1_FUNC_BIN_REGS.Configuration_strPhase + " °");
 		}
 
 		void SW1_FSW_Changed(object sender, EventArgs e)
 		{	// 0x24
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x24, VR5100_SW1_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW1_CONFIG_REGADDR, VR5100_SW1_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW1 FSW = " + VR5100_SW1_FUNC_BIN_REGS.Configuration_strFrequency + " MHz");
 		}
 
 		void SW1_ILIMIT_Changed(object sender, EventArgs e)
 		{	// 0x24
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x24, VR5100_SW1_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW1_CONFIG_REGADDR, VR5100_SW1_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW1 ILIMIT = " + VR5100_SW1_FUNC_BIN_REGS.Configuration_strIlimit);
 		}
@@ -408,11 +408,11 @@ namespace VR5100_HID_GUI
 		/// </summary>
 		void SW1_PWRSEG_Changed(object sender, EventArgs e)
 		{	// 0x7F writes to page 2; 0x81 writes to PSEG register
-			Send_Target(0x81, this.I2C_Device_Address,
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
 			     (byte)0x7F, 0x02, 0, 0);
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x81, VR5100_SW1_FUNC_BIN_REGS.Power_Segments_Register_Value, 0, 0);
-			Send_Target(0x81, this.I2C_Device_Address,
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW1_PWRSEG_REGADDR, VR5100_SW1_FUNC_BIN_REGS.Power_Segments_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
 			     (byte)0x7F, 0x00, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW1 PSEG = " + VR5100_SW1_FUNC_BIN_REGS.Power_Segments_strIout + "%");
@@ -420,24 +420,24 @@ namespace VR5100_HID_GUI
 
 		void SW2_VOUT_Changed(object sender, EventArgs e)
 		{	// 0x35
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x35, VR5100_SW2_FUNC_BIN_REGS.VOUT_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW2_VOUT_REGADDR, VR5100_SW2_FUNC_BIN_REGS.VOUT_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW2 Vout = " + VR5100_SW2_FUNC_BIN_REGS.VOUT_strVout + " V");
 		}
 
 		void SW2_VSTBY_Changed(object sender, EventArgs e)
 		{	// 0x36
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x36, VR5100_SW2_FUNC_BIN_REGS.VSTBY_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW2_VSTBY_REGADDR, VR5100_SW2_FUNC_BIN_REGS.VSTBY_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW2 Vstby = " + VR5100_SW2_FUNC_BIN_REGS.VSTBY_strVout + " V");
 		}
 
 		void SW2_VOFF_Changed(object sender, EventArgs e)
 		{	// 0x37
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x37, VR5100_SW2_FUNC_BIN_REGS.VOFF_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW2_VOFF_REGADDR, VR5100_SW2_FUNC_BIN_REGS.VOFF_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW2 Voff = " + VR5100_SW2_FUNC_BIN_REGS.VOFF_strVout + " V");
 		}
@@ -447,16 +447,16 @@ namespace VR5100_HID_GUI
 		/// </summary>
 		void SW2_OMODE_Changed(object sender, EventArgs e)
 		{	// 0x38
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x38, VR5100_SW2_FUNC_BIN_REGS.Mode_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW2_MODE_REGADDR, VR5100_SW2_FUNC_BIN_REGS.Mode_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW2 OMODE = " + VR5100_SW2_FUNC_BIN_REGS.Mode_strOMode);
 		}
 
 		void SW2_MODE_Changed(object sender, EventArgs e)
 		{	// 0x38
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x38, VR5100_SW2_FUNC_BIN_REGS.Mode_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW2_MODE_REGADDR, VR5100_SW2_FUNC_BIN_REGS.Mode_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW2 Mode = " + VR5100_SW2_FUNC_BIN_REGS.SW2_strMode);
 		}
@@ -466,32 +466,32 @@ namespace VR5100_HID_GUI
 		/// </summary>
 		void SW2_DVS_Changed(object sender, EventArgs e)
 		{	// 0x39
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x39, VR5100_SW2_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW2_CONFIG_REGADDR, VR5100_SW2_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW2 DVS Speed = " + VR5100_SW2_FUNC_BIN_REGS.Configuration_strDVS_Speed + " mV/µs");
 		}
 
 		void SW2_PHASE_Changed(object sender, EventArgs e)
 		{	// 0x39
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x39, VR5100_SW2_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW2_CONFIG_REGADDR, VR5100_SW2_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW2 Phase = " + VR5100_SW2_FUNC_BIN_REGS.Configuration_strPhase + " °");
 		}
 
 		void SW2_FSW_Changed(object sender, EventArgs e)
 		{	// 0x39
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x39, VR5100_SW2_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW2_CONFIG_REGADDR, VR5100_SW2_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW2 FSW = " + VR5100_SW2_FUNC_BIN_REGS.Configuration_strFrequency + " MHz");
 		}
 
 		void SW2_ILIMIT_Changed(object sender, EventArgs e)
 		{	// 0x39
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x39, VR5100_SW2_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW2_CONFIG_REGADDR, VR5100_SW2_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW2 ILIMIT = " + VR5100_SW2_FUNC_BIN_REGS.Configuration_strIlimit);
 		}
@@ -502,11 +502,11 @@ namespace VR5100_HID_GUI
 		/// </summary>
 		void SW2_PWRSEG_Changed(object sender, EventArgs e)
 		{	// 0x7F writes to page 2; 0x84 writes to PSEG register
-			Send_Target(0x81, this.I2C_Device_Address,
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
 			     (byte)0x7F, 0x02, 0, 0);
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x84, VR5100_SW2_FUNC_BIN_REGS.Power_Segments_Register_Value, 0, 0);
-			Send_Target(0x81, this.I2C_Device_Address,
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW2_PWRSEG_REGADDR, VR5100_SW2_FUNC_BIN_REGS.Power_Segments_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
 			     (byte)0x7F, 0x00, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW2 PSEG = " + VR5100_SW2_FUNC_BIN_REGS.Power_Segments_strIout + "%");
@@ -514,24 +514,24 @@ namespace VR5100_HID_GUI
 
 		void SW3_VOUT_Changed(object sender, EventArgs e)
 		{	// 0x3C
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x3C, VR5100_SW3_FUNC_BIN_REGS.Vout_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW3_VOUT_REGADDR, VR5100_SW3_FUNC_BIN_REGS.Vout_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW3 Vout = " + VR5100_SW3_FUNC_BIN_REGS.Vout_strVout + " V");
 		}
 
 		void SW3_VSTBY_Changed(object sender, EventArgs e)
 		{	// 0x3D
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x3D, VR5100_SW3_FUNC_BIN_REGS.Vstby_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW3_VSTBY_REGADDR, VR5100_SW3_FUNC_BIN_REGS.Vstby_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW3 Vstby = " + VR5100_SW3_FUNC_BIN_REGS.Vstby_strVout + " V");
 		}
 
 		void SW3_VOFF_Changed(object sender, EventArgs e)
 		{	// 0x3E
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x3E, VR5100_SW3_FUNC_BIN_REGS.Voff_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW3_VOFF_REGADDR, VR5100_SW3_FUNC_BIN_REGS.Voff_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW3 Voff = " + VR5100_SW3_FUNC_BIN_REGS.Voff_strVout + " V");
 		}
@@ -541,8 +541,8 @@ namespace VR5100_HID_GUI
 		/// </summary>
 		void SW3_OMODE_Changed(object sender, EventArgs e)
 		{	// 0x3F
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x3F, VR5100_SW3_FUNC_BIN_REGS.Mode_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW3_MODE_REGADDR, VR5100_SW3_FUNC_BIN_REGS.Mode_Register_Value, 0, 0);
 
 			if (VR5100_SW3_FUNC_BIN_REGS.SW3_OMode == true)
 				MyMarshalToForm("AddItemToListBox", "SW3 OMODE = ENABLED");
@@ -552,8 +552,8 @@ namespace VR5100_HID_GUI
 
 		void SW3_MODE_Changed(object sender, EventArgs e)
 		{	// 0x3F
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x3F, VR5100_SW3_FUNC_BIN_REGS.Mode_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW3_MODE_REGADDR, VR5100_SW3_FUNC_BIN_REGS.Mode_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW3 Mode = " + VR5100_SW3_FUNC_BIN_REGS.SW3_strMode);
 		}
@@ -563,32 +563,32 @@ namespace VR5100_HID_GUI
 		/// </summary>
 		void SW3_DVS_Changed(object sender, EventArgs e)
 		{	// 0x40
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x40, VR5100_SW3_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW3_CONFIG_REGADDR, VR5100_SW3_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW3 DVS Speed = " + VR5100_SW3_FUNC_BIN_REGS.Configuration_strDVS_Speed + " mV/µs");
 		}
 
 		void SW3_PHASE_Changed(object sender, EventArgs e)
 		{	// 0x40
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x40, VR5100_SW3_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW3_CONFIG_REGADDR, VR5100_SW3_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW3 Phase = " + VR5100_SW3_FUNC_BIN_REGS.Configuration_strPhase + " °");
 		}
 
 		void SW3_FSW_Changed(object sender, EventArgs e)
 		{	// 0x40
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x40, VR5100_SW3_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW3_CONFIG_REGADDR, VR5100_SW3_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW3 FSW = " + VR5100_SW3_FUNC_BIN_REGS.Configuration_strFrequency + " MHz");
 		}
 
 		void SW3_ILIMIT_Changed(object sender, EventArgs e)
 		{	// 0x40
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x40, VR5100_SW3_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW3_CONFIG_REGADDR, VR5100_SW3_FUNC_BIN_REGS.Configuration_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW3 ILIMIT = " + VR5100_SW3_FUNC_BIN_REGS.Configuration_strIlimit);
 		}
@@ -599,11 +599,11 @@ namespace VR5100_HID_GUI
 		/// </summary>
 		void SW3_PWRSEG_Changed(object sender, EventArgs e)
 		{	// 0x7F writes to page 2; 0x85 writes to PSEG register
-			Send_Target(0x81, this.I2C_Device_Address,
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
 			     (byte)0x7F, 0x02, 0, 0);
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x85, VR5100_SW3_FUNC_BIN_REGS.Power_Segments_Register_Value, 0, 0);
-			Send_Target(0x81, this.I2C_Device_Address,
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SW3_PWRSEG_REGADDR, VR5100_SW3_FUNC_BIN_REGS.Power_Segments_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
 			     (byte)0x7F, 0x00, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW3 PSEG = " + VR5100_SW3_FUNC_BIN_REGS.Power_Segments_strIout + "%");
@@ -615,30 +615,30 @@ namespace VR5100_HID_GUI
 		/// </summary>
 		void SWBST_Control_D0_Changed(object sender, EventArgs e)
 		{	// 0x66
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x66, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SWBST_CONTROL_REGADDR, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value, 0, 0);
 
 			// Besides the chip write, the new byte is also passed to the SWBST binary register
 			// view, so the displayed bits match what was sent.
-			MyMarshalToVR5100_SWBST_Binary_Regs(0x66, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value);
+			MyMarshalToVR5100_SWBST_Binary_Regs(SWBST_CONTROL_REGADDR, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value);
 			MyMarshalToForm("AddItemToListBox", "SWBST Vout = " + SWBST_Byte2strVout(VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value) + " V");
 		}
 
 		void SWBST_Control_D1_Changed(object sender, EventArgs e)
 		{	// 0x66
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x66, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SWBST_CONTROL_REGADDR, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value, 0, 0);
 
-			MyMarshalToVR5100_SWBST_Binary_Regs(0x66, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value);
+			MyMarshalToVR5100_SWBST_Binary_Regs(SWBST_CONTROL_REGADDR, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value);
 			MyMarshalToForm("AddItemToListBox", "SWBST Vout = " + SWBST_Byte2strVout(VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value) + " V");
 		}
 
 		void SWBST_Control_D2_Changed(object sender, EventArgs e)
 		{	// 0x66
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x66, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SWBST_CONTROL_REGADDR, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value, 0, 0);
 
-			MyMarshalToVR5100_SWBST_Binary_Regs(0x66, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value);
+			MyMarshalToVR5100_SWBST_Binary_Regs(SWBST_CONTROL_REGADDR, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value);
 			// NMode is bits 3:2. For example, 0x2D & 0x0C = 0x0C, and shifted right by 2 this
 			// gives 3.
 			MyMarshalToForm("AddItemToListBox", "SWBST NMode = " + SWBST_Byte2strMode((byte)(((VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value & 0x0C) >> 2))));
@@ -646,19 +646,19 @@ namespace VR5100_HID_GUI
 
 		void SWBST_Control_D3_Changed(object sender, EventArgs e)
 		{	// 0x66
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x66, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SWBST_CONTROL_REGADDR, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value, 0, 0);
 
-			MyMarshalToVR5100_SWBST_Binary_Regs(0x66, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value);
+			MyMarshalToVR5100_SWBST_Binary_Regs(SWBST_CONTROL_REGADDR, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value);
 			MyMarshalToForm("AddItemToListBox", "SWBST NMode = " + SWBST_Byte2strMode((byte)(((VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value & 0x0C) >> 2))));
 		}
 
 		void SWBST_Control_D5_Changed(object sender, EventArgs e)
 		{	// 0x66
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x66, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SWBST_CONTROL_REGADDR, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value, 0, 0);
 
-			MyMarshalToVR5100_SWBST_Binary_Regs(0x66, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value);
+			MyMarshalToVR5100_SWBST_Binary_Regs(SWBST_CONTROL_REGADDR, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value);
 			// SMode is bits 6:5. For example, 0x2D & 0x60 = 0x20, and shifted right by 5 this
 			// gives 1. D4 and D7 have no handler here.
 			MyMarshalToForm("AddItemToListBox", "SWBST SMode = " + SWBST_Byte2strMode((byte)(((VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value & 0x60) >> 5))));
@@ -666,10 +666,10 @@ namespace VR5100_HID_GUI
 
 		void SWBST_Control_D6_Changed(object sender, EventArgs e)
 		{	// 0x66
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x66, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     SWBST_CONTROL_REGADDR, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value, 0, 0);
 
-			MyMarshalToVR5100_SWBST_Binary_Regs(0x66, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value);
+			MyMarshalToVR5100_SWBST_Binary_Regs(SWBST_CONTROL_REGADDR, VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value);
 			MyMarshalToForm("AddItemToListBox", "SWBST SMode = " + SWBST_Byte2strMode((byte)(((VR5100_SWBST_FUNC_BIN_REGS.Control_Register_Value & 0x60) >> 5))));
 		}
 
@@ -679,40 +679,40 @@ namespace VR5100_HID_GUI
 		/// </summary>
 		void LDO1_FUNC_BIN_Vout_Clicked(object sender, EventArgs e)
 		{	// 0x6C
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x6C, VR5100_LIN1_FUNC_BIN_REGS.LIN1_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO1_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN1_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO1 Vout = " + VR5100_LIN1_FUNC_BIN_REGS.LIN1_strVout + " V");
 		}
 
 		void LDO1_FUNC_BIN_Enable_Clicked(object sender, EventArgs e)
 		{	// 0x6C
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x6C, VR5100_LIN1_FUNC_BIN_REGS.LIN1_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO1_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN1_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO1 Enable = " + VR5100_LIN1_FUNC_BIN_REGS.LIN1_strEnable);
 		}
 
 		void LDO1_FUNC_BIN_Standby_Clicked(object sender, EventArgs e)
 		{	// 0x6C
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x6C, VR5100_LIN1_FUNC_BIN_REGS.LIN1_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO1_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN1_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO1 Standby = " + VR5100_LIN1_FUNC_BIN_REGS.LIN1_strStandby);
 		}
 
 		void LDO1_FUNC_BIN_LowPower_Clicked(object sender, EventArgs e)
 		{	// 0x6C
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x6C, VR5100_LIN1_FUNC_BIN_REGS.LIN1_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO1_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN1_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO1 Low Power = " + VR5100_LIN1_FUNC_BIN_REGS.LIN1_strLowPower);
 		}
 
 		void LDO1_FUNC_BIN_Omode_Clicked(object sender, EventArgs e)
 		{	// 0x6C
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x6C, VR5100_LIN1_FUNC_BIN_REGS.LIN1_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO1_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN1_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO1 OMODE = " + VR5100_LIN1_FUNC_BIN_REGS.LIN1_strOmode);
 		}
@@ -722,40 +722,40 @@ namespace VR5100_HID_GUI
 		/// </summary>
 		void LDO2_FUNC_BIN_Vout_Clicked(object sender, EventArgs e)
 		{	// 0x6D
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x6D, VR5100_LIN1_FUNC_BIN_REGS.LIN2_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO2_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN2_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO2 Vout = " + VR5100_LIN1_FUNC_BIN_REGS.LIN2_strVout + " V");
 		}
 
 		void LDO2_FUNC_BIN_Enable_Clicked(object sender, EventArgs e)
 		{	// 0x6D
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x6D, VR5100_LIN1_FUNC_BIN_REGS.LIN2_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO2_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN2_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO2 Enable = " + VR5100_LIN1_FUNC_BIN_REGS.LIN2_strEnable);
 		}
 
 		void LDO2_FUNC_BIN_Standby_Clicked(object sender, EventArgs e)
 		{	// 0x6D
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x6D, VR5100_LIN1_FUNC_BIN_REGS.LIN2_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO2_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN2_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO2 Standby = " + VR5100_LIN1_FUNC_BIN_REGS.LIN2_strStandby);
 		}
 
 		void LDO2_FUNC_BIN_LowPower_Clicked(object sender, EventArgs e)
 		{	// 0x6D
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x6D, VR5100_LIN1_FUNC_BIN_REGS.LIN2_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO2_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN2_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO2 Low Power = " + VR5100_LIN1_FUNC_BIN_REGS.LIN2_strLowPower);
 		}
 
 		void LDO2_FUNC_BIN_Omode_Clicked(object sender, EventArgs e)
 		{	// 0x6D
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x6D, VR5100_LIN1_FUNC_BIN_REGS.LIN2_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO2_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN2_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO2 OMODE = " + VR5100_LIN1_FUNC_BIN_REGS.LIN2_strOmode);
 		}
@@ -766,40 +766,40 @@ namespace VR5100_HID_GUI
 		/// </summary>
 		void LDO3_FUNC_BIN_Vout_Clicked(object sender, EventArgs e)
 		{	// 0x70
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x70, VR5100_LIN1_FUNC_BIN_REGS.LIN3_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO3_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN3_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO3 Vout = " + VR5100_LIN1_FUNC_BIN_REGS.LIN3_strVout + " V");
 		}
 
 		void LDO3_FUNC_BIN_Enable_Clicked(object sender, EventArgs e)
 		{	// 0x70
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x70, VR5100_LIN1_FUNC_BIN_REGS.LIN3_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO3_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN3_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO3 Enable = " + VR5100_LIN1_FUNC_BIN_REGS.LIN3_strEnable);
 		}
 
 		void LDO3_FUNC_BIN_Standby_Clicked(object sender, EventArgs e)
 		{	// 0x70
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x70, VR5100_LIN1_FUNC_BIN_REGS.LIN3_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO3_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN3_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO3 Standby = " + VR5100_LIN1_FUNC_BIN_REGS.LIN3_strStandby);
 		}
 
 		void LDO3_FUNC_BIN_LowPower_Clicked(object sender, EventArgs e)
 		{	// 0x70
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x70, VR5100_LIN1_FUNC_BIN_REGS.LIN3_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO3_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN3_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO3 Low Power = " + VR5100_LIN1_FUNC_BIN_REGS.LIN3_strLowPower);
 		}
 
 		void LDO3_FUNC_BIN_Omode_Clicked(object sender, EventArgs e)
 		{	// 0x70
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x70, VR5100_LIN1_FUNC_BIN_REGS.LIN3_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO3_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN3_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO3 OMODE = " + VR5100_LIN1_FUNC_BIN_REGS.LIN3_strOmode);
 		}
@@ -809,40 +809,40 @@ namespace VR5100_HID_GUI
 		/// </summary>
 		void LDO4_FUNC_BIN_Vout_Clicked(object sender, EventArgs e)
 		{	// 0x71
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x71, VR5100_LIN1_FUNC_BIN_REGS.LIN4_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO4_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN4_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO4 Vout = " + VR5100_LIN1_FUNC_BIN_REGS.LIN4_strVout + " V");
 		}
 
 		void LDO4_FUNC_BIN_Enable_Clicked(object sender, EventArgs e)
 		{	// 0x71
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x71, VR5100_LIN1_FUNC_BIN_REGS.LIN4_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO4_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN4_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO4 Enable = " + VR5100_LIN1_FUNC_BIN_REGS.LIN4_strEnable);
 		}
 
 		void LDO4_FUNC_BIN_Standby_Clicked(object sender, EventArgs e)
 		{	// 0x71
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x71, VR5100_LIN1_FUNC_BIN_REGS.LIN4_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO4_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN4_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO4 Standby = " + VR5100_LIN1_FUNC_BIN_REGS.LIN4_strStandby);
 		}
 
 		void LDO4_FUNC_BIN_LowPower_Clicked(object sender, EventArgs e)
 		{	// 0x71
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x71, VR5100_LIN1_FUNC_BIN_REGS.LIN4_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO4_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN4_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO4 Low Power = " + VR5100_LIN1_FUNC_BIN_REGS.LIN4_strLowPower);
 		}
 
 		void LDO4_FUNC_BIN_Omode_Clicked(object sender, EventArgs e)
 		{	// 0x71
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x71, VR5100_LIN1_FUNC_BIN_REGS.LIN4_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     LDO4_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN4_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "LDO4 OMODE = " + VR5100_LIN1_FUNC_BIN_REGS.LIN4_strOmode);
 		}
@@ -853,24 +853,24 @@ namespace VR5100_HID_GUI
 		/// </summary>
 		void VSD_FUNC_BIN_Vout_Clicked(object sender, EventArgs e)
 		{	// 0x6E
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x6E, VR5100_LIN1_FUNC_BIN_REGS.LIN5_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     VSD_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN5_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "VSD Vout = " + VR5100_LIN1_FUNC_BIN_REGS.LIN5_strVout + " V");
 		}
 
 		void VSD_FUNC_BIN_Enable_Clicked(object sender, EventArgs e)
 		{	// 0x6E
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x6E, VR5100_LIN1_FUNC_BIN_REGS.LIN5_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     VSD_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN5_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "VSD Enable = " + VR5100_LIN1_FUNC_BIN_REGS.LIN5_strEnable);
 		}
 
 		void VSD_FUNC_BIN_Standby_Clicked(object sender, EventArgs e)
 		{	// 0x6E
-			Send_Target(0x81, this.I2C_Device_Address,
-			     0x6E, VR5100_LIN1_FUNC_BIN_REGS.LIN5_Register_Value, 0, 0);
+			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
+			     VSD_CONTROL_REGADDR, VR5100_LIN1_FUNC_BIN_REGS.LIN5_Register_Value, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "VSD Standby = " + VR5100_LIN1_FUNC_BIN_REGS.LIN5_strStandby);
 		}

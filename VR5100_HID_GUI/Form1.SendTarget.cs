@@ -604,36 +604,36 @@ namespace VR5100_HID_GUI
                         }
                         // Bytes 2 to 6, 12 to 16 and 17 to 21 are also shown in the per-rail
                         // binary views, under the register ids those views expect.
-                        MyMarshalToVR5100_SW1_Binary_Regs(32, InputBuffer[2]);
-                        MyMarshalToVR5100_SW1_Binary_Regs(33, InputBuffer[3]);
-                        MyMarshalToVR5100_SW1_Binary_Regs(34, InputBuffer[4]);
-                        MyMarshalToVR5100_SW1_Binary_Regs(35, InputBuffer[5]);
-                        MyMarshalToVR5100_SW1_Binary_Regs(36, InputBuffer[6]);
+                        MyMarshalToVR5100_SW1_Binary_Regs(SW1_VOUT_REGADDR, InputBuffer[2]);
+                        MyMarshalToVR5100_SW1_Binary_Regs(SW1_VSTBY_REGADDR, InputBuffer[3]);
+                        MyMarshalToVR5100_SW1_Binary_Regs(SW1_VOFF_REGADDR, InputBuffer[4]);
+                        MyMarshalToVR5100_SW1_Binary_Regs(SW1_MODE_REGADDR, InputBuffer[5]);
+                        MyMarshalToVR5100_SW1_Binary_Regs(SW1_CONFIG_REGADDR, InputBuffer[6]);
 
-                        MyMarshalToVR5100_SW2_Binary_Regs(53, InputBuffer[12]);
-                        MyMarshalToVR5100_SW2_Binary_Regs(54, InputBuffer[13]);
-                        MyMarshalToVR5100_SW2_Binary_Regs(55, InputBuffer[14]);
-                        MyMarshalToVR5100_SW2_Binary_Regs(56, InputBuffer[15]);
-                        MyMarshalToVR5100_SW2_Binary_Regs(57, InputBuffer[16]);
+                        MyMarshalToVR5100_SW2_Binary_Regs(SW2_VOUT_REGADDR, InputBuffer[12]);
+                        MyMarshalToVR5100_SW2_Binary_Regs(SW2_VSTBY_REGADDR, InputBuffer[13]);
+                        MyMarshalToVR5100_SW2_Binary_Regs(SW2_VOFF_REGADDR, InputBuffer[14]);
+                        MyMarshalToVR5100_SW2_Binary_Regs(SW2_MODE_REGADDR, InputBuffer[15]);
+                        MyMarshalToVR5100_SW2_Binary_Regs(SW2_CONFIG_REGADDR, InputBuffer[16]);
 
-                        MyMarshalToVR5100_SW3_Binary_Regs(60, InputBuffer[17]);
-                        MyMarshalToVR5100_SW3_Binary_Regs(61, InputBuffer[18]);
-                        MyMarshalToVR5100_SW3_Binary_Regs(62, InputBuffer[19]);
-                        MyMarshalToVR5100_SW3_Binary_Regs(63, InputBuffer[20]);
-                        MyMarshalToVR5100_SW3_Binary_Regs(64, InputBuffer[21]);
+                        MyMarshalToVR5100_SW3_Binary_Regs(SW3_VOUT_REGADDR, InputBuffer[17]);
+                        MyMarshalToVR5100_SW3_Binary_Regs(SW3_VSTBY_REGADDR, InputBuffer[18]);
+                        MyMarshalToVR5100_SW3_Binary_Regs(SW3_VOFF_REGADDR, InputBuffer[19]);
+                        MyMarshalToVR5100_SW3_Binary_Regs(SW3_MODE_REGADDR, InputBuffer[20]);
+                        MyMarshalToVR5100_SW3_Binary_Regs(SW3_CONFIG_REGADDR, InputBuffer[21]);
 
-                        MyMarshalToVR5100_SWBST_Binary_Regs(102, InputBuffer[22]);
+                        MyMarshalToVR5100_SWBST_Binary_Regs(SWBST_CONTROL_REGADDR, InputBuffer[22]);
 
                         // Bytes 23, 25 and 26 come after the block read by the loop. Byte 24 is
                         // not used.
-                        MyMarshalToVR5100_SW_Regs(129, InputBuffer[23]);
-                        MyMarshalToVR5100_SW1_Binary_Regs(129, InputBuffer[23]);
+                        MyMarshalToVR5100_SW_Regs(SW1_PWRSEG_REGADDR, InputBuffer[23]);
+                        MyMarshalToVR5100_SW1_Binary_Regs(SW1_PWRSEG_REGADDR, InputBuffer[23]);
 
-                        MyMarshalToVR5100_SW_Regs(132, InputBuffer[25]);
-                        MyMarshalToVR5100_SW2_Binary_Regs(132, InputBuffer[25]);
+                        MyMarshalToVR5100_SW_Regs(SW2_PWRSEG_REGADDR, InputBuffer[25]);
+                        MyMarshalToVR5100_SW2_Binary_Regs(SW2_PWRSEG_REGADDR, InputBuffer[25]);
 
-                        MyMarshalToVR5100_SW_Regs(133, InputBuffer[26]);
-                        MyMarshalToVR5100_SW3_Binary_Regs(133, InputBuffer[26]);
+                        MyMarshalToVR5100_SW_Regs(SW3_PWRSEG_REGADDR, InputBuffer[26]);
+                        MyMarshalToVR5100_SW3_Binary_Regs(SW3_PWRSEG_REGADDR, InputBuffer[26]);
 
 
                         break;
@@ -646,7 +646,7 @@ namespace VR5100_HID_GUI
                             MyMarshalToVR5100_SW1_Binary_Regs(SW1_REGS[j], InputBuffer[j + 2]);
                             MyMarshalToVR5100_SW_Animation(SW1_REGS[j], InputBuffer[j + 2]);
                         }
-                        MyMarshalToVR5100_SW1_Binary_Regs(129, InputBuffer[7]);
+                        MyMarshalToVR5100_SW1_Binary_Regs(SW1_PWRSEG_REGADDR, InputBuffer[7]);
                         break;
 
                     case 0x37:
@@ -656,7 +656,7 @@ namespace VR5100_HID_GUI
                             MyMarshalToVR5100_SW2_Binary_Regs(SW2_REGS[j], InputBuffer[j + 2]);
                             MyMarshalToVR5100_SW_Animation(SW2_REGS[j], InputBuffer[j + 2]);
                         }
-                        MyMarshalToVR5100_SW2_Binary_Regs(132, InputBuffer[7]);
+                        MyMarshalToVR5100_SW2_Binary_Regs(SW2_PWRSEG_REGADDR, InputBuffer[7]);
                         break;
 
                     case 0x38:
@@ -666,7 +666,7 @@ namespace VR5100_HID_GUI
                             MyMarshalToVR5100_SW3_Binary_Regs(SW3_REGS[j], InputBuffer[j + 2]);
                             MyMarshalToVR5100_SW_Animation(SW3_REGS[j], InputBuffer[j + 2]);
                         }
-                        MyMarshalToVR5100_SW3_Binary_Regs(133, InputBuffer[7]);
+                        MyMarshalToVR5100_SW3_Binary_Regs(SW3_PWRSEG_REGADDR, InputBuffer[7]);
                         break;
 
 
@@ -678,15 +678,15 @@ namespace VR5100_HID_GUI
                             MyMarshalToVR5100_LIN_Regs(LIN_REGS[j], InputBuffer[j + 2]);
                             MyMarshalToVR5100_LIN_Animation(LIN_REGS[j], InputBuffer[j + 2]);
                         }
-                        MyMarshalToVR5100_LIN2_Binary_Regs(106, InputBuffer[2]);
-                        MyMarshalToVR5100_LIN2_Binary_Regs(107, InputBuffer[3]);
+                        MyMarshalToVR5100_LIN2_Binary_Regs(REFOUT_CONTROL_REGADDR, InputBuffer[2]);
+                        MyMarshalToVR5100_LIN2_Binary_Regs(VSNVS_CONTROL_REGADDR, InputBuffer[3]);
 
-                        MyMarshalToVR5100_LIN1_Binary_Regs(108, InputBuffer[4]);
-                        MyMarshalToVR5100_LIN1_Binary_Regs(109, InputBuffer[5]);
-                        MyMarshalToVR5100_LIN1_Binary_Regs(110, InputBuffer[6]);
-                        MyMarshalToVR5100_LIN1_Binary_Regs(111, InputBuffer[7]);
-                        MyMarshalToVR5100_LIN1_Binary_Regs(112, InputBuffer[8]);
-                        MyMarshalToVR5100_LIN1_Binary_Regs(113, InputBuffer[9]);
+                        MyMarshalToVR5100_LIN1_Binary_Regs(LDO1_CONTROL_REGADDR, InputBuffer[4]);
+                        MyMarshalToVR5100_LIN1_Binary_Regs(LDO2_CONTROL_REGADDR, InputBuffer[5]);
+                        MyMarshalToVR5100_LIN1_Binary_Regs(VSD_CONTROL_REGADDR, InputBuffer[6]);
+                        MyMarshalToVR5100_LIN1_Binary_Regs(V33_CONTROL_REGADDR, InputBuffer[7]);
+                        MyMarshalToVR5100_LIN1_Binary_Regs(LDO3_CONTROL_REGADDR, InputBuffer[8]);
+                        MyMarshalToVR5100_LIN1_Binary_Regs(LDO4_CONTROL_REGADDR, InputBuffer[9]);
                         break;
 
                     case 0x88:
@@ -696,15 +696,15 @@ namespace VR5100_HID_GUI
                         {
                             MyMarshalToVR5100_MISC_Regs(MISC_REGS[j], InputBuffer[j + 2]);
                         }
-                        MyMarshalToVR5100_MISC_Binary_Regs(0, InputBuffer[2]);
-                        MyMarshalToVR5100_MISC_Binary_Regs(3, InputBuffer[3]);
-                        MyMarshalToVR5100_MISC_Binary_Regs(4, InputBuffer[4]);
-                        MyMarshalToVR5100_MISC_Binary_Regs(26, InputBuffer[5]);
-                        MyMarshalToVR5100_MISC_Binary_Regs(27, InputBuffer[6]);
-                        MyMarshalToVR5100_RAM_Binary_Regs(28, InputBuffer[7]);
-                        MyMarshalToVR5100_RAM_Binary_Regs(29, InputBuffer[8]);
-                        MyMarshalToVR5100_RAM_Binary_Regs(30, InputBuffer[9]);
-                        MyMarshalToVR5100_RAM_Binary_Regs(31, InputBuffer[10]);
+                        MyMarshalToVR5100_MISC_Binary_Regs(VR5100_DEVICE_ID_REGADDR, InputBuffer[2]);
+                        MyMarshalToVR5100_MISC_Binary_Regs(VR5100_SILICONREV_ID_REGADDR, InputBuffer[3]);
+                        MyMarshalToVR5100_MISC_Binary_Regs(VR5100_FAB_ID_REGADDR, InputBuffer[4]);
+                        MyMarshalToVR5100_MISC_Binary_Regs(VR5100_COINCELL_CONTROL_REGADDR, InputBuffer[5]);
+                        MyMarshalToVR5100_MISC_Binary_Regs(VR5100_POWER_CONTROL_REGADDR, InputBuffer[6]);
+                        MyMarshalToVR5100_RAM_Binary_Regs(VR5100_MEMA_REGADDR, InputBuffer[7]);
+                        MyMarshalToVR5100_RAM_Binary_Regs(VR5100_MEMB_REGADDR, InputBuffer[8]);
+                        MyMarshalToVR5100_RAM_Binary_Regs(VR5100_MEMC_REGADDR, InputBuffer[9]);
+                        MyMarshalToVR5100_RAM_Binary_Regs(VR5100_MEMD_REGADDR, InputBuffer[10]);
                         break;
 
                     case 0x8A:
@@ -748,44 +748,44 @@ namespace VR5100_HID_GUI
                         {
                             MyMarshalToVR5100_OTP_Regs(OTP_REGS[j], InputBuffer[j + 2]);
                         }
-                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(224, InputBuffer[2]);
-                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(228, InputBuffer[3]);
-                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(232, InputBuffer[4]);
-                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(255, InputBuffer[5]);
+                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_PU_CONFIG_REGADDR, InputBuffer[2]);
+                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_TBB_POR_REGADDR, InputBuffer[3]);
+                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_PGOOD_REGADDR, InputBuffer[4]);
+                        MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_I2C_ADDR_REGADDR, InputBuffer[5]);
 
-                        MyMarshalToVR5100_SW1_OTP_Binary_Regs(160, InputBuffer[6]);
-                        MyMarshalToVR5100_SW1_OTP_Binary_Regs(161, InputBuffer[7]);
-                        MyMarshalToVR5100_SW1_OTP_Binary_Regs(162, InputBuffer[8]);
+                        MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_VOUT_REGADDR, InputBuffer[6]);
+                        MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_SEQ_REGADDR, InputBuffer[7]);
+                        MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_CONFIG_REGADDR, InputBuffer[8]);
 
-                        MyMarshalToVR5100_SW2_OTP_Binary_Regs(172, InputBuffer[11]);
-                        MyMarshalToVR5100_SW2_OTP_Binary_Regs(173, InputBuffer[12]);
-                        MyMarshalToVR5100_SW2_OTP_Binary_Regs(174, InputBuffer[13]);
+                        MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_VOUT_REGADDR, InputBuffer[11]);
+                        MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_SEQ_REGADDR, InputBuffer[12]);
+                        MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_CONFIG_REGADDR, InputBuffer[13]);
 
-                        MyMarshalToVR5100_SW3_OTP_Binary_Regs(176, InputBuffer[14]);
-                        MyMarshalToVR5100_SW3_OTP_Binary_Regs(177, InputBuffer[15]);
-                        MyMarshalToVR5100_SW3_OTP_Binary_Regs(178, InputBuffer[16]);
+                        MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_VOUT_REGADDR, InputBuffer[14]);
+                        MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_SEQ_REGADDR, InputBuffer[15]);
+                        MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_CONFIG_REGADDR, InputBuffer[16]);
 
-                        MyMarshalToVR5100_SWBST_OTP_Binary_Regs(188, InputBuffer[17]);
-                        MyMarshalToVR5100_SWBST_OTP_Binary_Regs(189, InputBuffer[18]);
+                        MyMarshalToVR5100_SWBST_OTP_Binary_Regs(SWBST_OTP_VOUT_REGADDR, InputBuffer[17]);
+                        MyMarshalToVR5100_SWBST_OTP_Binary_Regs(SWBST_OTP_SEQ_REGADDR, InputBuffer[18]);
 
-                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(192, InputBuffer[19]);
-                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(200, InputBuffer[20]);
+                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSNVS_OTP_VOUT_REGADDR, InputBuffer[19]);
+                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO1_OTP_VOUT_REGADDR, InputBuffer[20]);
 
-                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(201, InputBuffer[21]);
-                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(204, InputBuffer[22]);
+                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO1_OTP_SEQ_REGADDR, InputBuffer[21]);
+                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO2_OTP_VOUT_REGADDR, InputBuffer[22]);
 
-                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(205, InputBuffer[23]);
-                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(208, InputBuffer[24]);
+                        MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO2_OTP_SEQ_REGADDR, InputBuffer[23]);
+                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSD_OTP_VOUT_REGADDR, InputBuffer[24]);
 
-                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(209, InputBuffer[25]);
-                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(212, InputBuffer[26]);
+                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSD_OTP_SEQ_REGADDR, InputBuffer[25]);
+                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(V33_OTP_VOUT_REGADDR, InputBuffer[26]);
 
-                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(213, InputBuffer[27]);
-                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(216, InputBuffer[28]);
+                        MyMarshalToVR5100_LIN3_OTP_Binary_Regs(V33_OTP_SEQ_REGADDR, InputBuffer[27]);
+                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO3_OTP_VOUT_REGADDR, InputBuffer[28]);
 
-                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(217, InputBuffer[29]);
-                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(220, InputBuffer[30]);
-                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(221, InputBuffer[31]);
+                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO3_OTP_SEQ_REGADDR, InputBuffer[29]);
+                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO4_OTP_VOUT_REGADDR, InputBuffer[30]);
+                        MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO4_OTP_SEQ_REGADDR, InputBuffer[31]);
                         break;
 
                     case 0x70:

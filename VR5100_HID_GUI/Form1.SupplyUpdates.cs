@@ -23,7 +23,7 @@ namespace VR5100_HID_GUI
           // Bit 0x0001 holds the value written to the SW1OUT address.
           if ((VR5100_SW_FUNC_REGS.SW1_Update_Register & 0x0001) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW1OUT, VR5100_SW_FUNC_REGS.SW1_Vout, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW1OUT, VR5100_SW_FUNC_REGS.SW1_Vout, 0, 0);
                
                 // Clearing with 0xFFFE removes only bit 0. For example, 0x0025 becomes 0x0024. The
                 // cast back to UInt16 is needed because & on UInt16 operands yields an int.
@@ -36,7 +36,7 @@ namespace VR5100_HID_GUI
             // Bit 0x0002 holds the value written to the SW1STBY address.
             if ((VR5100_SW_FUNC_REGS.SW1_Update_Register & 0x0002) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW1STBY, VR5100_SW_FUNC_REGS.SW1_Vstby, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW1STBY, VR5100_SW_FUNC_REGS.SW1_Vstby, 0, 0);
                 
                 VR5100_SW_FUNC_REGS.SW1_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW1_Update_Register & 0xFFFD);
                 MyMarshalToVR5100_SW1_Binary_Regs(VR5100_INT_ADDR.SW1STBY, VR5100_SW_FUNC_REGS.SW1_Vstby);
@@ -47,7 +47,7 @@ namespace VR5100_HID_GUI
             // Bit 0x0004 holds the value written to the SW1LPM address.
             if ((VR5100_SW_FUNC_REGS.SW1_Update_Register & 0x0004) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW1LPM, VR5100_SW_FUNC_REGS.SW1_Voff, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW1LPM, VR5100_SW_FUNC_REGS.SW1_Voff, 0, 0);
                 VR5100_SW_FUNC_REGS.SW1_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW1_Update_Register & 0xFFFB);
                 MyMarshalToVR5100_SW1_Binary_Regs(VR5100_INT_ADDR.SW1LPM, VR5100_SW_FUNC_REGS.SW1_Voff);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW1LPM, VR5100_SW_FUNC_REGS.SW1_Voff);
@@ -58,7 +58,7 @@ namespace VR5100_HID_GUI
             // SW1MODE. If more than one of them is set, the same byte is written once per set bit.
             if ((VR5100_SW_FUNC_REGS.SW1_Update_Register & 0x0008) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW1MODE, VR5100_SW_FUNC_REGS.SW1_Mode_Register, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW1MODE, VR5100_SW_FUNC_REGS.SW1_Mode_Register, 0, 0);
                 MyMarshalToVR5100_SW1_Binary_Regs(VR5100_INT_ADDR.SW1MODE, VR5100_SW_FUNC_REGS.SW1_Mode_Register);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW1MODE, VR5100_SW_FUNC_REGS.SW1_Mode_Register);
                 MyMarshalToForm("AddItemToListBox", "SW1 Mode = " + VR5100_SW_FUNC_REGS.SW1_strMode);
@@ -70,7 +70,7 @@ namespace VR5100_HID_GUI
 
             if ((VR5100_SW_FUNC_REGS.SW1_Update_Register & 0x0010) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW1MODE, VR5100_SW_FUNC_REGS.SW1_Mode_Register, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW1MODE, VR5100_SW_FUNC_REGS.SW1_Mode_Register, 0, 0);
                 MyMarshalToVR5100_SW1_Binary_Regs(VR5100_INT_ADDR.SW1MODE, VR5100_SW_FUNC_REGS.SW1_Mode_Register);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW1MODE, VR5100_SW_FUNC_REGS.SW1_Mode_Register);
                 MyMarshalToForm("AddItemToListBox", "SW1 Mode = " + VR5100_SW_FUNC_REGS.SW1_strMode);
@@ -81,7 +81,7 @@ namespace VR5100_HID_GUI
             // reflects whatever SW1_OMode holds when the button is clicked.
             if ((VR5100_SW_FUNC_REGS.SW1_Update_Register & 0x0100) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW1MODE, VR5100_SW_FUNC_REGS.SW1_Mode_Register, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW1MODE, VR5100_SW_FUNC_REGS.SW1_Mode_Register, 0, 0);
                 MyMarshalToVR5100_SW1_Binary_Regs(VR5100_INT_ADDR.SW1MODE, VR5100_SW_FUNC_REGS.SW1_Mode_Register);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW1MODE, VR5100_SW_FUNC_REGS.SW1_Mode_Register);
 
@@ -102,7 +102,7 @@ namespace VR5100_HID_GUI
             // Each block logs only its own field.
             if ((VR5100_SW_FUNC_REGS.SW1_Update_Register & 0x0020) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW1CONF, VR5100_SW_FUNC_REGS.SW1_Configuration, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW1CONF, VR5100_SW_FUNC_REGS.SW1_Configuration, 0, 0);
                 VR5100_SW_FUNC_REGS.SW1_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW1_Update_Register & 0xFFDF);
                 MyMarshalToVR5100_SW1_Binary_Regs(VR5100_INT_ADDR.SW1CONF, VR5100_SW_FUNC_REGS.SW1_Configuration);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW1CONF, VR5100_SW_FUNC_REGS.SW1_Configuration);
@@ -111,7 +111,7 @@ namespace VR5100_HID_GUI
 
             if ((VR5100_SW_FUNC_REGS.SW1_Update_Register & 0x0040) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW1CONF, VR5100_SW_FUNC_REGS.SW1_Configuration, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW1CONF, VR5100_SW_FUNC_REGS.SW1_Configuration, 0, 0);
                 VR5100_SW_FUNC_REGS.SW1_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW1_Update_Register & 0xFFBF);
                 MyMarshalToVR5100_SW1_Binary_Regs(VR5100_INT_ADDR.SW1CONF, VR5100_SW_FUNC_REGS.SW1_Configuration);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW1CONF, VR5100_SW_FUNC_REGS.SW1_Configuration);
@@ -120,7 +120,7 @@ namespace VR5100_HID_GUI
 
             if ((VR5100_SW_FUNC_REGS.SW1_Update_Register & 0x0080) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW1CONF, VR5100_SW_FUNC_REGS.SW1_Configuration, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW1CONF, VR5100_SW_FUNC_REGS.SW1_Configuration, 0, 0);
                 VR5100_SW_FUNC_REGS.SW1_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW1_Update_Register & 0xFF7F);
                 MyMarshalToVR5100_SW1_Binary_Regs(VR5100_INT_ADDR.SW1CONF, VR5100_SW_FUNC_REGS.SW1_Configuration);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW1CONF, VR5100_SW_FUNC_REGS.SW1_Configuration);          
@@ -130,7 +130,7 @@ namespace VR5100_HID_GUI
             // above. The tests do not run in bit order.
             if ((VR5100_SW_FUNC_REGS.SW1_Update_Register & 0x0200) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW1CONF, VR5100_SW_FUNC_REGS.SW1_Configuration, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW1CONF, VR5100_SW_FUNC_REGS.SW1_Configuration, 0, 0);
                 VR5100_SW_FUNC_REGS.SW1_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW1_Update_Register & 0xFDFF);
                 MyMarshalToVR5100_SW1_Binary_Regs(VR5100_INT_ADDR.SW1CONF, VR5100_SW_FUNC_REGS.SW1_Configuration);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW1CONF, VR5100_SW_FUNC_REGS.SW1_Configuration);
@@ -145,7 +145,7 @@ namespace VR5100_HID_GUI
                 // it. The final write leaves 0x7F at 0x00, the value the other writes in this
                 // handler run with, so keep the three writes together and in this order.
                 Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, 0x7F, 0x02, 0, 0);
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW1PSEG, VR5100_SW_FUNC_REGS.SW1_Power_Segment, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW1PSEG, VR5100_SW_FUNC_REGS.SW1_Power_Segment, 0, 0);
                 Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, 0x7F, 0x00, 0, 0);
                 VR5100_SW_FUNC_REGS.SW1_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW1_Update_Register & 0xFBFF);
                 // This block refreshes only the binary view; it makes no animation call for the
@@ -170,7 +170,7 @@ namespace VR5100_HID_GUI
         {
              if ((VR5100_SW_FUNC_REGS.SW2_Update_Register & 0x0001) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2OUT, VR5100_SW_FUNC_REGS.SW2_Vout_Register, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW2OUT, VR5100_SW_FUNC_REGS.SW2_Vout_Register, 0, 0);
                 // Clearing with 0xFFFE removes only bit 0 of SW2_Update_Register.
                 VR5100_SW_FUNC_REGS.SW2_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW2_Update_Register & 0xFFFE);
                 MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2OUT, VR5100_SW_FUNC_REGS.SW2_Vout_Register);
@@ -180,7 +180,7 @@ namespace VR5100_HID_GUI
 
             if ((VR5100_SW_FUNC_REGS.SW2_Update_Register & 0x0002) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2STBY, VR5100_SW_FUNC_REGS.SW2_Vstby_Register, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW2STBY, VR5100_SW_FUNC_REGS.SW2_Vstby_Register, 0, 0);
                 VR5100_SW_FUNC_REGS.SW2_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW2_Update_Register & 0xFFFD);
                 MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2STBY, VR5100_SW_FUNC_REGS.SW2_Vstby_Register);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2STBY, VR5100_SW_FUNC_REGS.SW2_Vstby_Register);
@@ -189,7 +189,7 @@ namespace VR5100_HID_GUI
 
             if ((VR5100_SW_FUNC_REGS.SW2_Update_Register & 0x0004) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2LPM, VR5100_SW_FUNC_REGS.SW2_Voff_Register, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW2LPM, VR5100_SW_FUNC_REGS.SW2_Voff_Register, 0, 0);
                 VR5100_SW_FUNC_REGS.SW2_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW2_Update_Register & 0xFFFB);
                 MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2LPM, VR5100_SW_FUNC_REGS.SW2_Voff_Register);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2LPM, VR5100_SW_FUNC_REGS.SW2_Voff_Register);
@@ -199,7 +199,7 @@ namespace VR5100_HID_GUI
             if ((VR5100_SW_FUNC_REGS.SW2_Update_Register & 0x0008) > 0)
             {
                 // Bits 0x0008, 0x0010 and 0x0100 all resend the whole SW2_Mode_Register byte.
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2MODE, VR5100_SW_FUNC_REGS.SW2_Mode_Register, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW2MODE, VR5100_SW_FUNC_REGS.SW2_Mode_Register, 0, 0);
                 MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2MODE, VR5100_SW_FUNC_REGS.SW2_Mode_Register);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2MODE, VR5100_SW_FUNC_REGS.SW2_Mode_Register);
                 MyMarshalToForm("AddItemToListBox", "SW2 Mode = " + VR5100_SW_FUNC_REGS.SW2_strMode);
@@ -208,7 +208,7 @@ namespace VR5100_HID_GUI
 
             if ((VR5100_SW_FUNC_REGS.SW2_Update_Register & 0x0010) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2MODE, VR5100_SW_FUNC_REGS.SW2_Mode_Register, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW2MODE, VR5100_SW_FUNC_REGS.SW2_Mode_Register, 0, 0);
                 MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2MODE, VR5100_SW_FUNC_REGS.SW2_Mode_Register);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2MODE, VR5100_SW_FUNC_REGS.SW2_Mode_Register);
                 MyMarshalToForm("AddItemToListBox", "SW2 Mode = " + VR5100_SW_FUNC_REGS.SW2_strMode);
@@ -218,7 +218,7 @@ namespace VR5100_HID_GUI
             // The log for this bit depends on SW2_OMode at the time of the click.
             if ((VR5100_SW_FUNC_REGS.SW2_Update_Register & 0x0100) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2MODE, VR5100_SW_FUNC_REGS.SW2_Mode_Register, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW2MODE, VR5100_SW_FUNC_REGS.SW2_Mode_Register, 0, 0);
                 MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2MODE, VR5100_SW_FUNC_REGS.SW2_Mode_Register);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2MODE, VR5100_SW_FUNC_REGS.SW2_Mode_Register);
 
@@ -238,7 +238,7 @@ namespace VR5100_HID_GUI
             {
                 // Bits 0x0020, 0x0040, 0x0080 and 0x0200 all resend the full SW2_Configuration
                 // byte to SW2CONF.
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2CONF, VR5100_SW_FUNC_REGS.SW2_Configuration, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW2CONF, VR5100_SW_FUNC_REGS.SW2_Configuration, 0, 0);
                 VR5100_SW_FUNC_REGS.SW2_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW2_Update_Register & 0xFFDF);
                 MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2CONF, VR5100_SW_FUNC_REGS.SW2_Configuration);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2CONF, VR5100_SW_FUNC_REGS.SW2_Configuration);
@@ -247,7 +247,7 @@ namespace VR5100_HID_GUI
 
             if ((VR5100_SW_FUNC_REGS.SW2_Update_Register & 0x0040) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2CONF, VR5100_SW_FUNC_REGS.SW2_Configuration, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW2CONF, VR5100_SW_FUNC_REGS.SW2_Configuration, 0, 0);
                 VR5100_SW_FUNC_REGS.SW2_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW2_Update_Register & 0xFFBF);
                 MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2CONF, VR5100_SW_FUNC_REGS.SW2_Configuration);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2CONF, VR5100_SW_FUNC_REGS.SW2_Configuration);
@@ -256,7 +256,7 @@ namespace VR5100_HID_GUI
 
             if ((VR5100_SW_FUNC_REGS.SW2_Update_Register & 0x0080) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2CONF, VR5100_SW_FUNC_REGS.SW2_Configuration, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW2CONF, VR5100_SW_FUNC_REGS.SW2_Configuration, 0, 0);
                 VR5100_SW_FUNC_REGS.SW2_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW2_Update_Register & 0xFF7F);
                 MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2CONF, VR5100_SW_FUNC_REGS.SW2_Configuration);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2CONF, VR5100_SW_FUNC_REGS.SW2_Configuration);               
@@ -265,7 +265,7 @@ namespace VR5100_HID_GUI
 
             if ((VR5100_SW_FUNC_REGS.SW2_Update_Register & 0x0200) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2CONF, VR5100_SW_FUNC_REGS.SW2_Configuration, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW2CONF, VR5100_SW_FUNC_REGS.SW2_Configuration, 0, 0);
                 VR5100_SW_FUNC_REGS.SW2_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW2_Update_Register & 0xFDFF);
                 MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2CONF, VR5100_SW_FUNC_REGS.SW2_Configuration);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW2CONF, VR5100_SW_FUNC_REGS.SW2_Configuration);
@@ -278,7 +278,7 @@ namespace VR5100_HID_GUI
                 // Register 0x7F is set to 0x02 before the SW2PSEG write and back to 0x00 after it.
                 // The reset must stay after the PSEG write.
                 Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, 0x7F, 0x02, 0, 0);
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW2PSEG, VR5100_SW_FUNC_REGS.SW2_Power_Segment, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW2PSEG, VR5100_SW_FUNC_REGS.SW2_Power_Segment, 0, 0);
                 Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, 0x7F, 0x00, 0, 0);
                 VR5100_SW_FUNC_REGS.SW2_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW2_Update_Register & 0xFBFF);
                 // The power-segment change refreshes only the binary view, with no animation call.
@@ -301,7 +301,7 @@ namespace VR5100_HID_GUI
         {
             if ((VR5100_SW_FUNC_REGS.SW3_Update_Register & 0x0001) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW3OUT, VR5100_SW_FUNC_REGS.SW3_Vout, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW3OUT, VR5100_SW_FUNC_REGS.SW3_Vout, 0, 0);
                 MyMarshalToVR5100_SW3_Binary_Regs(VR5100_INT_ADDR.SW3OUT, VR5100_SW_FUNC_REGS.SW3_Vout);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW3OUT, VR5100_SW_FUNC_REGS.SW3_Vout);
                 MyMarshalToForm("AddItemToListBox", "SW3 Vout = " + VR5100_SW_FUNC_REGS.SW3_strVout + " V");
@@ -311,7 +311,7 @@ namespace VR5100_HID_GUI
 
             if ((VR5100_SW_FUNC_REGS.SW3_Update_Register & 0x0002) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW3STBY, VR5100_SW_FUNC_REGS.SW3_Vstby, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW3STBY, VR5100_SW_FUNC_REGS.SW3_Vstby, 0, 0);
                 MyMarshalToVR5100_SW3_Binary_Regs(VR5100_INT_ADDR.SW3STBY, VR5100_SW_FUNC_REGS.SW3_Vstby);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW3STBY, VR5100_SW_FUNC_REGS.SW3_Vstby);
                 MyMarshalToForm("AddItemToListBox", "SW3 Vstby = " + VR5100_SW_FUNC_REGS.SW3_strVstby + " V");
@@ -320,7 +320,7 @@ namespace VR5100_HID_GUI
 
             if ((VR5100_SW_FUNC_REGS.SW3_Update_Register & 0x0004) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW3LPM, VR5100_SW_FUNC_REGS.SW3_Voff, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW3LPM, VR5100_SW_FUNC_REGS.SW3_Voff, 0, 0);
                 MyMarshalToVR5100_SW3_Binary_Regs(VR5100_INT_ADDR.SW3LPM, VR5100_SW_FUNC_REGS.SW3_Voff);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW3LPM, VR5100_SW_FUNC_REGS.SW3_Voff);
                 MyMarshalToForm("AddItemToListBox", "SW3 Voff = " + VR5100_SW_FUNC_REGS.SW3_strVoff + " V");
@@ -329,7 +329,7 @@ namespace VR5100_HID_GUI
             // Bits 0x0008, 0x0010 and 0x0100 all resend the whole SW3_Mode_Register byte.
             if ((VR5100_SW_FUNC_REGS.SW3_Update_Register & 0x0008) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW3MODE, VR5100_SW_FUNC_REGS.SW3_Mode_Register, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW3MODE, VR5100_SW_FUNC_REGS.SW3_Mode_Register, 0, 0);
                 MyMarshalToVR5100_SW3_Binary_Regs(VR5100_INT_ADDR.SW3MODE, VR5100_SW_FUNC_REGS.SW3_Mode_Register);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW3MODE,VR5100_SW_FUNC_REGS.SW3_Mode_Register);
                 VR5100_SW_FUNC_REGS.SW3_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW3_Update_Register & 0xFFF7);
@@ -337,7 +337,7 @@ namespace VR5100_HID_GUI
             }
             if ((VR5100_SW_FUNC_REGS.SW3_Update_Register & 0x0010) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW3MODE, VR5100_SW_FUNC_REGS.SW3_Mode_Register, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW3MODE, VR5100_SW_FUNC_REGS.SW3_Mode_Register, 0, 0);
                 MyMarshalToVR5100_SW3_Binary_Regs(VR5100_INT_ADDR.SW3MODE, VR5100_SW_FUNC_REGS.SW3_Mode_Register);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW3MODE, VR5100_SW_FUNC_REGS.SW3_Mode_Register);
                 VR5100_SW_FUNC_REGS.SW3_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW3_Update_Register & 0xFFEF);
@@ -347,7 +347,7 @@ namespace VR5100_HID_GUI
             // The log for this bit depends on SW3_OMode at the time of the click.
             if ((VR5100_SW_FUNC_REGS.SW3_Update_Register & 0x0100) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW3MODE, VR5100_SW_FUNC_REGS.SW3_Mode_Register, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW3MODE, VR5100_SW_FUNC_REGS.SW3_Mode_Register, 0, 0);
                 MyMarshalToVR5100_SW3_Binary_Regs(VR5100_INT_ADDR.SW3MODE, VR5100_SW_FUNC_REGS.SW3_Mode_Register);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW3MODE, VR5100_SW_FUNC_REGS.SW3_Mode_Register);
                 VR5100_SW_FUNC_REGS.SW3_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW3_Update_Register & 0xFEFF);
@@ -365,7 +365,7 @@ namespace VR5100_HID_GUI
             // SW3CONF.
             if ((VR5100_SW_FUNC_REGS.SW3_Update_Register & 0x0020) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW3CONF, VR5100_SW_FUNC_REGS.SW3_Configuration, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW3CONF, VR5100_SW_FUNC_REGS.SW3_Configuration, 0, 0);
                 VR5100_SW_FUNC_REGS.SW3_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW3_Update_Register & 0xFFDF);
                 MyMarshalToVR5100_SW3_Binary_Regs(VR5100_INT_ADDR.SW3CONF, VR5100_SW_FUNC_REGS.SW3_Configuration);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW3CONF, VR5100_SW_FUNC_REGS.SW3_Configuration);
@@ -374,7 +374,7 @@ namespace VR5100_HID_GUI
 
             if ((VR5100_SW_FUNC_REGS.SW3_Update_Register & 0x0040) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW3CONF, VR5100_SW_FUNC_REGS.SW3_Configuration, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW3CONF, VR5100_SW_FUNC_REGS.SW3_Configuration, 0, 0);
                 VR5100_SW_FUNC_REGS.SW3_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW3_Update_Register & 0xFFBF);
                 MyMarshalToVR5100_SW3_Binary_Regs(VR5100_INT_ADDR.SW3CONF, VR5100_SW_FUNC_REGS.SW3_Configuration);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW3CONF, VR5100_SW_FUNC_REGS.SW3_Configuration);
@@ -383,7 +383,7 @@ namespace VR5100_HID_GUI
 
             if ((VR5100_SW_FUNC_REGS.SW3_Update_Register & 0x0080) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW3CONF, VR5100_SW_FUNC_REGS.SW3_Configuration, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW3CONF, VR5100_SW_FUNC_REGS.SW3_Configuration, 0, 0);
                 VR5100_SW_FUNC_REGS.SW3_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW3_Update_Register & 0xFF7F);
                 MyMarshalToVR5100_SW3_Binary_Regs(VR5100_INT_ADDR.SW3CONF, VR5100_SW_FUNC_REGS.SW3_Configuration);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW3CONF, VR5100_SW_FUNC_REGS.SW3_Configuration);
@@ -392,7 +392,7 @@ namespace VR5100_HID_GUI
             
             if ((VR5100_SW_FUNC_REGS.SW3_Update_Register & 0x0200) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW3CONF, VR5100_SW_FUNC_REGS.SW3_Configuration, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW3CONF, VR5100_SW_FUNC_REGS.SW3_Configuration, 0, 0);
                 VR5100_SW_FUNC_REGS.SW3_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW3_Update_Register & 0xFDFF);
                 MyMarshalToVR5100_SW3_Binary_Regs(VR5100_INT_ADDR.SW3CONF, VR5100_SW_FUNC_REGS.SW3_Configuration);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SW3CONF, VR5100_SW_FUNC_REGS.SW3_Configuration);
@@ -405,7 +405,7 @@ namespace VR5100_HID_GUI
                 // Register 0x7F is set to 0x02 before the SW3PSEG write and back to 0x00 after it,
                 // so the writes that follow run with 0x7F at 0x00.
                 Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, 0x7F, 0x02, 0, 0);
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SW3PSEG, VR5100_SW_FUNC_REGS.SW3_Power_Segment, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW3PSEG, VR5100_SW_FUNC_REGS.SW3_Power_Segment, 0, 0);
                 Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, 0x7F, 0x00, 0, 0);
                 VR5100_SW_FUNC_REGS.SW3_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW3_Update_Register & 0xFBFF);
                 MyMarshalToVR5100_SW3_Binary_Regs(VR5100_INT_ADDR.SW3PSEG, VR5100_SW_FUNC_REGS.SW3_Power_Segment);
@@ -425,7 +425,7 @@ namespace VR5100_HID_GUI
         {
             if ((VR5100_SW_FUNC_REGS.SWBST_Update_Register & 0x0001) > 0)
                 {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SWBST_CTRL, VR5100_SW_FUNC_REGS.SWBST_Control, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SWBST_CTRL, VR5100_SW_FUNC_REGS.SWBST_Control, 0, 0);
                 // The flags are handled as a byte here, so the clear masks are 8-bit. For example,
                 // 0xFE clears bit 0, turning 0x07 into 0x06.
                 VR5100_SW_FUNC_REGS.SWBST_Update_Register = (byte)(VR5100_SW_FUNC_REGS.SWBST_Update_Register & 0xFE);
@@ -437,7 +437,7 @@ namespace VR5100_HID_GUI
             // Bit 0x0002 marks the normal mode setting.
             if ((VR5100_SW_FUNC_REGS.SWBST_Update_Register & 0x0002) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SWBST_CTRL, VR5100_SW_FUNC_REGS.SWBST_Control, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SWBST_CTRL, VR5100_SW_FUNC_REGS.SWBST_Control, 0, 0);
                 VR5100_SW_FUNC_REGS.SWBST_Update_Register = (byte)(VR5100_SW_FUNC_REGS.SWBST_Update_Register & 0xFD);
                 MyMarshalToVR5100_SWBST_Binary_Regs(VR5100_INT_ADDR.SWBST_CTRL, VR5100_SW_FUNC_REGS.SWBST_Control);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SWBST_CTRL, VR5100_SW_FUNC_REGS.SWBST_Control);
@@ -447,7 +447,7 @@ namespace VR5100_HID_GUI
             // Bit 0x0004 marks the standby mode setting.
             if ((VR5100_SW_FUNC_REGS.SWBST_Update_Register & 0x0004) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.SWBST_CTRL, VR5100_SW_FUNC_REGS.SWBST_Control, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SWBST_CTRL, VR5100_SW_FUNC_REGS.SWBST_Control, 0, 0);
                 VR5100_SW_FUNC_REGS.SWBST_Update_Register = (byte)(VR5100_SW_FUNC_REGS.SWBST_Update_Register & 0xFB);
                 MyMarshalToVR5100_SWBST_Binary_Regs(VR5100_INT_ADDR.SWBST_CTRL, VR5100_SW_FUNC_REGS.SWBST_Control);
                 MyMarshalToVR5100_SW_Animation(VR5100_INT_ADDR.SWBST_CTRL, VR5100_SW_FUNC_REGS.SWBST_Control);
@@ -468,7 +468,7 @@ namespace VR5100_HID_GUI
         {
             if ((VR5100_LIN_FUNC_REGS.LDO1_Update_Register & 0x0001) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register, 0, 0);
                 // Clearing with 0xFE removes only bit 0 of the byte-wide LDO1 flags.
                 VR5100_LIN_FUNC_REGS.LDO1_Update_Register = (byte)(VR5100_LIN_FUNC_REGS.LDO1_Update_Register & 0xFE);
                 MyMarshalToVR5100_LIN1_Binary_Regs(VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register);
@@ -479,7 +479,7 @@ namespace VR5100_HID_GUI
             // Bit 0x0002 writes the register and refreshes the views, but it adds no log line.
             if ((VR5100_LIN_FUNC_REGS.LDO1_Update_Register & 0x0002) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register, 0, 0);
                 VR5100_LIN_FUNC_REGS.LDO1_Update_Register = (byte)(VR5100_LIN_FUNC_REGS.LDO1_Update_Register & 0xFD);
                 MyMarshalToVR5100_LIN1_Binary_Regs(VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register);
                 MyMarshalToVR5100_LIN_Animation(VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register);
@@ -488,7 +488,7 @@ namespace VR5100_HID_GUI
             // Bit 0x0010 logs from LDO1_OMODE at the time of the click.
             if ((VR5100_LIN_FUNC_REGS.LDO1_Update_Register & 0x0010) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register, 0, 0);
                 VR5100_LIN_FUNC_REGS.LDO1_Update_Register = (byte)(VR5100_LIN_FUNC_REGS.LDO1_Update_Register & 0xEF);
                 MyMarshalToVR5100_LIN1_Binary_Regs(VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register);
                 MyMarshalToVR5100_LIN_Animation(VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register);
@@ -505,7 +505,7 @@ namespace VR5100_HID_GUI
             // Bit 0x0008 logs from LDO1_LPM_Enable.
             if ((VR5100_LIN_FUNC_REGS.LDO1_Update_Register & 0x0008) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register, 0, 0);
                 VR5100_LIN_FUNC_REGS.LDO1_Update_Register = (byte)(VR5100_LIN_FUNC_REGS.LDO1_Update_Register & 0xF7);
                 MyMarshalToVR5100_LIN1_Binary_Regs(VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register);
                 MyMarshalToVR5100_LIN_Animation(VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register);
@@ -522,7 +522,7 @@ namespace VR5100_HID_GUI
             // Bit 0x0004 logs from LDO1_Standby_Enable.
             if ((VR5100_LIN_FUNC_REGS.LDO1_Update_Register & 0x0004) > 0)
             {
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, (byte)VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register, 0, 0);
                 VR5100_LIN_FUNC_REGS.LDO1_Update_Register = (byte)(VR5100_LIN_FUNC_REGS.LDO1_Update_Register & 0xFB);
                 MyMarshalToVR5100_LIN1_Binary_Regs(VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register);
                 MyMarshalToVR5100_LIN_Animation(VR5100_INT_ADDR.LDO1_CTRL, VR5100_LIN_FUNC_REGS.LDO1_Control_Register);
