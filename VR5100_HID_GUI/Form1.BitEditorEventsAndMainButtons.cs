@@ -349,7 +349,7 @@ namespace VR5100_HID_GUI
                 //  Find the HID
                 Send_Target(GET_CONFIG, 0x00, 0x00, 0x00, 0x00, 0x00);
                 //  Find a details buffer that will be in/out for I2C comm
-                DataDestination = 4;
+                DataDestination = SILENT;
                 //  Detect HW configuration 
                 Send_Target(GET_DATA_DESTINATION, 0x00, 0x00, 0x00, 0x00, 0x00);
 
@@ -489,9 +489,9 @@ namespace VR5100_HID_GUI
                 // DataDestination is set to 5 before every meter read, both here and in the sample
                 // timer. The enable path uses 4, so this must be set again before each meter
                 // command.
-                DataDestination = 5;
+                DataDestination = METERS;
                 Send_Target(READ_ALL_SUPPLIES, 0x00, 0x00, 0x00, 0x00, 0x00);
-                DataDestination = 0;
+                DataDestination = MAIN_LOG;
             }
 
         }
@@ -541,9 +541,9 @@ namespace VR5100_HID_GUI
                 {
                     // DataDestination is set before Send_Target on each tick because other
                     // commands may have changed it between ticks.
-                    DataDestination = 5;
+                    DataDestination = METERS;
                     Send_Target(READ_ALL_SUPPLIES, 0x00, 0x00, 0x00, 0x00, 0x00);
-                    DataDestination = 0;
+                    DataDestination = MAIN_LOG;
                 }
             }
         }

@@ -418,7 +418,7 @@ namespace VR5100_HID_GUI
         public bool IsTargetThere()
         {
             // DataDestination 0x03 marks the reply to 0x1E for this check.
-            DataDestination = 0x03;
+            DataDestination = TEST;
             if (USB_Device_Connected == true)
             {
                 // The query is sent only while a device is connected. Otherwise the last stored
@@ -609,7 +609,7 @@ namespace VR5100_HID_GUI
             // the script log (1), and only the script path resets DataDestination to 0.
             if ((InputBuffer[0]) == PROGRAM_DEVICE) //Programming Complete special 0x76 response
             {
-                if (DataDestination == 0)//Place data into the log box
+                if (DataDestination == MAIN_LOG)//Place data into the log box
                 {
                     MyMarshalToForm("AddItemToListBox", "PROGRAMMING COMPLETE");
                     // Stopping the blink timer and clearing the button state ends the programming
@@ -618,12 +618,12 @@ namespace VR5100_HID_GUI
                     Program_Button_State = false;
                    
                 }
-                else if(DataDestination == 1)//Ped data into the script menu
+                else if(DataDestination == SCRIPT_LOG)//Ped data into the script menu
                 {
                     MyMarshaltoScriptLog("PROGRAMMING COMPLETE");
                     Program_Blink.Enabled = false;
                     Program_Button_State = false;
-                    DataDestination = 0;
+                    DataDestination = MAIN_LOG;
                 }
             }
 

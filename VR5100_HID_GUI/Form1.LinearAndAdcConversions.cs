@@ -1209,7 +1209,7 @@ namespace VR5100_HID_GUI
             try
             {
                 ushort errors = 0x00;
-                if (DataDestination == 1)
+                if (DataDestination == SCRIPT_LOG)
                 {
                     MyMarshaltoScriptLog("Verifying Programming...");
                 }
@@ -1240,7 +1240,7 @@ namespace VR5100_HID_GUI
                     {
                         if (InputBuffer[(i + 2)] > 0)
                         {
-                            if (DataDestination == 1)
+                            if (DataDestination == SCRIPT_LOG)
                             {
                                 MyMarshaltoScriptLog("Register [0x" + OTP_REGS[i].ToString("X2") + "] = FAIL");
                             }
@@ -1251,7 +1251,7 @@ namespace VR5100_HID_GUI
                             errors++;
                         }
                     }
-                    if (DataDestination == 1)
+                    if (DataDestination == SCRIPT_LOG)
                     {
                         // Byte 32 is separate from the 30 per-register bytes. Only the value 0x01
                         // is reported as an ECC error.
@@ -1265,7 +1265,7 @@ namespace VR5100_HID_GUI
                         }
                         // Script-log mode lasts for one verification only. Later reports go to the
                         // list box unless DataDestination is set to 1 again.
-                        DataDestination = 0;
+                        DataDestination = MAIN_LOG;
                     }
                     else
                     {

@@ -50,7 +50,7 @@ namespace VR5100_HID_GUI
                 // For example, bytes 0x12 and 0x34 give 0x1234 = 4660.
                 switch (CMD2)
                 {
-                    case 0x01:
+                    case GET_CONFIG:
                         mystring = "Target Configuration = ";
                         // The configuration byte is stored, and the animation is given the same
                         // value, before anything is logged. Both are therefore updated whatever
@@ -64,59 +64,59 @@ namespace VR5100_HID_GUI
                             // DataDestination, the configuration is stored but nothing is shown
                             // and DataDestination is left unchanged.
                             case 0x01:
-                                if (DataDestination == 1)
+                                if (DataDestination == SCRIPT_LOG)
                                 {
                                     MyMarshaltoScriptLog(mystring + "VR5100 EVK");
-                                    DataDestination = 0;
+                                    DataDestination = MAIN_LOG;
                                 }
                                 break;
                             case 0x02:
-                                if (DataDestination == 1)
+                                if (DataDestination == SCRIPT_LOG)
                                 {
                                     MyMarshaltoScriptLog(mystring + "VR5100 SOCKET");
-                                    DataDestination = 0;
+                                    DataDestination = MAIN_LOG;
                                 }
                                 break;
                             case 0x03:
-                                if (DataDestination == 1)
+                                if (DataDestination == SCRIPT_LOG)
                                 {
                                     MyMarshaltoScriptLog(mystring + "VR5100 COMBO");
-                                    DataDestination = 0;
+                                    DataDestination = MAIN_LOG;
                                 }
                                 break;
                             default:
-                                if (DataDestination == 1)
+                                if (DataDestination == SCRIPT_LOG)
                                 {
                                     MyMarshaltoScriptLog(mystring + "UNKNOWN - 0x" + InputBuffer[1].ToString("X2"));
-                                    DataDestination = 0;
+                                    DataDestination = MAIN_LOG;
                                 }
                                 break;
                         }
                         break;
 
-                    case 0x7A:
+                    case GET_DATA_DESTINATION:
                         // In every handled destination Target_Data_Location takes the reply byte.
                         // Destination 4 stores it without printing anything.
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 Target_Data_Location = InputBuffer[1];
                                 MyMarshalToForm("AddItemToListBox", "PMIC DATA SELECT = [0x" + InputBuffer[1].ToString("X2") + "]");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 Target_Data_Location = InputBuffer[1];
                                 MyMarshaltoScriptLog("PMIC DATA SELECT = [0x" + InputBuffer[1].ToString("X2") + "]");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x04:
+                            case SILENT:
                                 Target_Data_Location = InputBuffer[1];
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
 
                         }
                         break;
 
-                    case 0x10:
+                    case READ_ADC:
                         // The channel number comes in byte 1 and the reading in bytes 2 and 3.
                         // Channel numbers above 4 are decoded but not shown.
                         UInt16 ADC_RESULT = (UInt16)((InputBuffer[2] * 0x100) + (InputBuffer[3]));
@@ -126,65 +126,65 @@ namespace VR5100_HID_GUI
                             case 0x00:
                                 switch (DataDestination)
                                 {
-                                    case 0x00:
+                                    case MAIN_LOG:
                                         MyMarshalToForm("AddItemToListBox", "CHAN0 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
                                         break;
-                                    case 0x01:
+                                    case SCRIPT_LOG:
                                         MyMarshaltoScriptLog("CHAN0 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
-                                        DataDestination = 0;
+                                        DataDestination = MAIN_LOG;
                                         break;
                                 }
                                 break;
                             case 0x01:
                                 switch (DataDestination)
                                 {
-                                    case 0x00:
+                                    case MAIN_LOG:
                                         MyMarshalToForm("AddItemToListBox", "CHAN1 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
                                         break;
-                                    case 0x01:
+                                    case SCRIPT_LOG:
                                         MyMarshaltoScriptLog("CHAN1 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
-                                        DataDestination = 0;
+                                        DataDestination = MAIN_LOG;
                                         break;
                                 }
                                 break;
                             case 0x02:
                                 switch (DataDestination)
                                 {
-                                    case 0x00:
+                                    case MAIN_LOG:
                                         MyMarshalToForm("AddItemToListBox", "CHAN2 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
                                         break;
-                                    case 0x01:
+                                    case SCRIPT_LOG:
                                         MyMarshaltoScriptLog("CHAN2 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
-                                        DataDestination = 0;
+                                        DataDestination = MAIN_LOG;
                                         break;
                                 }
                                 break;
                             case 0x03:
                                 switch (DataDestination)
                                 {
-                                    case 0x00:
+                                    case MAIN_LOG:
                                         MyMarshalToForm("AddItemToListBox", "CHAN3 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
                                         break;
-                                    case 0x01:
+                                    case SCRIPT_LOG:
                                         MyMarshaltoScriptLog("CHAN3 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
-                                        DataDestination = 0;
+                                        DataDestination = MAIN_LOG;
                                         break;
                                     // Only channel 3 has a silent destination 2, which just resets
                                     // DataDestination to 0.
-                                    case 0x02:
-                                        DataDestination = 0;
+                                    case PFPGMR_PANEL:
+                                        DataDestination = MAIN_LOG;
                                         break;
                                 }
                                 break;
                             case 0x04:
                                 switch (DataDestination)
                                 {
-                                    case 0x00:
+                                    case MAIN_LOG:
                                         MyMarshalToForm("AddItemToListBox", "CHAN4 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
                                         break;
-                                    case 0x01:
+                                    case SCRIPT_LOG:
                                         MyMarshaltoScriptLog("CHAN4 = " + Word2dblVolts(ADC_RESULT).ToString("0.000") + " Volts");
-                                        DataDestination = 0;
+                                        DataDestination = MAIN_LOG;
                                         break;
                                 }
                                 break;
@@ -192,7 +192,7 @@ namespace VR5100_HID_GUI
                         }
                         break;
 
-                    case 0x08:
+                    case READ_ALL_SUPPLIES:
 
                         // The block reply layout puts SW1 at bytes 1 and 2, and SW2 at bytes 5 and
                         // 6. Bytes 3 and 4 are not read, and the remaining rails follow in pairs
@@ -212,7 +212,7 @@ namespace VR5100_HID_GUI
 
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
 
                                 MyMarshalToForm("AddItemToListBox", "SW1 = " + Word2dblVolts(SW1).ToString("0.000") + " Volts");
                                 MyMarshalToForm("AddItemToListBox", "SW2 = " + Word2dblVolts(SW2).ToString("0.000") + " Volts");
@@ -231,7 +231,7 @@ namespace VR5100_HID_GUI
                                 MyMarshalToForm("AddItemToListBox", "VSNVS = " + Word2dblVolts(VSNVS).ToString("0.000") + " Volts");
                                 break;
 
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("SW1 = " + Word2dblVolts(SW1).ToString("0.000") + " Volts");
                                 MyMarshaltoScriptLog("SW2 = " + Word2dblVolts(SW2).ToString("0.000") + " Volts");
                                 MyMarshaltoScriptLog("SW3 = " + Word2dblVolts(SW3).ToString("0.000") + " Volts");
@@ -245,9 +245,9 @@ namespace VR5100_HID_GUI
                                 MyMarshaltoScriptLog("LDO4 = " + Word2dblVolts(LDO4).ToString("0.000") + " Volts");
                                 MyMarshaltoScriptLog("REFOUT = " + Word2dblVolts(REFOUT).ToString("0.000") + " Volts");
                                 MyMarshaltoScriptLog("VSNVS = " + Word2dblVolts(VSNVS).ToString("0.000") + " Volts");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x05:
+                            case METERS:
 
                                 // The first argument picks the meter by the register number of the
                                 // rail it belongs to, such as 32 for SW1 or 102 for SWBST. These
@@ -271,22 +271,22 @@ namespace VR5100_HID_GUI
                         }
                         break;
 
-                    case 0x04:
+                    case GET_TRIM:
                         UInt16 TRIMhex = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 // The trim word is printed in decimal, not converted to volts.
                                 MyMarshalToForm("AddItemToListBox", "TRIM = " + TRIMhex.ToString());
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("TRIM = " + TRIMhex.ToString());
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
                         }
                         break;
 
-                    case 0x05:
+                    case READ_REF25:
                         UInt16 Ref25hex = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         // TRIM is 49650 minus the raw REF25 word, cast to Int16. A reading of
                         // 49600 gives 50, and 49700 gives -50. The cast wraps without checking, so
@@ -294,35 +294,35 @@ namespace VR5100_HID_GUI
                         TRIM = (Int16)(49650 - Ref25hex);
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 MyMarshalToForm("AddItemToListBox", "REF25 = " + Word2dblVolts(Ref25hex).ToString("0.000") + " Volts");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 // The script log gets the raw word, its voltage and the derived
                                 // TRIM. The list box gets only the voltage.
                                 MyMarshaltoScriptLog("REF25 = " + Ref25hex.ToString());
                                 MyMarshaltoScriptLog("REF25 = " + Word2dblVolts(Ref25hex).ToString("0.000") + " Volts");
                                 MyMarshaltoScriptLog("TRIM = " + TRIM.ToString());
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x04:
-                                DataDestination = 0;
+                            case SILENT:
+                                DataDestination = MAIN_LOG;
                                 break;
                         }
                         break;
 
-                    case 0x11:
+                    case READ_SW1:
                         UInt16 SW1pl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 MyMarshalToForm("AddItemToListBox", "SW1 = " + Word2dblVolts(SW1pl).ToString("0.000") + " Volts");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("SW1 = " + Word2dblVolts(SW1pl).ToString("0.000") + " Volts");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x03:
+                            case TEST:
                                 // Destination 3 leaves DataDestination unchanged, so one setting
                                 // of 3 covers a run of single-rail reads in a test.
                                 TEST_RESULT_DOUBLE = Word2dblVolts(SW1pl);
@@ -330,269 +330,269 @@ namespace VR5100_HID_GUI
                         }
                         break;
 
-                    case 0x13:
+                    case READ_SW2:
                         UInt16 SW2pl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 MyMarshalToForm("AddItemToListBox", "SW2 = " + Word2dblVolts(SW2pl).ToString("0.000") + " Volts");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("SW2 = " + Word2dblVolts(SW2pl).ToString("0.000") + " Volts");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x03:
+                            case TEST:
                                 TEST_RESULT_DOUBLE = Word2dblVolts(SW2pl);
                                 break;
                         }
                         break;
 
-                    case 0x14:
+                    case READ_SW3:
                         UInt16 SW3pl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 MyMarshalToForm("AddItemToListBox", "SW3 = " + Word2dblVolts(SW3pl).ToString("0.000") + " Volts");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("SW3 = " + Word2dblVolts(SW3pl).ToString("0.000") + " Volts");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x03:
+                            case TEST:
                                 TEST_RESULT_DOUBLE = Word2dblVolts(SW3pl);
                                 break;
                         }
                         break;
 
-                    case 0x1D:
+                    case READ_SWBST:
                         UInt16 SWBSTpl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 MyMarshalToForm("AddItemToListBox", "SWBST = " + Word2dblSWBSTVolts(SWBSTpl).ToString("0.000") + " Volts");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("SWBST = " + Word2dblSWBSTVolts(SWBSTpl).ToString("0.000") + " Volts");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x03:
+                            case TEST:
                                 TEST_RESULT_DOUBLE = Word2dblSWBSTVolts(SWBSTpl);
                                 break;
                         }
                         break;
 
-                    case 0x15:
+                    case READ_LDO1:
                         UInt16 LDO1pl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 MyMarshalToForm("AddItemToListBox", "LDO1 = " + Word2dblVolts(LDO1pl).ToString("0.000") + " Volts");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("LDO1 = " + Word2dblVolts(LDO1pl).ToString("0.000") + " Volts");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x03:
+                            case TEST:
                                 TEST_RESULT_DOUBLE = Word2dblVolts(LDO1pl);
                                 break;
                         }
                         break;
 
-                    case 0x16:
+                    case READ_LDO2:
                         UInt16 LDO2pl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 MyMarshalToForm("AddItemToListBox", "LDO2 = " + Word2dblVolts(LDO2pl).ToString("0.000") + " Volts");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("LDO2 = " + Word2dblVolts(LDO2pl).ToString("0.000") + " Volts");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x03:
+                            case TEST:
                                 TEST_RESULT_DOUBLE = Word2dblVolts(LDO2pl);
                                 break;
                         }
                         break;
-                    case 0x17:
+                    case READ_LDO3:
                         UInt16 LDO3pl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 MyMarshalToForm("AddItemToListBox", "LDO3 = " + Word2dblVolts(LDO3pl).ToString("0.000") + " Volts");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("LDO3 = " + Word2dblVolts(LDO3pl).ToString("0.000") + " Volts");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x03:
+                            case TEST:
                                 TEST_RESULT_DOUBLE = Word2dblVolts(LDO3pl);
                                 break;
                         }
                         break;
-                    case 0x18:
+                    case READ_LDO4:
                         UInt16 LDO4pl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 MyMarshalToForm("AddItemToListBox", "LDO4 = " + Word2dblVolts(LDO4pl).ToString("0.000") + " Volts");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("LDO4 = " + Word2dblVolts(LDO4pl).ToString("0.000") + " Volts");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x03:
+                            case TEST:
                                 TEST_RESULT_DOUBLE = Word2dblVolts(LDO4pl);
                                 break;
                         }
                         break;
 
-                    case 0x19:
+                    case READ_VSD:
                         UInt16 VSDpl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 MyMarshalToForm("AddItemToListBox", "VSD = " + Word2dblVolts(VSDpl).ToString("0.000") + " Volts");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("VSD = " + Word2dblVolts(VSDpl).ToString("0.000") + " Volts");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x03:
+                            case TEST:
                                 TEST_RESULT_DOUBLE = Word2dblVolts(VSDpl);
                                 break;
                         }
                         break;
-                    case 0x1A:
+                    case READ_V33:
                         UInt16 V33pl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 MyMarshalToForm("AddItemToListBox", "V33 = " + Word2dblVolts(V33pl).ToString("0.000") + " Volts");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("V33 = " + Word2dblVolts(V33pl).ToString("0.000") + " Volts");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x03:
+                            case TEST:
                                 TEST_RESULT_DOUBLE = Word2dblVolts(V33pl);
                                 break;
                         }
                         break;
-                    case 0x1B:
+                    case READ_VSNVS:
                         UInt16 VSNVSpl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 MyMarshalToForm("AddItemToListBox", "VSNVS = " + Word2dblVolts(VSNVSpl).ToString("0.000") + " Volts");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("VSNVS = " + Word2dblVolts(VSNVSpl).ToString("0.000") + " Volts");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x03:
+                            case TEST:
                                 TEST_RESULT_DOUBLE = Word2dblVolts(VSNVSpl);
                                 break;
                         }
                         break;
-                    case 0x1C:
+                    case READ_REFOUT:
                         UInt16 REFOUTpl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 MyMarshalToForm("AddItemToListBox", "REFOUT = " + Word2dblVolts(REFOUTpl).ToString("0.000") + " Volts");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("REFOUT = " + Word2dblVolts(REFOUTpl).ToString("0.000") + " Volts");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x03:
+                            case TEST:
                                 TEST_RESULT_DOUBLE = Word2dblVolts(REFOUTpl);
                                 break;
                         }
                         break;
-                    case 0x1E:
+                    case READ_VCORE_DIG:
                         UInt16 VCOREpl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 MyMarshalToForm("AddItemToListBox", "VCORE_DIG = " + Word2dblVolts(VCOREpl).ToString("0.000") + " Volts");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("VCORE_DIG = " + Word2dblVolts(VCOREpl).ToString("0.000") + " Volts");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x03:
+                            case TEST:
                                 TEST_RESULT_DOUBLE = Word2dblVolts(VCOREpl);
                                 break;
                         }
                         break;
-                    case 0x1F:
+                    case READ_MUX_IN:
                         UInt16 MUXpl = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         switch (DataDestination)
                         {
                             // MUX_IN has no destination 3, so a test read of this reply does not
                             // update TEST_RESULT_DOUBLE.
-                            case 0x00:
+                            case MAIN_LOG:
                                 MyMarshalToForm("AddItemToListBox", "MUX_IN = " + Word2dblVolts(MUXpl).ToString("0.000") + " Volts");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("MUX_IN = " + Word2dblVolts(MUXpl).ToString("0.000") + " Volts");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
 
                         }
                         break;
 
-                    case 0x2F:
+                    case GET_VPGM_SET:
                         UInt16 Vpgmhex = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         // This is always written to the script log, whatever DataDestination
                         // holds, and DataDestination is not reset.
                         MyMarshaltoScriptLog("VPGM SET = 0x" + Vpgmhex.ToString("X4"));
                         break;
 
-                    case 0x26:
+                    case GET_VBUS_SNS:
                         UInt16 VbusSensehex = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 // VBUS and VPGM readings use their own conversions and are shown
                                 // with one decimal place, not three.
                                 MyMarshalToForm("AddItemToListBox", "VBUS SENSE = " + VBUS2dblVolts(VbusSensehex).ToString("0.0") + " Volts");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("VBUS SENSE = " + VBUS2dblVolts(VbusSensehex).ToString("0.0") + " Volts");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x03:
+                            case TEST:
                                 TEST_RESULT_DOUBLE = VBUS2dblVolts(VbusSensehex);
                                 break;
                         }
                         break;
 
-                    case 0x2A:
+                    case GET_VPGM_SNS:
                         UInt16 VpgmSensehex = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 MyMarshalToForm("AddItemToListBox", "VPGM SENSE = " + VPGM2dblVolts(VpgmSensehex).ToString("0.0") + " Volts");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 MyMarshaltoScriptLog("VPGM SENSE = " + VPGM2dblVolts(VpgmSensehex).ToString("0.0") + " Volts");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
-                            case 0x03:
+                            case TEST:
                                 TEST_RESULT_DOUBLE = VPGM2dblVolts(VpgmSensehex);
                                 break;
                         }
                         break;
 
-                    case 0x2E:
+                    case SET_VPGM:
                         UInt16 Vpgmsethex = (UInt16)((InputBuffer[1] * 0x100) + (InputBuffer[2]));
                         MyMarshaltoScriptLog("VPGM SET = 0x" + Vpgmsethex.ToString("X4"));
                         break;
 
-                    case 0x84:
+                    case READ_VR5100_SW_REGS:
 
                         // The 21 switcher register values begin at InputBuffer[2], and SW_REGS[j]
                         // gives the register id for each one. SW_REGS needs at least 21 entries.
@@ -637,7 +637,7 @@ namespace VR5100_HID_GUI
 
 
                         break;
-                    case 0x35:
+                    case READ_VR5100_SW1_REGS:
 
                         // Single-rail replies carry five register bytes from index 2, followed by
                         // one extra register byte at index 7.
@@ -649,7 +649,7 @@ namespace VR5100_HID_GUI
                         MyMarshalToVR5100_SW1_Binary_Regs(SW1_PWRSEG_REGADDR, InputBuffer[7]);
                         break;
 
-                    case 0x37:
+                    case READ_VR5100_SW2_REGS:
 
                         for (int j = 0; j < 5; j++)
                         {
@@ -659,7 +659,7 @@ namespace VR5100_HID_GUI
                         MyMarshalToVR5100_SW2_Binary_Regs(SW2_PWRSEG_REGADDR, InputBuffer[7]);
                         break;
 
-                    case 0x38:
+                    case READ_VR5100_SW3_REGS:
 
                         for (int j = 0; j < 5; j++)
                         {
@@ -670,7 +670,7 @@ namespace VR5100_HID_GUI
                         break;
 
 
-                    case 0x86:
+                    case READ_VR5100_LIN_REGS:
                         // The eight linear-regulator bytes run from index 2 to 9. The first two go
                         // to the LIN2 binary view and the next six to the LIN1 binary view.
                         for (int j = 0; j < 8; j++)
@@ -689,7 +689,7 @@ namespace VR5100_HID_GUI
                         MyMarshalToVR5100_LIN1_Binary_Regs(LDO4_CONTROL_REGADDR, InputBuffer[9]);
                         break;
 
-                    case 0x88:
+                    case READ_VR5100_MISC_REGS:
                         // Nine bytes from index 2 fill the misc table. Bytes 7 to 10 also go to
                         // the RAM binary view as registers 28 to 31.
                         for (int j = 0; j < 9; j++)
@@ -707,7 +707,7 @@ namespace VR5100_HID_GUI
                         MyMarshalToVR5100_RAM_Binary_Regs(VR5100_MEMD_REGADDR, InputBuffer[10]);
                         break;
 
-                    case 0x8A:
+                    case READ_VR5100_INT_REGS:
                         // INT_REGS needs at least 12 entries, and each INTn table at least 3, for
                         // these loops.
                         for (int j = 0; j < 12; j++)
@@ -715,32 +715,32 @@ namespace VR5100_HID_GUI
                             MyMarshalToVR5100_INT_Regs(INT_REGS[j], InputBuffer[j + 2]);
                         }
                         break;
-                    case 0x30:
+                    case READ_VR5100_INT0_REGS:
                         for (int j = 0; j < 3; j++)
                         {
                             MyMarshalToVR5100_INT0_Regs(INT0_REGS[j], InputBuffer[j + 2]);
                         }
                         break;
-                    case 0x31:
+                    case READ_VR5100_INT1_REGS:
                         for (int j = 0; j < 3; j++)
                         {
                             MyMarshalToVR5100_INT1_Regs(INT1_REGS[j], InputBuffer[j + 2]);
                         }
                         break;
-                    case 0x32:
+                    case READ_VR5100_INT3_REGS:
                         for (int j = 0; j < 3; j++)
                         {
                             MyMarshalToVR5100_INT3_Regs(INT3_REGS[j], InputBuffer[j + 2]);
                         }
                         break;
-                    case 0x33:
+                    case READ_VR5100_INT4_REGS:
                         for (int j = 0; j < 3; j++)
                         {
                             MyMarshalToVR5100_INT4_Regs(INT4_REGS[j], InputBuffer[j + 2]);
                         }
                         break;
 
-                    case 0x8C:
+                    case READ_VR5100_OTP_REGS:
                         // The 30 OTP bytes run from index 2 to 31, and OTP_REGS needs at least 30
                         // entries. Bytes 9 and 10 are shown only in the OTP table, not in any
                         // binary view.
@@ -788,7 +788,7 @@ namespace VR5100_HID_GUI
                         MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO4_OTP_SEQ_REGADDR, InputBuffer[31]);
                         break;
 
-                    case 0x70:
+                    case OTP_BLANK_CHECK:
                         // Only the exact value 0x01 counts as blank. Every other value is reported
                         // as programmed.
                         if (InputBuffer[2] == 0x01) DeviceBlank = true;
@@ -796,19 +796,19 @@ namespace VR5100_HID_GUI
 
                         switch (DataDestination)
                         {
-                            case 0x00:
+                            case MAIN_LOG:
                                 if (DeviceBlank == true) MyMarshalToForm("AddItemToListBox", "DEVICE BLANK");
                                 else MyMarshalToForm("AddItemToListBox", "DEVICE PROGRAMMED");
                                 break;
-                            case 0x01:
+                            case SCRIPT_LOG:
                                 if (DeviceBlank == true) MyMarshaltoScriptLog("DEVICE BLANK");
                                 else MyMarshaltoScriptLog("DEVICE PROGRAMMED");
-                                DataDestination = 0;
+                                DataDestination = MAIN_LOG;
                                 break;
                         }
                         break;
 
-                    case 0x71:
+                    case GET_DEVICE_TYPE:
                         // Only 0x30 is recognised as a device. For any other value, DeviceType is
                         // left as it was and the view shows that there is no device.
                         if (InputBuffer[2] == 0x30)
@@ -819,10 +819,10 @@ namespace VR5100_HID_GUI
                         else MyMarshalToForm("UpdateDeviceType", "NO DEVICE");
                         break;
 
-                    case 0x92:
+                    case READ_BYTE_I2C1:
                         // For the script log DataDestination is left unchanged here. Every other
                         // destination updates the receive box and the list box.
-                        if (DataDestination == 1) MyMarshaltoScriptLog("I2C Read:  ← REG[0x" + InputBuffer[2].ToString("X2") + "] = DATA[0x" + InputBuffer[3].ToString("X2") + "]");
+                        if (DataDestination == SCRIPT_LOG) MyMarshaltoScriptLog("I2C Read:  ← REG[0x" + InputBuffer[2].ToString("X2") + "] = DATA[0x" + InputBuffer[3].ToString("X2") + "]");
                         else
                         {
                             MyMarshalToForm("UpdateI2CRX", "0x" + InputBuffer[3].ToString("X2"));
@@ -857,7 +857,7 @@ namespace VR5100_HID_GUI
 
                         break;
 
-                    case 0x93:
+                    case WRITE_BYTE_I2C1:
                         MyMarshalToForm("AddItemToListBox", "I2C Write: → REG[0x" + InputBuffer[2].ToString("X2") + "] = DATA[0x" + InputBuffer[3].ToString("X2") + "]");
                         // Page_Pointer limits which views echo a write. Page 0 selects the live
                         // registers, page 1 the OTP views, and page 2 the switcher views only. Any
@@ -905,7 +905,7 @@ namespace VR5100_HID_GUI
 
                     // This behaves like the 0x92 read, but the output always goes to the list box
                     // and the animation is not updated.
-                    case 0x98:
+                    case READ_BYTE_I2C2:
                         MyMarshalToForm("UpdateI2CRX", "0x" + InputBuffer[3].ToString("X2"));
                         MyMarshalToForm("AddItemToListBox", "I2C Read:  ← REG[0x" + InputBuffer[2].ToString("X2") + "] = DATA[0x" + InputBuffer[3].ToString("X2") + "]");
                         MyMarshalToVR5100_OTP_Regs(InputBuffer[2], InputBuffer[3]);
@@ -934,12 +934,12 @@ namespace VR5100_HID_GUI
 
                         break;
 
-                    case 0x60:
+                    case GET_ELOAD_A:
                         // The two bytes are printed as four hex digits, high byte first.
                         MyMarshaltoScriptLog("VDAC = 0x" + InputBuffer[2].ToString("X2") + InputBuffer[3].ToString("X2"));
                         break;
 
-                    case 0x81:
+                    case WRITE_VR5100_REG:
                         break;
 
                 }
