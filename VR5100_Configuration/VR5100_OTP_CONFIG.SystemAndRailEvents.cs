@@ -172,7 +172,7 @@ namespace VR5100_Configuration
             // example, "0x08" gives 8. Item text shorter than four characters, or text whose
             // characters three and four are not hex digits, throws here with no catch. In that
             // case the text is already changed but the register, the flag and the event are not.
-            OTP_I2C_Device_Address_Register = (byte)byte.Parse(cbx_SYS_I2Caddr.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
+            OTP_I2C_Device_Address_Register = byte.Parse(cbx_SYS_I2Caddr.Text.Substring(2, 2), System.Globalization.NumberStyles.HexNumber);
 
             // Bit 4 of System_Updates_Register marks the I2C address.
             System_Updates_Register |= 16;

@@ -56,24 +56,24 @@ namespace VR5100_Configuration
 
                 if((_OTP_PU_CFG_REG & 0x10) > 0)
                 {
-                    _OTP_PWRON_CFG = (byte)0x01;
+                    _OTP_PWRON_CFG = 0x01;
                 }
                 else
-                    _OTP_PWRON_CFG = (byte)0x00;
+                    _OTP_PWRON_CFG = 0x00;
 
                 if ((_OTP_PU_CFG_REG & 0x04) > 0)
                 {
-                    _OTP_DVS_CLK = (byte)0x01;
+                    _OTP_DVS_CLK = 0x01;
                 }
                 else
-                    _OTP_DVS_CLK = (byte)0x00;
+                    _OTP_DVS_CLK = 0x00;
 
                 if ((_OTP_PU_CFG_REG & 0x01) > 0)
                 {
-                    _OTP_SEQ_CLK = (byte)0x01;
+                    _OTP_SEQ_CLK = 0x01;
                 }
                 else
-                    _OTP_SEQ_CLK = (byte)0x00;
+                    _OTP_SEQ_CLK = 0x00;
             }
         }
 
@@ -90,7 +90,7 @@ namespace VR5100_Configuration
                 {
                     _OTP_PU_CFG_REG |= 0x10;
                 }else
-                    _OTP_PU_CFG_REG &= (byte)0xEF;
+                    _OTP_PU_CFG_REG &= 0xEF;
             }
         }
 
@@ -106,7 +106,7 @@ namespace VR5100_Configuration
                 {
                     _OTP_PU_CFG_REG |= 0x04;
                 }else
-                    _OTP_PU_CFG_REG &= (byte)0xFB;
+                    _OTP_PU_CFG_REG &= 0xFB;
             }
         }
 
@@ -136,7 +136,7 @@ namespace VR5100_Configuration
                 {
                     _OTP_PU_CFG_REG |= 0x01;
                 }else
-                    _OTP_PU_CFG_REG &= (byte)0xFE;
+                    _OTP_PU_CFG_REG &= 0xFE;
             }
         }
 
@@ -184,7 +184,7 @@ namespace VR5100_Configuration
                 {
                     _OTP_PWR_GOOD_REG |= 0x01;
                 }else
-                    _OTP_PWR_GOOD_REG &= (byte)0xFE;
+                    _OTP_PWR_GOOD_REG &= 0xFE;
             }
         }
 
@@ -235,7 +235,7 @@ namespace VR5100_Configuration
                 {
                     _OTP_TBB_POR_REG |= 0x80;
                 }else
-                    _OTP_TBB_POR_REG &= (byte)0x7F;
+                    _OTP_TBB_POR_REG &= 0x7F;
             }
         }
 

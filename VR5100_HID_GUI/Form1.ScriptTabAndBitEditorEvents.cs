@@ -409,11 +409,11 @@ namespace VR5100_HID_GUI
 		void SW1_PWRSEG_Changed(object sender, EventArgs e)
 		{	// 0x7F writes to page 2; 0x81 writes to PSEG register
 			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
-			     (byte)0x7F, 0x02, 0, 0);
+			     VR5100_PAGE_REG, 0x02, 0, 0);
 			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
 			     SW1_PWRSEG_REGADDR, VR5100_SW1_FUNC_BIN_REGS.Power_Segments_Register_Value, 0, 0);
 			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
-			     (byte)0x7F, 0x00, 0, 0);
+			     VR5100_PAGE_REG, 0x00, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW1 PSEG = " + VR5100_SW1_FUNC_BIN_REGS.Power_Segments_strIout + "%");
 		}
@@ -503,11 +503,11 @@ namespace VR5100_HID_GUI
 		void SW2_PWRSEG_Changed(object sender, EventArgs e)
 		{	// 0x7F writes to page 2; 0x84 writes to PSEG register
 			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
-			     (byte)0x7F, 0x02, 0, 0);
+			     VR5100_PAGE_REG, 0x02, 0, 0);
 			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
 			     SW2_PWRSEG_REGADDR, VR5100_SW2_FUNC_BIN_REGS.Power_Segments_Register_Value, 0, 0);
 			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
-			     (byte)0x7F, 0x00, 0, 0);
+			     VR5100_PAGE_REG, 0x00, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW2 PSEG = " + VR5100_SW2_FUNC_BIN_REGS.Power_Segments_strIout + "%");
 		}
@@ -600,11 +600,11 @@ namespace VR5100_HID_GUI
 		void SW3_PWRSEG_Changed(object sender, EventArgs e)
 		{	// 0x7F writes to page 2; 0x85 writes to PSEG register
 			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
-			     (byte)0x7F, 0x02, 0, 0);
+			     VR5100_PAGE_REG, 0x02, 0, 0);
 			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
 			     SW3_PWRSEG_REGADDR, VR5100_SW3_FUNC_BIN_REGS.Power_Segments_Register_Value, 0, 0);
 			Send_Target(WRITE_VR5100_REG, this.I2C_Device_Address,
-			     (byte)0x7F, 0x00, 0, 0);
+			     VR5100_PAGE_REG, 0x00, 0, 0);
 
 			MyMarshalToForm("AddItemToListBox", "SW3 PSEG = " + VR5100_SW3_FUNC_BIN_REGS.Power_Segments_strIout + "%");
 		}

@@ -144,9 +144,9 @@ namespace VR5100_HID_GUI
                 // Register 0x7F is set to 0x02 before the SW1PSEG write and set back to 0x00 after
                 // it. The final write leaves 0x7F at 0x00, the value the other writes in this
                 // handler run with, so keep the three writes together and in this order.
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, 0x7F, 0x02, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_PAGE_REG, 0x02, 0, 0);
                 Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW1PSEG, VR5100_SW_FUNC_REGS.SW1_Power_Segment, 0, 0);
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, 0x7F, 0x00, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_PAGE_REG, 0x00, 0, 0);
                 VR5100_SW_FUNC_REGS.SW1_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW1_Update_Register & 0xFBFF);
                 // This block refreshes only the binary view; it makes no animation call for the
                 // power segment.
@@ -277,9 +277,9 @@ namespace VR5100_HID_GUI
             {
                 // Register 0x7F is set to 0x02 before the SW2PSEG write and back to 0x00 after it.
                 // The reset must stay after the PSEG write.
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, 0x7F, 0x02, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_PAGE_REG, 0x02, 0, 0);
                 Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW2PSEG, VR5100_SW_FUNC_REGS.SW2_Power_Segment, 0, 0);
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, 0x7F, 0x00, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_PAGE_REG, 0x00, 0, 0);
                 VR5100_SW_FUNC_REGS.SW2_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW2_Update_Register & 0xFBFF);
                 // The power-segment change refreshes only the binary view, with no animation call.
                 MyMarshalToVR5100_SW2_Binary_Regs(VR5100_INT_ADDR.SW2PSEG, VR5100_SW_FUNC_REGS.SW2_Power_Segment);
@@ -404,9 +404,9 @@ namespace VR5100_HID_GUI
             {
                 // Register 0x7F is set to 0x02 before the SW3PSEG write and back to 0x00 after it,
                 // so the writes that follow run with 0x7F at 0x00.
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, 0x7F, 0x02, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_PAGE_REG, 0x02, 0, 0);
                 Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_INT_ADDR.SW3PSEG, VR5100_SW_FUNC_REGS.SW3_Power_Segment, 0, 0);
-                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, 0x7F, 0x00, 0, 0);
+                Send_Target(HID_Reports.I2C_WRITE, I2C_Device_Address, VR5100_PAGE_REG, 0x00, 0, 0);
                 VR5100_SW_FUNC_REGS.SW3_Update_Register = (UInt16)(VR5100_SW_FUNC_REGS.SW3_Update_Register & 0xFBFF);
                 MyMarshalToVR5100_SW3_Binary_Regs(VR5100_INT_ADDR.SW3PSEG, VR5100_SW_FUNC_REGS.SW3_Power_Segment);
                 MyMarshalToForm("AddItemToListBox", "SW3 PSEG = " + VR5100_SW_FUNC_REGS.SW3_strIout + "%");

@@ -337,14 +337,14 @@ namespace VR5100_MISC_Functional_Binary
             // The strings must match CCByte2strVolts output character for character.
             switch (strvolts)
             {
-                case "2.500": rv = (byte)0x00; break;
-                case "2.700": rv = (byte)0x01; break;
-                case "2.800": rv = (byte)0x02; break;
-                case "2.900": rv = (byte)0x03; break;
-                case "3.000": rv = (byte)0x04; break;
-                case "3.100": rv = (byte)0x05; break;
-                case "3.200": rv = (byte)0x06; break;
-                case "3.300": rv = (byte)0x07; break;
+                case "2.500": rv = 0x00; break;
+                case "2.700": rv = 0x01; break;
+                case "2.800": rv = 0x02; break;
+                case "2.900": rv = 0x03; break;
+                case "3.000": rv = 0x04; break;
+                case "3.100": rv = 0x05; break;
+                case "3.200": rv = 0x06; break;
+                case "3.300": rv = 0x07; break;
             }
             return rv;
         }
@@ -396,10 +396,10 @@ namespace VR5100_MISC_Functional_Binary
             // "183.1". Anything else maps to 0.
             switch (strdelay)
             {
-                case "91.55": rv = (byte)0; break;
-                case "122.06": rv = (byte)1; break;
-                case "152.59": rv = (byte)2; break;
-                case "183.10": rv = (byte)3; break;
+                case "91.55": rv = 0; break;
+                case "122.06": rv = 1; break;
+                case "152.59": rv = 2; break;
+                case "183.10": rv = 3; break;
             }
             return rv;
         }

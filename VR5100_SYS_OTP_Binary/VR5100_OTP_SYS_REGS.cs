@@ -537,28 +537,28 @@ namespace VR5100_SYS_OTP_Binary
             switch (straddr)
             {
                 case "0x08":
-                    retData = (byte)8;
+                    retData = 8;
                     break;
                 case "0x09":
-                    retData = (byte)9;
+                    retData = 9;
                     break;
                 case "0x0A":
-                    retData = (byte)10;
+                    retData = 10;
                     break;
                 case "0x0B":
-                    retData = (byte)11;
+                    retData = 11;
                     break;
                 case "0x0C":
-                    retData = (byte)12;
+                    retData = 12;
                     break;
                 case "0x0D":
-                    retData = (byte)13;
+                    retData = 13;
                     break;
                 case "0x0E":
-                    retData = (byte)14;
+                    retData = 14;
                     break;
                 case "0x0F":
-                    retData = (byte)15;
+                    retData = 15;
                     break;
             }
 
