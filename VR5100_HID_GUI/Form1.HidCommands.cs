@@ -1024,7 +1024,7 @@ namespace VR5100_HID_GUI
                                     Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
                                     //The VR5100 target represents it SWBST register in a binary format instead of using the circle display for other Functional Registers, so we tell the VR5100_Binary object which register it needs to display and the actual byte of data that was read.
-                                    MyMarshalToVR5100_SWBST_Binary_Regs(SWBST_CONTROL_REGADDR, Get_VR5100(I2C_Device_Address, 0x66));
+                                    MyMarshalToVR5100_SWBST_Binary_Regs(SWBST_CONTROL_REGADDR, Get_VR5100(I2C_Device_Address, SWBST_CONTROL_REGADDR));
 
                                     Menu_Busy = false;
                                 }
@@ -1148,7 +1148,7 @@ namespace VR5100_HID_GUI
                         Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
                         //The VR5100 target represents it SWBST register in a binary format instead of using the circle display for other Functional Registers, so we tell the VR5100_Binary object which register it needs to display and the actual byte of data that was read.
-                        MyMarshalToVR5100_SWBST_Binary_Regs(SWBST_CONTROL_REGADDR, Get_VR5100(I2C_Device_Address, 0x66));
+                        MyMarshalToVR5100_SWBST_Binary_Regs(SWBST_CONTROL_REGADDR, Get_VR5100(I2C_Device_Address, SWBST_CONTROL_REGADDR));
 
                         Menu_Busy = false;
                     }
@@ -1206,10 +1206,10 @@ namespace VR5100_HID_GUI
                             // Each OTP tab reads its own fixed set of OTP registers one at a time.
                             // Every read blocks on Get_VR5100_OTP and can show its own timeout
                             // message.
-                            MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_PU_CONFIG_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xE0)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
-                            MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_TBB_POR_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xE4));
-                            MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_PGOOD_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xE8));
-                            MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_I2C_ADDR_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xFF));
+                            MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_PU_CONFIG_REGADDR, Get_VR5100_OTP(I2C_Device_Address, VR5100_OTP_PU_CONFIG_REGADDR)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
+                            MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_TBB_POR_REGADDR, Get_VR5100_OTP(I2C_Device_Address, VR5100_OTP_TBB_POR_REGADDR));
+                            MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_PGOOD_REGADDR, Get_VR5100_OTP(I2C_Device_Address, VR5100_OTP_PGOOD_REGADDR));
+                            MyMarshalToVR5100_SYS_OTP_Binary_Regs(VR5100_OTP_I2C_ADDR_REGADDR, Get_VR5100_OTP(I2C_Device_Address, VR5100_OTP_I2C_ADDR_REGADDR));
 
                             Menu_Busy = false;
                         }
@@ -1223,9 +1223,9 @@ namespace VR5100_HID_GUI
                         {
                             Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                            MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xA0)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
-                            MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xA1));
-                            MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_CONFIG_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xA2));
+                            MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, SW1_OTP_VOUT_REGADDR)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
+                            MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, SW1_OTP_SEQ_REGADDR));
+                            MyMarshalToVR5100_SW1_OTP_Binary_Regs(SW1_OTP_CONFIG_REGADDR, Get_VR5100_OTP(I2C_Device_Address, SW1_OTP_CONFIG_REGADDR));
 
                             Menu_Busy = false;
                         }
@@ -1238,9 +1238,9 @@ namespace VR5100_HID_GUI
                         {
                             Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                            MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xAC)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
-                            MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xAD));
-                            MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_CONFIG_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xAE));
+                            MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, SW2_OTP_VOUT_REGADDR)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
+                            MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, SW2_OTP_SEQ_REGADDR));
+                            MyMarshalToVR5100_SW2_OTP_Binary_Regs(SW2_OTP_CONFIG_REGADDR, Get_VR5100_OTP(I2C_Device_Address, SW2_OTP_CONFIG_REGADDR));
 
                             Menu_Busy = false;
                         }
@@ -1253,9 +1253,9 @@ namespace VR5100_HID_GUI
                         {
                             Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                            MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xB0)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
-                            MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xB1));
-                            MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_CONFIG_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xB2));
+                            MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, SW3_OTP_VOUT_REGADDR)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
+                            MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, SW3_OTP_SEQ_REGADDR));
+                            MyMarshalToVR5100_SW3_OTP_Binary_Regs(SW3_OTP_CONFIG_REGADDR, Get_VR5100_OTP(I2C_Device_Address, SW3_OTP_CONFIG_REGADDR));
                             Menu_Busy = false;
                         }
                     }
@@ -1267,8 +1267,8 @@ namespace VR5100_HID_GUI
                         {
                             Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                            MyMarshalToVR5100_SWBST_OTP_Binary_Regs(SWBST_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xBC)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
-                            MyMarshalToVR5100_SWBST_OTP_Binary_Regs(SWBST_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xBD));
+                            MyMarshalToVR5100_SWBST_OTP_Binary_Regs(SWBST_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, SWBST_OTP_VOUT_REGADDR)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
+                            MyMarshalToVR5100_SWBST_OTP_Binary_Regs(SWBST_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, SWBST_OTP_SEQ_REGADDR));
                             Menu_Busy = false;
                         }
                     }
@@ -1280,10 +1280,10 @@ namespace VR5100_HID_GUI
                         {
                             Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                            MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO1_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xC8)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
-                            MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO1_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xC9));
-                            MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO2_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xCC));
-                            MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO2_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xCD));
+                            MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO1_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, LDO1_OTP_VOUT_REGADDR)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
+                            MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO1_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, LDO1_OTP_SEQ_REGADDR));
+                            MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO2_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, LDO2_OTP_VOUT_REGADDR));
+                            MyMarshalToVR5100_LIN1_OTP_Binary_Regs(LDO2_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, LDO2_OTP_SEQ_REGADDR));
 
                             Menu_Busy = false;
                         }
@@ -1296,10 +1296,10 @@ namespace VR5100_HID_GUI
                         {
                             Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                            MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO3_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xD8)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
-                            MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO3_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xD9));
-                            MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO4_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xDC));
-                            MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO4_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xDD));
+                            MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO3_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, LDO3_OTP_VOUT_REGADDR)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
+                            MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO3_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, LDO3_OTP_SEQ_REGADDR));
+                            MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO4_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, LDO4_OTP_VOUT_REGADDR));
+                            MyMarshalToVR5100_LIN2_OTP_Binary_Regs(LDO4_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, LDO4_OTP_SEQ_REGADDR));
 
                             Menu_Busy = false;
                         }
@@ -1312,14 +1312,14 @@ namespace VR5100_HID_GUI
                         {
                             Menu_Busy = true; //This acts as a secondary lock to stop meters/I2C sending data while updating main menu. This is in addition to Poll_Meters flag
 
-                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSD_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xD0)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
-                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSD_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xD1));
-                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(V33_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xD4));
-                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(V33_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xD5));
+                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSD_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, VSD_OTP_VOUT_REGADDR)); //Read OTP Registers and pass to VR5100 Binary Object to be displayed correctly
+                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSD_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, VSD_OTP_SEQ_REGADDR));
+                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(V33_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, V33_OTP_VOUT_REGADDR));
+                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(V33_OTP_SEQ_REGADDR, Get_VR5100_OTP(I2C_Device_Address, V33_OTP_SEQ_REGADDR));
 
                             // LIN3 also reads 0xC0, outside its 0xD0 to 0xD5 group, into the same
                             // view.
-                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSNVS_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, 0xC0));
+                            MyMarshalToVR5100_LIN3_OTP_Binary_Regs(VSNVS_OTP_VOUT_REGADDR, Get_VR5100_OTP(I2C_Device_Address, VSNVS_OTP_VOUT_REGADDR));
 
                             Menu_Busy = false;
                         }
