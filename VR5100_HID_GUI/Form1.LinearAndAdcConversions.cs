@@ -1224,14 +1224,22 @@ namespace VR5100_HID_GUI
                 // The 7-bit address is shifted into bits 7:1, so 0x08 is sent as 0x10. The cast
                 // drops any bit shifted past bit 7.
                 OutputBuffer[2] = (byte)(Address << 1);
+                DataReady = false;
                 usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
-                // Waits for the receive path to set DataReady. Nothing here limits how long it
-                // waits.
-                while (DataReady != true) { }  //Loop until data is received
+                // Waits for the receive path to set DataReady, up to a loop count.
+                int timeout = 0x10000000;
+                while ((DataReady != true) && (timeout > 0))  //Loop until data is received
+                {
+                    timeout--;
+                }
+                if (timeout == 0)
+                {
+                    System.Windows.Forms.MessageBox.Show("I2C Connection Timeout!");
+                }
 
-                // The reply is used only when it echoes command 0x77. Any other reply skips all
-                // reporting, but DataReady is still cleared below.
-                if (InputBuffer[0] == VERIFY)
+                // The reply is used only when it echoes command 0x77. Any other reply, or none,
+                // skips all reporting, but DataReady is still cleared below.
+                if ((timeout != 0) && InputBuffer[0] == VERIFY)
                 {
                     // Reply bytes 2 to 31 hold one result per entry of OTP_REGS, in the same
                     // order. Byte i+2 belongs to OTP_REGS[i], and any nonzero byte counts as a

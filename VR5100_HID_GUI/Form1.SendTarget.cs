@@ -7,7 +7,8 @@ namespace VR5100_HID_GUI
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Sends one command frame to the board over USB HID, blocks until the reply arrives, then
+        /// Sends one command frame to the board over USB HID, blocks until the reply arrives (or the
+        /// wait runs out, which shows a timeout message and decodes nothing), then
         /// routes the decoded reply to the view chosen by DataDestination. DataDestination 0 sends
         /// text to the main list box. 1 sends it to the script log and then resets to 0. 3 stores a
         /// single reading in TEST_RESULT_DOUBLE. 4 updates state silently and resets to 0. 5 drives
@@ -38,9 +39,19 @@ namespace VR5100_HID_GUI
 
                 // The whole shared OutputBuffer is handed to the port, so every field above must
                 // be filled before this call.
+                DataReady = false;
                 usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
 
-                while (DataReady != true) ;
+                int timeout = 0x10000000;
+                while ((DataReady != true) && (timeout > 0))
+                {
+                    timeout--;
+                }
+                if (timeout == 0)
+                {
+                    MessageBox.Show("I2C Connection Timeout!");
+                    return;
+                }
                 // InputBuffer[0] echoes the reply type, and every case below selects on it. Reply
                 // types not listed fall through with no effect except the reset of DataReady.
                 Byte CMD2 = InputBuffer[0];
