@@ -58,8 +58,8 @@ namespace VR5100_INT_Functional
         private System.Timers.Timer BlinkTimer = new System.Timers.Timer(500);
         /// <summary>
         /// Creates the designer controls first, because every property setter writes to them, then
-        /// the four register holders. The timer handler is attached once here; the timer starts
-        /// stopped and only INTB_State starts it.
+        /// the four register holders. The timer handler is attached once here and runs on this
+        /// control's thread; the timer starts stopped and only INTB_State starts it.
         /// </summary>
         public VR5100_INT_FUNC()
         {
@@ -70,6 +70,7 @@ namespace VR5100_INT_Functional
             INT3 = new INT3_FUNC_REGS();
             INT4 = new INT4_FUNC_REGS();
             BlinkTimer.Elapsed += OnBlinkTimeout;
+            BlinkTimer.SynchronizingObject = this;
         }
         /// <summary>
         /// Enables or disables all four group panels together. A disabled panel blocks clicks on
@@ -1125,11 +1126,12 @@ namespace VR5100_INT_Functional
         }
 
         /// <summary>
-        /// Flips the INTB indicator on each timer tick. The timer is stopped when INTB_State goes
-        /// false, so ticks only happen while INTB is asserted.
+        /// Flips the INTB indicator on each timer tick while INTB is asserted. A tick queued just
+        /// before INTB_State went false is dropped, so the indicator stays dark.
         /// </summary>
         private void OnBlinkTimeout(Object source, System.Timers.ElapsedEventArgs e)
         {
+            if (!_INTB_STATE) { return; }
             if (INTB_LED_State) { INTB_LED_State = false; }
             else { INTB_LED_State = true; }
         }

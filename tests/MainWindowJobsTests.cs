@@ -250,6 +250,12 @@ namespace Tests
                 Board.Shared.RaiseInterrupt(0x05, 0x10);
                 Assert.True(MainWindow.Logged(form, "** INTB ASSERTED LOW - 125°C Thermal Detected"));
                 Assert.Equal("LOW", intb.Text);
+                // The INTB light blinks on the form's own thread.
+                var led = Ui.Find<Label>(ints, "lblINTBled");
+                int ui = Environment.CurrentManagedThreadId, blinks = 0, elsewhere = 0;
+                led.BackColorChanged += (s, e) => { blinks++; if (Environment.CurrentManagedThreadId != ui) elsewhere++; };
+                Assert.True(MainWindow.PumpUntil(() => blinks >= 2, 3000));
+                Assert.Equal(0, elsewhere);
                 Ui.Click(ints, "chbxINT0statusD4");
                 Assert.Equal(0x00, Reg(0x05));
                 Assert.Equal("HIGH", intb.Text);
