@@ -1340,16 +1340,16 @@ namespace VR5100_HID_GUI
             return result;
         }
         /// <summary>
-        /// Input above 1.65 is clamped to 1.65, giving code 15. The cast truncates instead of
-        /// rounding. A value just under a step, such as 1.0499999, gives (1.0499999 − 0.9) / 0.05 ≈
-        /// 2.99 and so becomes 0x02. Input below 0.9 makes the quotient negative before the cast to
+        /// Input above 1.65 is clamped to 1.65, giving code 15. The quotient is rounded to the
+        /// nearest step before the cast, so floating-point noise such as (1.65 − 0.9) / 0.05 ≈
+        /// 14.9999 still gives 15. Input below 0.9 makes the quotient negative before the cast to
         /// byte.
         /// </summary>
         public byte SW3_dblVout2Byte(double volts)
         {
             if (volts > 1.65)
                 volts = 1.65;
-            return (byte)((volts - 0.9) / 0.05);
+            return (byte)System.Math.Round((volts - 0.9) / 0.05);
         }
         /// <summary>
         /// Only the low two bits are used: 5.000 V plus 50 mV per step. For example 0x02 gives
