@@ -216,8 +216,8 @@ namespace VR5100_HID_GUI
                 usbHidPort1.SpecifiedDevice.SendData(OutputBuffer);
 
 
-                // DataReady is cleared after sending, so a reply that arrives afterwards sets it
-                // again for whichever caller waits next.
+                // DataReady is cleared after sending. A reply that arrives afterwards sets it
+                // again, and each command that waits clears it before it sends.
                 DataReady = false;
             }
             catch (Exception ex)
